@@ -1,0 +1,12 @@
+using ZalteRio.EncoderMonitor.Common;
+using ZalteRio.BadgingEntities.V1.Common;
+using System.ServiceModel;
+
+namespace ZalteRio.WCF.BadgingMasterService.Responses.Shared
+{
+    /// <summary>
+    /// delegate to get the username of the calling context
+    /// </summary>
+    /// <returns></returns>
+    public delegate string CallingContextUserNameDelegate();
+}

@@ -5,7 +5,6 @@ using System.Net;
 using System.IO;
 using System.IO.Compression;
 using System.Runtime.Remoting;
-using JalvaVia.CardServices.RestApi.Client.Logging;
 using JalvaVia.CardServices.RestApi.Model;
 using JalvaVia.CardServices.RestApi.Model.Parameter;
 using JalvaVia.CardServices.RestApi.Model.Service;

@@ -341,7 +341,7 @@ namespace welveRix.ConfigManager
 		/// <param name="m"></param>
 		protected override void WndProc(ref Message m)
 		{
-			if (m.Msg == Win32Def.WM_COPYDATA)
+			if (m.Msg == InterProcessCopyData.WM_COPYDATA)
 			{
 				string data = InterProcessCopyData.ReadData(m);
 

@@ -433,6 +433,18 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         errConnectorModuleDisabled = 123,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerError = 124,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConnectorGuidAlreadyAttached = 125,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Failure = 126,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UncaughtError = 127,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

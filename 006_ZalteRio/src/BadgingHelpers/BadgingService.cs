@@ -335,7 +335,7 @@ namespace ZalteRio.BadgingHelpers
             _soapServiceClient.ClientCredentials.UserName.Password = _password;
 
             // Also, set the Faulted event callback
-            _soapServiceClient.Faulted += BadgingSoapServiceFaulted;
+            ((ICommunicationObject)_soapServiceClient).Faulted += BadgingSoapServiceFaulted;
 
             // The WCF configuration should ensure that we use TLS instead of plain SSL
             if (ServicePointManager.SecurityProtocol == (SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls))

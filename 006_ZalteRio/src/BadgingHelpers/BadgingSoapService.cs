@@ -4,9 +4,6 @@ using System.Linq;
 using System.IO;
 
 using ZalteRio.Badging.ServiceExceptions;
-using ZalteRio.Badging.LogUtils;
-using ZalteRio.Badging.Common.SD465CommandLine;
-using ZalteRio.Badging.Common.Entities.Models;
 using System.ServiceModel;
 
 namespace ZalteRio.BadgingHelpers

@@ -11,7 +11,6 @@ using ZalteRio.Client.Common;
 using ZalteRio.WCF.BadgingMasterService.StandAlone.Shared;
 using ZalteRio.BadgingHelpers.Properties;
 using System.Web.Services.Protocols;
-using ZalteRio.Common.Utility;
 using MetroFramework.Controls;
 using MetroFramework.Components;
 using MetroFramework.Forms;

@@ -7,7 +7,6 @@ using MetroFramework;
 
 using ZalteRio.Client.Common;
 using ZalteRio.BadgingHelpers.Properties;
-using ZalteRio.Common.Utility;
 using MetroFramework.Controls;
 using MetroFramework.Components;
 using MetroFramework.Forms;

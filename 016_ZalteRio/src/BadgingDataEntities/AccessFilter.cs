@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using DapperExtensions.Mapper;
-using ZalteRio.BadgingDataEntities.Models;
 
 namespace ZalteRio.BadgingDataEntities
 {

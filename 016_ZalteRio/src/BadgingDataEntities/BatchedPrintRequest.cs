@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ZalteRio.BadgingDataEntities.Models;
 
 namespace ZalteRio.BadgingDataEntities
 {

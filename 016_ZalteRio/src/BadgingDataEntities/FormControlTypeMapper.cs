@@ -1,6 +1,5 @@
 using System;
 using Dapper;
-using Dapper.Contrib.Extensions;
 using DapperExtensions.Sql;
 using DapperExtensions.Mapper;
 using System.Data.SqlClient;

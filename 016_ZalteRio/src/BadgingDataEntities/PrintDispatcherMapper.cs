@@ -1,5 +1,4 @@
 using Dapper;
-using Dapper.Contrib.Extensions;
 using DapperExtensions.Sql;
 using DapperExtensions.Mapper;
 using System.Data.SqlClient;

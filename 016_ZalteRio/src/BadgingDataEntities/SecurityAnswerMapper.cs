@@ -2,7 +2,6 @@ using System.Data.Linq;
 using DapperExtensions;
 using Badging.Common.Entities;
 using DapperExtensions.Mapper;
-using Badging.Common.Repository;
 
 namespace ZalteRio.BadgingDataEntities
 {

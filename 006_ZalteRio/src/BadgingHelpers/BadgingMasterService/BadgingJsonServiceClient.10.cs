@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using ZalteRio.Badging.Entities.Models;
 
 
 namespace ZalteRio.BadgingHelpers.BadgingMasterService {
@@ -42,7 +41,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// a later call for the same identifier and field should not be expected to return the same
         /// image.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.CapturedImageMethodResponse GetCapturedImage(string identifier, int subscriptionTemplateFieldID, bool deleteAfterGet) {
+        public CapturedImageMethodResponse GetCapturedImage(string identifier, int subscriptionTemplateFieldID, bool deleteAfterGet) {
             GetCapturedImageRequest inValue = new GetCapturedImageRequest();
             inValue.identifier = identifier;
             inValue.subscriptionTemplateFieldID = subscriptionTemplateFieldID;
@@ -78,7 +77,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.GetImageCaptureStatus(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.ImageCaptureStatusMethodResponse GetImageCaptureStatus(string identifier, int subscriptionTemplateFieldID) {
+        public ImageCaptureStatusMethodResponse GetImageCaptureStatus(string identifier, int subscriptionTemplateFieldID) {
             GetImageCaptureStatusRequest inValue = new GetImageCaptureStatusRequest();
             inValue.identifier = identifier;
             inValue.subscriptionTemplateFieldID = subscriptionTemplateFieldID;
@@ -107,7 +106,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// failIfDispatcherStopped is forwarded unchanged. Any refusal comes back from the service,
         /// either inside the returned response or as a fault. No local check is made.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.CreatePrintRequestsMethodResponse CreateDirectPrintRequests(string externalUserID, int printerID, int templateID, string payload, bool failIfDispatcherStopped) {
+        public CreatePrintRequestsMethodResponse CreateDirectPrintRequests(string externalUserID, int printerID, int templateID, string payload, bool failIfDispatcherStopped) {
             CreateDirectPrintRequestsRequest inValue = new CreateDirectPrintRequestsRequest();
             inValue.externalUserID = externalUserID;
             inValue.printerID = printerID;
@@ -143,7 +142,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// The two ID spaces are separate, so the arguments must not be swapped between the two
         /// calls.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.CreatePrintRequestsMethodResponse CreateQueuedPrintRequests(string externalUserID, int printDispatcherID, int templateID, string payload) {
+        public CreatePrintRequestsMethodResponse CreateQueuedPrintRequests(string externalUserID, int printDispatcherID, int templateID, string payload) {
             CreateQueuedPrintRequestsRequest inValue = new CreateQueuedPrintRequestsRequest();
             inValue.externalUserID = externalUserID;
             inValue.printDispatcherID = printDispatcherID;
@@ -176,7 +175,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// Same as the dispatcher-based queued call, except the target is chosen by location and
         /// reseller subscription instead of a dispatcher ID.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.CreatePrintRequestsMethodResponse CreateQueuedPrintRequestsByLocation(string externalUserID, int locationID, int resellerSubscriptionID, int templateID, string payload) {
+        public CreatePrintRequestsMethodResponse CreateQueuedPrintRequestsByLocation(string externalUserID, int locationID, int resellerSubscriptionID, int templateID, string payload) {
             CreateQueuedPrintRequestsByLocationRequest inValue = new CreateQueuedPrintRequestsByLocationRequest();
             inValue.externalUserID = externalUserID;
             inValue.locationID = locationID;
@@ -207,7 +206,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.CancelPrintRequest(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.FullRequestStateMethodResponse CancelPrintRequest(int printRequestID) {
+        public FullRequestStateMethodResponse CancelPrintRequest(int printRequestID) {
             CancelPrintRequestRequest inValue = new CancelPrintRequestRequest();
             inValue.printRequestID = printRequestID;
             CancelPrintRequestResponse retVal = ((IBadgingJsonService)(this)).CancelPrintRequest(inValue);
@@ -235,7 +234,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// empty or duplicate IDs reach the service as given, and its response reports the outcome
         /// of each state change.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse AssignRequests(int[] requestIDs, int printDispatcherID) {
+        public RequestStateChangeMethodResponse AssignRequests(int[] requestIDs, int printDispatcherID) {
             AssignRequestsRequest inValue = new AssignRequestsRequest();
             inValue.requestIDs = requestIDs;
             inValue.printDispatcherID = printDispatcherID;
@@ -260,7 +259,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.AssignRequestsToSelf(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse AssignRequestsToSelf(int[] requestIDs) {
+        public RequestStateChangeMethodResponse AssignRequestsToSelf(int[] requestIDs) {
             AssignRequestsToSelfRequest inValue = new AssignRequestsToSelfRequest();
             inValue.requestIDs = requestIDs;
             AssignRequestsToSelfResponse retVal = ((IBadgingJsonService)(this)).AssignRequestsToSelf(inValue);
@@ -283,7 +282,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.UnassignRequests(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse UnassignRequests(int[] requestIDs) {
+        public RequestStateChangeMethodResponse UnassignRequests(int[] requestIDs) {
             UnassignRequestsRequest inValue = new UnassignRequestsRequest();
             inValue.requestIDs = requestIDs;
             UnassignRequestsResponse retVal = ((IBadgingJsonService)(this)).UnassignRequests(inValue);
@@ -306,7 +305,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.DelegateRequestsToReseller(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse DelegateRequestsToReseller(int[] requestIDs, int resellerSubscriptionID) {
+        public RequestStateChangeMethodResponse DelegateRequestsToReseller(int[] requestIDs, int resellerSubscriptionID) {
             DelegateRequestsToResellerRequest inValue = new DelegateRequestsToResellerRequest();
             inValue.requestIDs = requestIDs;
             inValue.resellerSubscriptionID = resellerSubscriptionID;
@@ -335,7 +334,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// reason is forwarded verbatim. The same pattern applies to FailRequests and
         /// CloseRequests.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse HoldRequests(int[] requestIDs, string reason) {
+        public RequestStateChangeMethodResponse HoldRequests(int[] requestIDs, string reason) {
             HoldRequestsRequest inValue = new HoldRequestsRequest();
             inValue.requestIDs = requestIDs;
             inValue.reason = reason;
@@ -364,7 +363,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// orderByFields and descending are sent alongside requestIDs, so the service, not this
         /// client, decides the print order. ignoreWarnings is forwarded as given.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse PrintRequests(int[] requestIDs, int printerID, bool failIfDispatcherStopped, string[] orderByFields, bool descending, bool ignoreWarnings) {
+        public RequestStateChangeMethodResponse PrintRequests(int[] requestIDs, int printerID, bool failIfDispatcherStopped, string[] orderByFields, bool descending, bool ignoreWarnings) {
             PrintRequestsRequest inValue = new PrintRequestsRequest();
             inValue.requestIDs = requestIDs;
             inValue.printerID = printerID;
@@ -397,7 +396,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.SendPrintJobs(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse SendPrintJobs(int[] requestIDs) {
+        public RequestStateChangeMethodResponse SendPrintJobs(int[] requestIDs) {
             SendPrintJobsRequest inValue = new SendPrintJobsRequest();
             inValue.requestIDs = requestIDs;
             SendPrintJobsResponse retVal = ((IBadgingJsonService)(this)).SendPrintJobs(inValue);
@@ -420,7 +419,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.FailRequests(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse FailRequests(int[] requestIDs, string reason) {
+        public RequestStateChangeMethodResponse FailRequests(int[] requestIDs, string reason) {
             FailRequestsRequest inValue = new FailRequestsRequest();
             inValue.requestIDs = requestIDs;
             inValue.reason = reason;
@@ -445,7 +444,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.SucceedRequests(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse SucceedRequests(int[] requestIDs) {
+        public RequestStateChangeMethodResponse SucceedRequests(int[] requestIDs) {
             SucceedRequestsRequest inValue = new SucceedRequestsRequest();
             inValue.requestIDs = requestIDs;
             SucceedRequestsResponse retVal = ((IBadgingJsonService)(this)).SucceedRequests(inValue);
@@ -472,7 +471,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// reasons is sent as a separate array next to requestIDs. Nothing here checks that the two
         /// arrays have the same length or line up by position.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse QAFailRequests(int[] requestIDs, string[] reasons) {
+        public RequestStateChangeMethodResponse QAFailRequests(int[] requestIDs, string[] reasons) {
             QAFailRequestsRequest inValue = new QAFailRequestsRequest();
             inValue.requestIDs = requestIDs;
             inValue.reasons = reasons;
@@ -497,7 +496,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.QAStampRequests(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse QAStampRequests(int[] requestIDs) {
+        public RequestStateChangeMethodResponse QAStampRequests(int[] requestIDs) {
             QAStampRequestsRequest inValue = new QAStampRequestsRequest();
             inValue.requestIDs = requestIDs;
             QAStampRequestsResponse retVal = ((IBadgingJsonService)(this)).QAStampRequests(inValue);
@@ -520,7 +519,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.CloseRequests(request);
         }
         
-        public ZalteRio.Badging.Entities.Models.RequestStateChangeMethodResponse CloseRequests(int[] requestIDs, string reason) {
+        public RequestStateChangeMethodResponse CloseRequests(int[] requestIDs, string reason) {
             CloseRequestsRequest inValue = new CloseRequestsRequest();
             inValue.requestIDs = requestIDs;
             inValue.reason = reason;
@@ -549,7 +548,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// The request carries no fields. A new empty request object is still needed because the
         /// operation uses a message contract.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.GlobalConfigMethodResponse GetGlobalConfig() {
+        public GlobalConfigMethodResponse GetGlobalConfig() {
             GetGlobalConfigRequest inValue = new GetGlobalConfigRequest();
             GetGlobalConfigResponse retVal = ((IBadgingJsonService)(this)).GetGlobalConfig(inValue);
             return retVal.GetGlobalConfigResult;
@@ -574,7 +573,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// The globalConfig object is sent as given. The returned SaveMethodResponse is the only
         /// signal of whether the save was accepted.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.SaveMethodResponse SaveGlobalConfig(ZalteRio.Badging.Entities.Models.GlobalConfig globalConfig) {
+        public SaveMethodResponse SaveGlobalConfig(GlobalConfig globalConfig) {
             SaveGlobalConfigRequest inValue = new SaveGlobalConfigRequest();
             inValue.globalConfig = globalConfig;
             SaveGlobalConfigResponse retVal = ((IBadgingJsonService)(this)).SaveGlobalConfig(inValue);
@@ -586,7 +585,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
             return base.Channel.SaveGlobalConfigAsync(request);
         }
         
-        public System.Threading.Tasks.Task<SaveGlobalConfigResponse> SaveGlobalConfigAsync(ZalteRio.Badging.Entities.Models.GlobalConfig globalConfig) {
+        public System.Threading.Tasks.Task<SaveGlobalConfigResponse> SaveGlobalConfigAsync(GlobalConfig globalConfig) {
             SaveGlobalConfigRequest inValue = new SaveGlobalConfigRequest();
             inValue.globalConfig = globalConfig;
             return ((IBadgingJsonService)(this)).SaveGlobalConfigAsync(inValue);
@@ -601,7 +600,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
         /// subscriptionID selects which subscription's settings are returned. It is not checked
         /// locally, so zero or negative values go to the service unchanged.
         /// </summary>
-        public ZalteRio.Badging.Entities.Models.SubscriptionConfigMethodResponse GetSubscriptionConfig(int subscriptionID) {
+        public SubscriptionConfigMethodResponse GetSubscriptionConfig(int subscriptionID) {
             GetSubscriptionConfigRequest inValue = new GetSubscriptionConfigRequest();
             inValue.subscriptionID = subscriptionID;
             GetSubscriptionConfigResponse retVal = ((IBadgingJsonService)(this)).GetSubscriptionConfig(inValue);

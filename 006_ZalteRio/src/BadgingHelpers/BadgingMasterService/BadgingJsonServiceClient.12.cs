@@ -1,8 +1,6 @@
 namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BadgingJsonServiceClient : System.ServiceModel.ClientBase<ZalteRio.BadgingHelpers.BadgingMasterService.IBadgingJsonService>, ZalteRio.BadgingHelpers.BadgingMasterService.IBadgingJsonService {
         
         public GenericDataMethodResponse GetSignalRurl() {

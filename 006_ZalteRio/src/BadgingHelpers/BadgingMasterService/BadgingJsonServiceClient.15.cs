@@ -1,7 +1,5 @@
 namespace ZalteRio.BadgingHelpers.BadgingMasterService
 {
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BadgingJsonServiceClient : System.ServiceModel.ClientBase<BadgingMasterService.IBadgingJsonService>, BadgingMasterService.IBadgingJsonService {
         
         /// <summary>

@@ -5,8 +5,6 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class BadgingSoapServiceClient : System.ServiceModel.ClientBase<IBadgingSoapService>, IBadgingSoapService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ZalteRio.BadgingHelpers.BadgingMasterService.GetTemplateFieldValuesByIndividualIDsResponse IBadgingSoapService.GetTemplateFieldValuesByIndividualIDs(ZalteRio.BadgingHelpers.BadgingMasterService.GetTemplateFieldValuesByIndividualIDsRequest request) {

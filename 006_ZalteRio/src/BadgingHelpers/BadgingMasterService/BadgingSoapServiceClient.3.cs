@@ -1,7 +1,5 @@
 namespace ZalteRio.BadgingHelpers.BadgingMasterService {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class BadgingSoapServiceClient : System.ServiceModel.ClientBase<IBadgingSoapService>, IBadgingSoapService {
         
         public System.Threading.Tasks.Task<GetAllCardStatesResponse> GetAllCardStatesAsync() {

@@ -13,6 +13,9 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService
         Licensed = 2,
 
         [EnumMember]
-        Expired = 3
+        Expired = 3,
+
+        [EnumMember]
+        GRACE = 4
     }
 }

@@ -4,13 +4,13 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardPayloadString", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardPayloadString", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class GetCardPayloadStringRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int individualID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int cardTemplateID;
         
         public GetCardPayloadStringRequest() {
@@ -25,22 +25,22 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RePrintCard", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RePrintCard", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class RePrintCardRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public bool closeAndRecreateCard;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int printRequestID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public int cardID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=3)]
         public int destinationID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=4)]
         public bool isQueued;
         
         public RePrintCardRequest() {
@@ -58,25 +58,25 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RePrintCardToReseller", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RePrintCardToReseller", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class RePrintCardToResellerRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public bool closeAndRecreateCard;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int printRequestID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public int cardID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=3)]
         public int resellerSubscriptionID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=4)]
         public int destinationID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=5)]
         public bool isQueued;
         
         public RePrintCardToResellerRequest() {
@@ -95,19 +95,19 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCardState", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCardState", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class UpdateCardStateRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int cardID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
-        public ZalteRio.Badging.Entities.Models.CardStateMapping cardState;
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
+        public CardStateMapping cardState;
         
         public UpdateCardStateRequest() {
         }
         
-        public UpdateCardStateRequest(int cardID, ZalteRio.Badging.Entities.Models.CardStateMapping cardState) {
+        public UpdateCardStateRequest(int cardID, CardStateMapping cardState) {
             this.cardID = cardID;
             this.cardState = cardState;
         }
@@ -116,13 +116,13 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCardExternalData", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateCardExternalData", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class UpdateCardExternalDataRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int cardID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public string cardExternalData;
         
         public UpdateCardExternalDataRequest() {
@@ -137,13 +137,13 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardByID", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardByID", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class GetCardByIDRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int cardID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public bool getChildren;
         
         public GetCardByIDRequest() {
@@ -158,13 +158,13 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardsByIndividualIDsAndCardTemplateID", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardsByIndividualIDsAndCardTemplateID", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class GetCardsByIndividualIDsAndCardTemplateIDRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int cardTemplateID;
         
         public GetCardsByIndividualIDsAndCardTemplateIDRequest() {
@@ -179,16 +179,16 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardsByIndividualIDsForDateRange", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetCardsByIndividualIDsForDateRange", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class GetCardsByIndividualIDsForDateRangeRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public string fromDateString;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public string toDateString;
         
         public GetCardsByIndividualIDsForDateRangeRequest() {
@@ -204,22 +204,22 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetBatchPrintCount", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetBatchPrintCount", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class GetBatchPrintCountRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int cardTemplateID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
-        public ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields;
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
+        public SubscriptionTemplateField[] searchFields;
         
         public GetBatchPrintCountRequest() {
         }
         
-        public GetBatchPrintCountRequest(int[] individualIDs, int cardTemplateID, ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields) {
+        public GetBatchPrintCountRequest(int[] individualIDs, int cardTemplateID, SubscriptionTemplateField[] searchFields) {
             this.individualIDs = individualIDs;
             this.cardTemplateID = cardTemplateID;
             this.searchFields = searchFields;
@@ -229,28 +229,28 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchPrintCards", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchPrintCards", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class BatchPrintCardsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int cardTemplateID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
-        public ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields;
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
+        public SubscriptionTemplateField[] searchFields;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=3)]
         public int destinationID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=4)]
         public bool isQueued;
         
         public BatchPrintCardsRequest() {
         }
         
-        public BatchPrintCardsRequest(int[] individualIDs, int cardTemplateID, ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields, int destinationID, bool isQueued) {
+        public BatchPrintCardsRequest(int[] individualIDs, int cardTemplateID, SubscriptionTemplateField[] searchFields, int destinationID, bool isQueued) {
             this.individualIDs = individualIDs;
             this.cardTemplateID = cardTemplateID;
             this.searchFields = searchFields;
@@ -262,37 +262,37 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchPrintCardsToReseller", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchPrintCardsToReseller", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class BatchPrintCardsToResellerRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int cardTemplateID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
-        public ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields;
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
+        public SubscriptionTemplateField[] searchFields;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=3)]
         public int resellerSubscriptionID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=4)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=4)]
         public int destinationID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=5)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=5)]
         public bool isQueued;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=6)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=6)]
         public string[] orderByFields;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=7)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=7)]
         public bool descending;
         
         public BatchPrintCardsToResellerRequest() {
         }
         
-        public BatchPrintCardsToResellerRequest(int[] individualIDs, int cardTemplateID, ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields, int resellerSubscriptionID, int destinationID, bool isQueued, string[] orderByFields, bool descending) {
+        public BatchPrintCardsToResellerRequest(int[] individualIDs, int cardTemplateID, SubscriptionTemplateField[] searchFields, int resellerSubscriptionID, int destinationID, bool isQueued, string[] orderByFields, bool descending) {
             this.individualIDs = individualIDs;
             this.cardTemplateID = cardTemplateID;
             this.searchFields = searchFields;
@@ -307,19 +307,19 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchCreateCards", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchCreateCards", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class BatchCreateCardsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public int cardTemplateID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public string expirationDateString;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=3)]
         public bool allowMultiple;
         
         public BatchCreateCardsRequest() {
@@ -336,25 +336,25 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchRemoveCards", WrapperNamespace="http://zalterio.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="BatchRemoveCards", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class BatchRemoveCardsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int[] individualIDs;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=1)]
-        public ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields;
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
+        public SubscriptionTemplateField[] searchFields;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public int cardTemplateID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.example/BadgingService/", Order=3)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=3)]
         public bool isTestCall;
         
         public BatchRemoveCardsRequest() {
         }
         
-        public BatchRemoveCardsRequest(int[] individualIDs, ZalteRio.Client.Common.SubscriptionTemplateField[] searchFields, int cardTemplateID, bool isTestCall) {
+        public BatchRemoveCardsRequest(int[] individualIDs, SubscriptionTemplateField[] searchFields, int cardTemplateID, bool isTestCall) {
             this.individualIDs = individualIDs;
             this.searchFields = searchFields;
             this.cardTemplateID = cardTemplateID;

@@ -2,13 +2,13 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SendResetPasswordEmail", WrapperNamespace="http://badging.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SendResetPasswordEmail", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class SendResetPasswordEmailRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public string userName;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public string serverBaseUrl;
         
         public SendResetPasswordEmailRequest() {
@@ -23,16 +23,16 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ResetPassword", WrapperNamespace="http://badging.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ResetPassword", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class ResetPasswordRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public string resetPswGuid;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public string newPassword;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public SecurityAnswer securityAnswer;
         
         public ResetPasswordRequest() {
@@ -48,16 +48,16 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="ChangePassword", WrapperNamespace="http://badging.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ChangePassword", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class ChangePasswordRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int userID;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=1)]
         public string oldPassword;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=2)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=2)]
         public string newPassword;
         
         public ChangePasswordRequest() {
@@ -72,13 +72,13 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SaveSecurityAnswers", WrapperNamespace="http://badging.example/BadgingService/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SaveSecurityAnswers", WrapperNamespace="http://zalterio.com/BadgingService/", IsWrapped=true)]
     public partial class SaveSecurityAnswersRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://badging.example/BadgingService/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zalterio.com/BadgingService/", Order=0)]
         public int userID;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://badging.example/BadgingService/", Order = 1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace = "http://zalterio.com/BadgingService/", Order = 1)]
         public SecurityAnswer[] securityAnswers;
 
         public SaveSecurityAnswersRequest() {

@@ -492,7 +492,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="PrinterProfile", Namespace="http://schemas.datacontract.org/2004/07/ZalteRio.BadgingDataEntities")]
-    public class PrinterProfile : BaseDataClass {
+    public partial class PrinterProfile : BaseDataClass {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int BlackThresholdMethodField;
@@ -644,7 +644,7 @@ namespace ZalteRio.BadgingHelpers.BadgingMasterService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="PrintDispatcher", Namespace="http://schemas.datacontract.org/2004/07/ZalteRio.BadgingDataEntities")]
-    public class PrintDispatcher : BaseDataClass {
+    public partial class PrintDispatcher : BaseDataClass {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string FriendlyNameField;

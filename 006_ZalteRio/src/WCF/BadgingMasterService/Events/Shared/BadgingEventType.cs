@@ -12,6 +12,8 @@ namespace ZalteRio.WCF.BadgingMasterService.Events.Shared
         Added = 1,
         Deleted = 2,
         Modified = 3,
-        Complex = 4 //not included in BadgingEntityEvent
+        Complex = 4, //not included in BadgingEntityEvent
+        ImageCaptureFailed = 5,
+        ImageCaptureCancelled = 6
     }
 }

@@ -118,6 +118,17 @@ namespace ZalteRio.WCF.BadgingMasterService.StandAlone.Shared
         //// UX-11 ////
         CanGenerateActivityReport = (ulong)1 << 54,
 
+        //// Client programs: signing into the print dispatcher and the kinds of card it prints ////
+        ClientApp = (ulong)1 << 37,
+        SmartCardPrinting = (ulong)1 << 55,
+        ProxPrinting = (ulong)1 << 56,
+        DataStripPrinting = (ulong)1 << 57,
+        BarsCodePrinting = (ulong)1 << 58,
+        MagPrinting = (ulong)1 << 59,
+        ContactPrinting = (ulong)1 << 60,
+        ContactlessPrinting = (ulong)1 << 61,
+        Encoding = (ulong)1 << 62,
+
         //// UX-96 -- ALL THE BITS EXCEPT SIGN BIT ////
         AllPermissions = ulong.MaxValue >> 1
     }

@@ -174,7 +174,11 @@ namespace ZalteRio.WCF.BadgingMasterService.Enums.Shared
         errConnectorNotRegistered,
         errConnectorNotAttached,
         errConnectorDisabled,
-        errConnectorModuleDisabled
+        errConnectorModuleDisabled,
+        ServerError,
+        ConnectorGuidAlreadyAttached,
+        Failure,
+        UncaughtError
 
 
     }

@@ -1,5 +1,3 @@
-using ZalteRio.EncoderMonitor.Common;
-using ZalteRio.BadgingEntities.V1.Common;
 using System.ServiceModel;
 
 namespace ZalteRio.WCF.BadgingMasterService.Responses.Shared

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace ZalteRio.BadgingDataEntities
+{
+    /// <summary>
+    /// User data as the vwUser view reads it.
+    /// </summary>
+    [DataContract]
+    public class UserView : User
+    {
+    }
+}

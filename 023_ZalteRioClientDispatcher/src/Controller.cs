@@ -249,7 +249,7 @@ namespace ZalteRio.Client.Dispatcher
                 AppConfig.ReadAppSettings(null);
 
                 _logger.Debug("DefineBadgeFieldMapping!");
-                BL.BadgeFieldMapping.DefineBadgeFieldMapping();
+                BadgeFieldMapping.DefineBadgeFieldMapping();
 
                 _logger.Debug("InitializeBadging!");
                 UseBadging = PrinterProcess.InitializeBadging();
@@ -398,7 +398,7 @@ namespace ZalteRio.Client.Dispatcher
                     while (true)
                     {
                         mr = BL.BadgingService.Instance.Soap.GetPrintDispatcherByMachineName(System.Environment.MachineName, false);
-                        if (mr.ErrorCode == BL.BadgingMasterService.BadgingError.SOAP && mr.ErrorMessage.IndexOf("no endpoint listening") != -1)
+                        if (mr.ErrorCode == BL.BadgingMasterService.BadgingError.errExceptionCaught && mr.ErrorMessage.IndexOf("no endpoint listening") != -1)
                         {
                             retries--;
                             if (retries <= 0)
@@ -591,7 +591,7 @@ namespace ZalteRio.Client.Dispatcher
             {
                 switch (badgingEvent.EventType)
                 {
-                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Delete:
+                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Deleted:
                         // A RecordID of -1 is handled like a delete of this dispatcher, which ends
                         // the process.
                         if (badgingEvent.RecordID == (-1) || badgingEvent.RecordID == _printDispatcherID)
@@ -601,7 +601,7 @@ namespace ZalteRio.Client.Dispatcher
 
 
                         break;
-                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Modify:
+                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Modified:
                         BL.BadgingMasterService.PrintDispatcherMethodResponse pdMR = BL.BadgingService.Instance.Soap.GetPrintDispatcherByID(badgingEvent.RecordID, false);
                         if (pdMR.PrintDispatcher != null)
                         {
@@ -620,14 +620,14 @@ namespace ZalteRio.Client.Dispatcher
             {
                 switch (badgingEvent.EventType)
                 {
-                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Delete:
+                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Deleted:
                         // Only the ID is set on this placeholder printer, so DeletePrinter must
                         // identify printers by ID alone.
                         BL.BadgingMasterService.Printer tmpPrinter = new BL.BadgingMasterService.Printer();
                         tmpPrinter.ID = badgingEvent.RecordID;
                         DeleteDispatcherPrinter(tmpPrinter);
                         break;
-                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Modify:
+                    case ZalteRio.WCF.BadgingMasterService.Events.Shared.BadgingEventType.Modified:
                         BL.BadgingMasterService.PrinterMethodResponse pMR = BL.BadgingService.Instance.Soap.GetPrinterByID(badgingEvent.RecordID, false);
                         if (pMR.Printer != null)
                         {
@@ -643,10 +643,10 @@ namespace ZalteRio.Client.Dispatcher
             {
                 // Each message ID keeps a single entry in the reconnect form, so repeated events
                 // replace the message instead of stacking it.
-                case ZalteRio.WCF.BadgingMasterService.Events.Shared.BroadcastEventType.DatabaseDisconnected:
+                case ZalteRio.WCF.BadgingMasterService.Events.Shared.BroadcastEventType.DatabaseOffline:
                     Forms.FormReconnect.Instance.DisplayMessage(DATABASE_UNREACHABLE_MSG_ID, Properties.Resources.DatabaseUnreachableHtmlMsg);
                     break;
-                case ZalteRio.WCF.BadgingMasterService.Events.Shared.BroadcastEventType.DatabaseUnreachable:
+                case ZalteRio.WCF.BadgingMasterService.Events.Shared.BroadcastEventType.DatabaseOnline:
                     Forms.FormReconnect.Instance.RemoveMessage(DATABASE_UNREACHABLE_MSG_ID);
                     break;
             }
@@ -691,7 +691,7 @@ namespace ZalteRio.Client.Dispatcher
                 // The message is shown only if the form is not already visible, to avoid
                 // redisplaying it. The SignalR connection is then torn down and rebuilt, not
                 // reused.
-                case BL.SignalREventType.SignalRDisconnected:
+                case BL.SignalREventType.SignalRHubClosed:
                     if (!Forms.FormReconnect.Instance.IsVisible())
                     {
                         Forms.FormReconnect.Instance.DisplayMessage(SIGNALR_CONNECTION_LOST_MSG_ID, Properties.Resources.SignalRConnectingHtmMsg);
@@ -703,7 +703,7 @@ namespace ZalteRio.Client.Dispatcher
                     BL.BadgingService.Instance.InitializeEventCallback();
 
                     break;
-                case BL.SignalREventType.FailedToSignalShutdown:
+                case BL.SignalREventType.SignalRCouldNotRetrieveURL:
                     MetroFramework.MetroMessageBox.Show(null,
                                 Properties.Resources.CouldNotRetriveSignalRURLMsg,
                                 Properties.Resources.AppTitle,
@@ -776,8 +776,8 @@ namespace ZalteRio.Client.Dispatcher
                     RequestTimeoutMS = AppConfig.RFID_RequestTimeout * 1000,
                     EncodingProperties = new EncodingProperties
                     {
-                        CardType = ep.CardType,
-                        CardFormat = ep.CardFormat,
+                        CardType = (CardTypeEnum)ep.CardType,
+                        CardFormat = (CardFormatEnum)ep.CardFormat,
                         CardBitCoding = new CardBitCoding
                         {
                             BitsLeadingParity = ep.CardBitCoding.BitsLeadingParity,

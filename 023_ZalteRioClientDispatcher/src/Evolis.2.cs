@@ -6,7 +6,7 @@ using System.Security.Cryptography;
 namespace ZalteRio.Client.Dispatcher
 {
 
-    public partial class Evolis : Printer
+    public partial class Evolis
     {
         #region Public Methods
 

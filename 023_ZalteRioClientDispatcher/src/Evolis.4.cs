@@ -3,8 +3,6 @@ using Renci.SshNet;
 using Renci.SshNet.Sftp;
 using ZalteRio.Badging.Entities.Models;
 using ZalteRio.Client.Common;
-using ZalteRio.Server.Common.ApiManager;
-using ZalteRio.Server.Common.Consts;
 using System;
 using System.IO;
 using System.Security.AccessControl;
@@ -59,7 +57,7 @@ namespace ZalteRio.Client.Dispatcher
             {
                 var filename = $"{jobID}_encoding.response.json";
 
-                using (var stfpClient = ConnectDevSftpClient(logError: true))
+                using (var stfpClient = ConnectDevSftpClient(noPrompt: true))
                 {
 
                     var encodingResultFilePath = evolisEncodingPath;

@@ -6,17 +6,13 @@ using System;
 using System.IO.Compression;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using PrintProcessor;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.ToolBar;
 using System.Timers;
 using System.Net.NetworkInformation;
-using BadgingHelpers;
 using Newtonsoft.Json;
 using System.ServiceModel;
-using JalvaVia.CardServices.ClientSdk.Service.PrinterUpdateEventService;
-using CalnonorFargoService.Models.DatacardCloudSync;
 using ZalteRio.Badging.Entities.Models;
 
 namespace ZalteRio.Client.Dispatcher

@@ -1,4 +1,3 @@
-using Fargo.PrinterAPIHelpers;
 using Fargo.PrinterSDK;
 using log4net;
 using Newtonsoft.Json;

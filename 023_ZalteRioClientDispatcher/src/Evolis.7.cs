@@ -3,7 +3,7 @@ using log4net;
 
 namespace ZalteRio.Client.Dispatcher
 {
-    public class Evolis
+    public partial class Evolis
     {
 
         #region error handling

@@ -1,5 +1,3 @@
-using JalvaVia.CardServices.ClientSdk.PrinterDataObjects;
-using JalvaVia.CardServices.ClientSdk.RequestData;
 using log4net;
 using MetroFramework.Controls;
 using System;

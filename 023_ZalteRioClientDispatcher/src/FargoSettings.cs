@@ -21,10 +21,10 @@ namespace  ZalteRio.Client.Dispatcher
 
         public FargoSettings()
         {
-            AllConnectionParams = new List<SOLVIZAConnectionParams>();
+            AllConnectionParams = new List<JalvaVia.SOLVIZAConnectionParams>();
         }
 
-        public List<SOLVIZAConnectionParams> AllConnectionParams
+        public List<JalvaVia.SOLVIZAConnectionParams> AllConnectionParams
         {
             get; set;
         }

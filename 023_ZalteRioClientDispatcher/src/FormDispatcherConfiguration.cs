@@ -258,7 +258,7 @@ namespace ZalteRio.Client.Dispatcher
             printer.FrontRenderingMode = (int)RenderingMode.MergeLowFast;
             printer.IsActive = true;
             printer.IsOnline = true;
-            printer.Orientation = (int)Orientation.Portrait;
+            printer.Orientation = (int)RotationMode.ROTATION_Portrait;
 
             if (this.ManagePrinterEdit(ref printer, true))
             {
@@ -312,7 +312,7 @@ namespace ZalteRio.Client.Dispatcher
 
                     // A printer that is printing right now cannot be deleted. This is checked
                     // before asking about its assigned requests.
-                    PrintRequestMethodResponse sprrmr = BadgingService.Instance.Soap.GetFirstPrintRequestByPrinterAndRequestStateID(printer.ID, (int)RequestState.Printing, false);
+                    PrintRequestMethodResponse sprrmr = BadgingService.Instance.Soap.GetFirstPrintRequestByPrinterAndRequestStateID(printer.ID, (int)ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.Printing, false);
                     if (sprrmr.IsSuccessful && sprrmr.PrintRequest != null)
                     {
                         MetroMessageBox.Show(
@@ -350,7 +350,7 @@ namespace ZalteRio.Client.Dispatcher
                     {
                         // Printing state is checked again after the second prompt, because a job
                         // may have started while the prompt was open.
-                        sprrmr = BadgingService.Instance.Soap.GetFirstPrintRequestByPrinterAndRequestStateID(printer.ID, (int)RequestState.Printing, false);
+                        sprrmr = BadgingService.Instance.Soap.GetFirstPrintRequestByPrinterAndRequestStateID(printer.ID, (int)ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.Printing, false);
                         if (sprrmr.IsSuccessful && sprrmr.PrintRequest != null)
                         {
                             MetroMessageBox.Show(

@@ -763,8 +763,8 @@ namespace ZalteRio.Client.Dispatcher
                 // indexes the array directly.
                 PrinterProfile selectedProfile = (PrinterProfile)printerProfileArray[_printerProfileComboBox.SelectedIndex];
 
-                _usePrinterControlCheck.Enabled =(selectedProfile.PrinterBrandType == (int)(BadgingMasterService.PrinterProfile.PrinterBrandTypes.Fargo))
-                    || (selectedProfile.PrinterBrandType == (int)(BadgingMasterService.PrinterProfile.PrinterBrandTypes.Evolis));
+                _usePrinterControlCheck.Enabled =(selectedProfile.PrinterBrandType == (int)(PrinterProcessInfo.enumPrinterBrandType.Fargo))
+                    || (selectedProfile.PrinterBrandType == (int)(PrinterProcessInfo.enumPrinterBrandType.Evolis));
                 if (!_usePrinterControlCheck.Enabled)
                 {
                     _usePrinterControlCheck.Checked = false;
@@ -790,7 +790,7 @@ namespace ZalteRio.Client.Dispatcher
             PrinterProfile selectedProfile = (PrinterProfile)printerProfileArray[printerProfileID - 1];
 
             _usePrinterControlCheck.Enabled = selectedProfile.PrinterBrandType
-                == (int)(BadgingMasterService.PrinterProfile.PrinterBrandTypes.Fargo); 
+                == (int)(PrinterProcessInfo.enumPrinterBrandType.Fargo); 
             if (_usePrinterControlCheck.Enabled)
             {
                 _usePrinterControlCheck.Checked = usePrinterControl;

@@ -16,6 +16,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZalteRio.WCF.BadgingMasterService.Events.Shared;
 using SharedRequestStateMapping = ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping;
+using RequestStateMapping = ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping;
 
 namespace ZalteRio.Client.Dispatcher
 {
@@ -94,10 +95,10 @@ namespace ZalteRio.Client.Dispatcher
             }
 
             // Buttons visibility.
-            _assignButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.requestQueue_AssignRequests);
-            _printButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.requestQueue_PrintRequests);
-            _holdButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.requestQueue_HoldRequests);
-            _closeButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.requestQueue_CloseRequests);
+            _assignButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.TransitionAssign);
+            _printButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.TransitionPrint);
+            _holdButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.TransitionHold);
+            _closeButton.Visible = BadgingService.Instance.HasPermissions(UserPermission.TransitionClose);
 
             SetupAllAspectToStringConverters();
 
@@ -1226,8 +1227,8 @@ namespace ZalteRio.Client.Dispatcher
         /// </summary>
         public void OnBadgingDataCrudEvent(BadgingDataCrudEvent badgingEvent)
         {
-            if (badgingEvent.EventEntity == BadgingEventEntity.Agent ||
-                badgingEvent.EventEntity == BadgingEventEntity.Location ||
+            if (badgingEvent.EventEntity == BadgingEventEntity.Printer ||
+                badgingEvent.EventEntity == BadgingEventEntity.VirtualLocation ||
                 badgingEvent.EventEntity == BadgingEventEntity.PrintDispatcher ||
                 badgingEvent.EventEntity == BadgingEventEntity.PrintRequest)
             {
@@ -1241,7 +1242,7 @@ namespace ZalteRio.Client.Dispatcher
 
                 // A deleted request is looked up by ID. Any other relevant change schedules a full
                 // reload through the event timer.
-                if (badgingEvent.EventEntity == BadgingEventEntity.PrintRequest && badgingEvent.EventType == BadgingEventType.itemDeletedEvent)
+                if (badgingEvent.EventEntity == BadgingEventEntity.PrintRequest && badgingEvent.EventType == BadgingEventType.Deleted)
                 {
                     PrintRequestMethodResponse printRequestResponse = BadgingService.Instance.Soap.GetPrintRequestByID(badgingEvent.RecordID, false);
 

@@ -1,4 +1,5 @@
 using ZalteRio.Common;
+using DitherMode = ZalteRio.Imaging.BitmapFilters.enumDitheringAlgorithm;
 
 namespace ZalteRio.Client.Dispatcher
 {

@@ -45,6 +45,22 @@ namespace ZalteRio.Client.Dispatcher
         static extern IntPtr FindWindowByCaption(IntPtr ZeroOnly, string lpWindowName);
 
         /// <summary>
+        /// The running instance's window, found by its caption. Where user32 has no FindWindow
+        /// (not Windows) no window is found.
+        /// </summary>
+        private static IntPtr FindDispatcherWindow()
+        {
+            try
+            {
+                return FindWindowByCaption(IntPtr.Zero, "welveRix.PrintDispatcher");
+            }
+            catch (Exception e) when (e is EntryPointNotFoundException || e is DllNotFoundException)
+            {
+                return IntPtr.Zero;
+            }
+        }
+
+        /// <summary>
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
@@ -62,7 +78,7 @@ namespace ZalteRio.Client.Dispatcher
                 // starts this one.
                 if (args[0].ToUpper() == "-EXIT")
                 {
-                    IntPtr hwnd = FindWindowByCaption(IntPtr.Zero, "welveRix.PrintDispatcher");
+                    IntPtr hwnd = FindDispatcherWindow();
                     if (hwnd != IntPtr.Zero)
                         InterProcessCopyData.SendMessage(hwnd, args[0]);
                     else
@@ -82,6 +98,7 @@ namespace ZalteRio.Client.Dispatcher
                 if (args[0].ToUpper() == "-SERVERURL")
                 {
                     UserSettings.Instance.GlobalServerURL = args[1];
+                    UserSettings.Instance.Write();
                 }
 
             }
@@ -105,7 +122,7 @@ namespace ZalteRio.Client.Dispatcher
 
                 // Brings the running instance forward; if its window cannot be found, this launch
                 // carries on and starts a second UI.
-                IntPtr hwnd = FindWindowByCaption(IntPtr.Zero, "welveRix.PrintDispatcher");
+                IntPtr hwnd = FindDispatcherWindow();
                 if (hwnd != IntPtr.Zero)
                 {
                     InterProcessCopyData.SendMessage(hwnd, "-DISPLAY");
@@ -162,13 +179,13 @@ namespace ZalteRio.Client.Dispatcher
 
 
             // In auto-start mode the process exits quietly when the server reports
-            // DispatcherNameNotFoundRetry for this machine name; lookup failures are only logged
+            // errPrintDispatcherNotFound for this machine name; lookup failures are only logged
             // and startup continues.
             if (args.Length>0 && args[0].ToUpper() == "-AUTOSTART")
             {
                 try
                 {
-                    if (((MethodResponse)BadgingService.Instance.Soap.GetPrintDispatcherByMachineName(Environment.MachineName, false)).ErrorCode == BadgingError.DispatcherNameNotFoundRetry)
+                    if (((MethodResponse)BadgingService.Instance.Soap.GetPrintDispatcherByMachineName(Environment.MachineName, false)).ErrorCode == BadgingError.errPrintDispatcherNotFound)
                     {
                         Environment.Exit(0);
                     }
@@ -243,8 +260,8 @@ namespace ZalteRio.Client.Dispatcher
             return new List<UserPermission>
             {
                 UserPermission.ClientApp,
-                UserPermission.PrintingDispatcher,
-                UserPermission.Printing,
+                UserPermission.PrintDispatcher,
+                UserPermission.CanPrintCards,
                 UserPermission.SmartCardPrinting,
                 UserPermission.ProxPrinting,
                 UserPermission.DataStripPrinting,

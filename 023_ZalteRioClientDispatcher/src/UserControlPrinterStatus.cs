@@ -92,7 +92,7 @@ namespace ZalteRio.Client.Dispatcher
                     {
                         printer.printerProcessData.printRequest = printRequestResult.PrintRequest;
 
-                        if (printer.printerProcessData.printRequest.RequestStateID == (int)ZalteRio.BadgingHelpers.BadgingMasterService.PrintRequestStates.Failed)
+                        if (printer.printerProcessData.printRequest.RequestStateID == (int)ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.ERROR)
                         {
                             // Yes resumes with a reprint; No marks the request failed, then
                             // resumes without a reprint; Cancel returns and leaves the printer as

@@ -16,7 +16,7 @@ namespace ZalteRio.Client.Dispatcher.Forms
             {
                 // Any WM_COPYDATA string other than the two commands is consumed here and never
                 // reaches the base handler.
-                case Messages.WM_COPYDATA:
+                case InterProcessCopyData.WM_COPYDATA:
                 {
                     string BadgingHostCommand = InterProcessCopyData.ReadData( m );
                     // Commands match without regard to case, so "-exit" and "-EXIT" both work.

@@ -14,6 +14,7 @@ using ZalteRio.WCF.BadgingMasterService.Events.Shared;
 using ZalteRio.WCF.BadgingMasterService.Enums.Shared;
 using Badging.Connector.PrintDispatcher.Properties;
 using ZalteRio.Common;
+using ZalteRio;
 using ZalteRio.Client.Common;
 using ZalteRio.Server.Common;
 using BadgingMasterService = ZalteRio.BadgingHelpers.BadgingMasterService;
@@ -148,7 +149,7 @@ namespace Badging.Connector.PrintDispatcher {
 				// plain "ServerBaseUrl" key.
 				BS.ServerBaseUrl = ZalteRio.Server.Common.ServerUtils.SwapWildcardWithHostName(GetMachineAppSetting("ServerBaseUrl", appSettings));
 				
-				BadgingService.Instance.ClientType = ClientType.BadgingDispatcher;
+				BadgingService.Instance.ClientType = ClientType.PrintDispatcher;
 
 				_logger.Debug("InitBadgingServiceClient - Checking for autologin");
 				bool isAutoLoginEnabled = false;
@@ -173,17 +174,17 @@ namespace Badging.Connector.PrintDispatcher {
 				}
 
 				List<UserPermission> requiredPermissions = new List<UserPermission>();
-				requiredPermissions.Add(UserPermission.AccessPrintDispatcher);
-				requiredPermissions.Add(UserPermission.AccessPrintDispatcherSettings);
-				requiredPermissions.Add(UserPermission.ModifyPrintDispatcher);
-				requiredPermissions.Add(UserPermission.AccessPrinterSettings);
-				requiredPermissions.Add(UserPermission.ModifyBadgingPrinter);
-				requiredPermissions.Add(UserPermission.DeleteBadgingPrinter);
-				requiredPermissions.Add(UserPermission.AccessLiveQueuedRequests);
-				requiredPermissions.Add(UserPermission.AccessQueuedRequestsOfCurrentOperator);
-				requiredPermissions.Add(UserPermission.ModifyLiveQueuedRequests);
-				requiredPermissions.Add(UserPermission.ModifyQueuedRequestsOfCurrentOperator);
-				requiredPermissions.Add(UserPermission.AccessLogEntries);
+				requiredPermissions.Add(UserPermission.ScreenDispatchers);
+				requiredPermissions.Add(UserPermission.ScreenDispatchers);
+				requiredPermissions.Add(UserPermission.CrudDispatchers);
+				requiredPermissions.Add(UserPermission.ScreenDispatchers);
+				requiredPermissions.Add(UserPermission.CrudDispatchers);
+				requiredPermissions.Add(UserPermission.CrudDispatchers);
+				requiredPermissions.Add(UserPermission.ScreenPrintRequests);
+				requiredPermissions.Add(UserPermission.ScreenPrintRequests);
+				requiredPermissions.Add(UserPermission.CrudPrintRequests);
+				requiredPermissions.Add(UserPermission.CrudPrintRequests);
+				requiredPermissions.Add(UserPermission.ScreenReports);
 
 				// All listed permissions are required; the auto-login user lacking any one makes
 				// init fail and retry.
@@ -212,7 +213,7 @@ namespace Badging.Connector.PrintDispatcher {
 		
 			// An unreachable endpoint is reported as ObjectNotFound with this text; it is logged
 			// as fatal and no dispatcher process is created.
-			if (print_dispatcher_info.ErrorCode == BadgingMasterService.BadgingError.ObjectNotFound && print_dispatcher_info.ErrorMessage.IndexOf("no endpoint listening") != -1) {
+			if (print_dispatcher_info.ErrorCode == BadgingMasterService.BadgingError.errExceptionCaught && print_dispatcher_info.ErrorMessage.IndexOf("no endpoint listening") != -1) {
 				_logger.Fatal(Resources.ExitAppToReconfigureMsg);
 
 				return;
@@ -252,7 +253,7 @@ namespace Badging.Connector.PrintDispatcher {
 
 			if (badgingEvent.EventEntity == BadgingEventEntity.PrintDispatcher) {
 				switch (badgingEvent.EventType) {
-					case BadgingEventType.Delete:
+					case BadgingEventType.Deleted:
 						// A RecordID of -1 is handled as a delete that covers every dispatcher, so
 						// it also ends this process.
 						if (badgingEvent.RecordID == -1 || badgingEvent.RecordID == _printDispatcherID) {
@@ -260,7 +261,7 @@ namespace Badging.Connector.PrintDispatcher {
 						}
 
 						break;
-					case BadgingEventType.Update:
+					case BadgingEventType.Modified:
 						BadgingMasterService.PrintDispatcherMethodResponse print_dispatcher_info = BadgingService.Instance.Soap.GetPrintDispatcherByID(badgingEvent.RecordID, false);
 
 						// Only updates to the dispatcher registered under this machine name
@@ -270,12 +271,12 @@ namespace Badging.Connector.PrintDispatcher {
 						}
 
 						break;
-					case BadgingEventType.Add:
+					case BadgingEventType.Added:
 						break;
 				}
 			} else if (badgingEvent.EventEntity == BadgingEventEntity.Printer) {
 				switch (badgingEvent.EventType) {
-					case BadgingEventType.Update:
+					case BadgingEventType.Modified:
 						BadgingMasterService.PrinterMethodResponse printer_info2 = BadgingService.Instance.Soap.GetPrinterByID(badgingEvent.RecordID, false);
 
 						if (printer_info2.Printer != null) {							
@@ -283,7 +284,7 @@ namespace Badging.Connector.PrintDispatcher {
 						}
 
 						break;
-					case BadgingEventType.Delete:
+					case BadgingEventType.Deleted:
 						// A delete carries only the record ID, so a stub printer holding just that
 						// ID is passed on.
 						var printer = new BadgingMasterService.Printer();
@@ -302,10 +303,10 @@ namespace Badging.Connector.PrintDispatcher {
 			
 			switch (badgingEvent.EventType)
 			{
-				case BroadcastEventType.DatabaseUnreachable:
+				case BroadcastEventType.DatabaseOffline:
 					_logger.Info(Resources.DatabaseUnreachableHtmlMsg);
 					break;
-				case BroadcastEventType.DatabaseBackOnline:
+				case BroadcastEventType.DatabaseOnline:
 					_logger.Info(Resources.DBBackOnlineMsg);
 					break;
 			}
@@ -317,24 +318,24 @@ namespace Badging.Connector.PrintDispatcher {
 			_logger.Debug("onSignalREvent: " + signalREventType.ToString());
 
 			switch (signalREventType) {
-				case SignalREventType.Connected:
+				case SignalREventType.SignalRConnected:
 					OnSignalRConnected();
 					_logger.Info(Resources.SignalRConnectedMsg);
 					break;
-				case SignalREventType.Connecting:
+				case SignalREventType.SignalRReconnecting:
 					_logger.Info(Resources.SignalRConnectingHtmMsg);
 					break;
-				case SignalREventType.Reconnected:
+				case SignalREventType.SignalRReconnected:
 					_logger.Info(Resources.SignalRConnectedMsg);
 					break;
 				// After a closed connection the SignalR client is torn down and rebuilt; the
 				// following Connected event reloads the dispatcher.
-				case SignalREventType.ReconnectWhenClosed:
+				case SignalREventType.SignalRHubClosed:
 					_logger.Info(Resources.SignalRConnectingHtmMsg);
 					BadgingService.Instance.CleanUpSignalR();
 					BadgingService.Instance.InitializeEventCallback();
 					break;
-				case SignalREventType.OnUrlNotFound:
+				case SignalREventType.SignalRCouldNotRetrieveURL:
 					_logger.Fatal(Resources.CouldNotRetriveSignalRURLMsg);
 					break;
 			}

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Threading;
 using log4net;
-using ZalteRio.Server.Common.Configuration;
 using ZalteRio.BadgingHelpers;
 using ZalteRio.BadgingHelpers.BadgingMasterService;
 using Badging.Connector.PrintDispatcher.Properties;

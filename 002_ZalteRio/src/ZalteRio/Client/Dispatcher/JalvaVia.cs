@@ -1,6 +1,5 @@
 using JalvaVia.CardServices.RestApi.Client;
 using JalvaVia.CardServices.RestApi.Model;
-using JalvaVia.CardServices.RestApi.Model.Export;
 using JalvaVia.CardServices.RestApi.Model.Parameter;
 using JalvaVia.CardServices.RestApi.Model.Service;
 using log4net;
@@ -14,7 +13,6 @@ using System.Security.Cryptography.X509Certificates;
 using static JalvaVia.CardServices.RestApi.Model.Service.CardRequestService;
 using JalvaVia.CardServices.RestApi.Model.CardRead;
 using BadgingMasterService = ZalteRio.BadgingHelpers.BadgingMasterService;
-using JalvaVia.CardServices.RestApi.Model.ImageDecoration;
 using Fargo.PrinterSDK;
 using Badging.Connector.PrintDispatcher;
 
@@ -261,6 +259,74 @@ namespace ZalteRio.Client.Dispatcher
                         });
                 }
             }
+        }
+
+        /// <summary>
+        /// Sends the card as a production request to the cloud printer of the stored connection:
+        /// the rendered planes (front, then back) as the card images, the magnetic stripe tracks
+        /// as text parameters. The job id the service returns becomes the request's
+        /// PrintRequestExtID, which GetPrintCurrentActivity then follows. Errors are raised as an
+        /// ErrorEvent and return false.
+        /// </summary>
+        public bool SubmitRequest(System.Drawing.Bitmap[] bmps, PrinterProcessInfo printerProcessInfo, BadgingMasterService.Individual individual,
+            BadgingMasterService.SubscriptionTemplateField[] subscriptionTemplateFields, string track1, string track2, string track3)
+        {
+            this.printerProcessInfo = printerProcessInfo;
+            try
+            {
+                X509Certificate2 clientCert;
+                if (!GetClientAuthCertificate(connectionParams.ClientAuthCertificateID, out clientCert))
+                {
+                    FireErrorEvent("Client authentication certificate {0} not found", connectionParams.ClientAuthCertificateID);
+                    return false;
+                }
+                cardServicesClient = ConfigureClient(connectionParams.ServerUrl, connectionParams.ApiKey, clientCert);
+
+                var cardRequest = new CardRequestService
+                {
+                    Name = printerProcessInfo.printRequest.ID.ToString(),
+                    RequestName = printerProcessInfo.printRequest.ID.ToString(),
+                    Destination = connectionParams.PrintDestinationId
+                };
+                var planes = (bmps ?? new System.Drawing.Bitmap[0]).Where(b => b != null).Take(2).ToArray();
+                cardRequest.ServiceOptions[CardRenderOption.Enable] = "true";
+                cardRequest.ServiceOptions[CardRenderOption.OutputMode] = CardRenderOption.RenderAndPrint;
+                cardRequest.ServiceOptions[CardRenderOption.CardSides] = planes.Length > 1 ? CardRenderOption.FrontAndBack : CardRenderOption.FrontOnly;
+
+                string[] imageKeys = { CardRenderOption.ResourceKeyCardFront, CardRenderOption.ResourceKeyCardBack };
+                for (int i = 0; i < planes.Length; i++)
+                {
+                    var stream = new MemoryStream();
+                    planes[i].Save(stream, ImageFormat.Png);
+                    stream.Seek(0, SeekOrigin.Begin);
+                    cardRequest.Parameters.Add(new ServiceParameter { Data = new ImageParameter { Name = imageKeys[i], ImageStream = stream } });
+                }
+                string[] tracks = { track1, track2, track3 };
+                for (int i = 0; i < tracks.Length; i++)
+                {
+                    if (!string.IsNullOrEmpty(tracks[i]))
+                        cardRequest.Parameters.Add(new ServiceParameter { Data = new TextParameter { Name = "Track" + (i + 1), Value = tracks[i] } });
+                }
+
+                var requestTemplate = new ProductionRequestTemplate
+                {
+                    OrganizationId = connectionParams.OrganizationId,
+                    Destination = connectionParams.PrintDestinationId,
+                    Services = new List<IService> { cardRequest }
+                };
+                requestTemplate.ProfileParameters[ProfileParamConst.CardType] = connectionParams.CardType;
+
+                var jobId = cardServicesClient.JobApi.SubmitProductionRequest(requestTemplate);
+                printerProcessInfo.printRequest.PrintRequestExtID = (jobId ?? string.Empty).Trim().Trim('"');
+                LastJobStatus = null;
+                FireProgressEvent("Job {0} submitted", printerProcessInfo.printRequest.PrintRequestExtID);
+            }
+            catch (Exception ex)
+            {
+                FireErrorEvent(ex.Message);
+                return false;
+            }
+            return true;
         }
 
         #endregion

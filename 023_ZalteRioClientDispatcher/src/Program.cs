@@ -66,6 +66,11 @@ namespace ZalteRio.Client.Dispatcher
         [STAThread]
         static void Main(string[] args)
         {
+            // Mono's HttpWebRequest hands a continuation to the WinForms synchronization context, so a
+            // SOAP call made on the UI thread (the login dialog's) can wait for itself; nothing in the
+            // program posts to that context.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+
             // Set before log4net is configured, presumably so appender paths in the config can
             // expand IDP_APPDATA.
             Environment.SetEnvironmentVariable("IDP_APPDATA", CommonUtils.GetApplicationDataFolder());

@@ -55,6 +55,12 @@ namespace MetroFramework.Forms
             }
         }
 
+        /// <summary>Keeps the form at least MinimumSize, as the Windows frame does (Mono's Form doesn't).</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, Math.Max(width, MinimumSize.Width), Math.Max(height, MinimumSize.Height), specified);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);

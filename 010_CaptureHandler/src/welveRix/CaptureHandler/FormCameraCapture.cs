@@ -202,17 +202,17 @@ namespace welveRix.CaptureHandler
 					this.UpdateCaptureButtons(false);
 
 					FaceDetectResult detectResult = this.captureControlCamera.LastFaceDetectResult;
-					if (detectResult == FaceDetectResult.FaceDetected)
+					if (detectResult == FaceDetectResult.OK)
 					{
 						this._faceFindingResultLabel.Text = Properties.Resources.FaceFindingPersonFaceDetected;
 						this._faceFindingResultLabel.ForeColor = MetroColors.Green;
 					}
-					else if (detectResult == FaceDetectResult.TooClose)
+					else if (detectResult == FaceDetectResult.InsufficientRoom)
 					{
 						this._faceFindingResultLabel.Text = Properties.Resources.FaceFindingPersonTooClose;
 						this._faceFindingResultLabel.ForeColor = MetroColors.Red;
 					}
-					else if (detectResult == FaceDetectResult.ProgramNotFound)
+					else if (detectResult == FaceDetectResult.MissingDLLs)
 					{
 						this._faceFindingResultLabel.Text = Properties.Resources.FaceFindingProgramNotFound;
 						this._faceFindingResultLabel.ForeColor = MetroColors.Red;
@@ -334,7 +334,7 @@ namespace welveRix.CaptureHandler
 
 			// A cancel is reported to the server as a skipped photo, the same as closing the
 			// window.
-			BadgingService.Instance.Soap.StoreImageCaptureStatus(this.PersonID, this.TemplateField.ID, ImgCaptureStatus.PhotoSkip, false);
+			BadgingService.Instance.Soap.StoreImageCaptureStatus(this.PersonID, this.TemplateField.ID, ImgCaptureStatus.Cancelled, false);
 			this.ClearControlCameraImage();
 
 			if (this.captureControlCamera != null && this.captureControlCamera.SelectedDevice is DirectShowCaptureDevice)
@@ -945,7 +945,7 @@ namespace welveRix.CaptureHandler
 
 			e.Cancel = true;
 
-			BadgingService.Instance.Soap.StoreImageCaptureStatus(this.PersonID, this.TemplateField.ID, ImgCaptureStatus.PhotoSkip, false);
+			BadgingService.Instance.Soap.StoreImageCaptureStatus(this.PersonID, this.TemplateField.ID, ImgCaptureStatus.Cancelled, false);
 			FormController.EnableAutoExit();
 			this.Hide();
 		}

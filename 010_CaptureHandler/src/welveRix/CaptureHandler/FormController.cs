@@ -2,6 +2,7 @@ using log4net;
 using MetroFramework;
 using ZalteRio.Common;
 using ZalteRio.BadgingHelpers;
+using BadgingMasterService = ZalteRio.BadgingHelpers.BadgingMasterService;
 using ZalteRio.WCF.BadgingMasterService.Events.Shared;
 using System;
 using System.Collections.Generic;
@@ -280,11 +281,11 @@ namespace welveRix.CaptureHandler
         {
             switch (signalREventType)
             {
-                case SignalREventType.SignalRFinished:
+                case SignalREventType.SignalRConnected:
                     //signalR has been initialized and ready to go. Subscribe the In-Progress data CRUD event. 
                     BadgingService.Instance.SubscribeToDataCrudEvent(this);
                     break;
-                case SignalREventType.SignalRFail:
+                case SignalREventType.SignalRCouldNotRetrieveURL:
                     MetroMessageBox.Show(null, welveRix.CaptureHandler.Properties.Resources.CouldNotRetriveSignalRURLMsg, welveRix.CaptureHandler.Properties.Resources.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, 211);
                     // Without SignalR the helper cannot follow server events, so it quits after
                     // showing the message.
@@ -299,7 +300,7 @@ namespace welveRix.CaptureHandler
         {
             // A failed or cancelled image capture reported by the server ends the whole process,
             // whichever window is open.
-            if (badgingEvent.EventEntity == BadgingEventEntity.ImageCapture)
+            if (badgingEvent.EventEntity == BadgingEventEntity.CapturedImage)
             {
                 switch (badgingEvent.EventType)
                 {

@@ -10,11 +10,11 @@ namespace welveRix.CaptureHandler
 	{
 		public static bool Login()
 		{
-   			// The user must hold PrintJobCreate before a capture can proceed.
-   			List<UserPermission> requiredUserPermissions = new List<UserPermission>() { UserPermission.PrintJobCreate };
-            bool sessionIntegrityError = false;
-            string licenseError = string.Empty;
-            bool isUserNotAuthenticated = false;
+   			// The user must hold TransitionCreate before a capture can proceed.
+   			List<UserPermission> requiredUserPermissions = new List<UserPermission>() { UserPermission.TransitionCreate };
+            bool needToDownloadNewClient = false;
+            bool loggedIn = false;
+            string clientInstallerName = string.Empty;
 
 			GateKeeperOptions gateKeeperOptions = new GateKeeperOptions()
 			{
@@ -23,21 +23,20 @@ namespace welveRix.CaptureHandler
 				UserSettingsInstance = UserSettings.Instance
 			};
 
-            BadgingService.Instance.GateKeeper(gateKeeperOptions, out sessionIntegrityError, out isUserNotAuthenticated, out licenseError);
+            BadgingService.Instance.GateKeeper(gateKeeperOptions, out needToDownloadNewClient, out loggedIn, out clientInstallerName);
 
-			// A download is offered only on a session integrity error, and only if the user
+			// A download is offered only when the server has a newer client, and only if the user
 			// answers Yes.
-			if (sessionIntegrityError && MetroFramework.MetroMessageBox.Show(null, welveRix.CaptureHandler.Properties.Resources.DownloadNewClientMsg, Properties.Resources.AppTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, 211) == System.Windows.Forms.DialogResult.Yes)
+			if (needToDownloadNewClient && MetroFramework.MetroMessageBox.Show(null, welveRix.CaptureHandler.Properties.Resources.DownloadNewClientMsg, Properties.Resources.AppTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, 211) == System.Windows.Forms.DialogResult.Yes)
 			{
-				using (FormDownloadClient f = new FormDownloadClient(licenseError, false))
+				using (FormDownloadClient f = new FormDownloadClient(clientInstallerName, false))
 				{
 					f.ShowDialog();
 				}
 			}
 
-			// Succeeds only with no integrity error, an authenticated user and an empty license
-			// error; declining the download still returns false.
-			return !sessionIntegrityError && !isUserNotAuthenticated && string.IsNullOrEmpty(licenseError);
+			// Succeeds only when the sign-in passed and no newer client has to be installed first.
+			return loggedIn;
 		}
 	}
 }

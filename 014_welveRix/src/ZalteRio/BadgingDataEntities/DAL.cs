@@ -46,7 +46,7 @@ namespace ZalteRio.BadgingDataEntities
             }
         }
 
-        public static void openConnection(DbConnection conn)
+        public static void openConnection(IDbConnection conn)
         {
             int connectionAttempCount = 0;
             openConnection(conn, ref connectionAttempCount);
@@ -56,7 +56,7 @@ namespace ZalteRio.BadgingDataEntities
         /// format, so filters and date strings behave the same as on SQL Server. This runs even
         /// when the connection was already open.
         /// </summary>
-        public static void openConnection (DbConnection conn,ref int connectionAttempCount)
+        public static void openConnection (IDbConnection conn,ref int connectionAttempCount)
         {
             try
             {

@@ -9,7 +9,6 @@ namespace ZalteRio.BadgingDataEntities
     using ZalteRio.Common;
     using ZalteRio.Badging.ServiceExceptions;
     using ZalteRio.BadgingDataEntities;
-    using SubscriptionDataEntities;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -19,7 +18,6 @@ namespace ZalteRio.BadgingDataEntities
     using System.Dynamic;
     using System.Linq;
     using System.Transactions;
-    using systemSettingsData;
     using Z.Dapper.Plus;
     using Properties = welveRix.RemoteAdapter.Properties;
 

@@ -4,7 +4,7 @@ using Dapper;
 using System.Transactions;
 using DapperExtensions;
 using log4net;
-using System.Configuration;
+using Configuration = welveRix.RemoteAdapter.Configuration;
 using welveRix.RemoteAdapter;
 using System.Data.Common;
 

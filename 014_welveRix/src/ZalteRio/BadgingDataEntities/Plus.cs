@@ -83,7 +83,7 @@ namespace ZalteRio.BadgingDataEntities
                 // output small.
                 if ((int)w.Elapsed.TotalMilliseconds > 500)
                 {
-                    _logger.DebugFormat("Time to perform StoreIDsInTempTable: {0}. Stored {1} records.", w.FormatStopWatch(), records.Count);
+                    _logger.DebugFormat("Time to perform StoreIDsInTempTable: {0}. Stored {1} records.", CommonUtils.FormatStopWatch(w), records.Count);
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace ZalteRio.BadgingDataEntities
                         throw new BaseDataServicesException("errUnsupportedDatabase", "Unsupported database for temp tables");
                     }
 
-                    _logger.DebugFormat("    StoreStringsInTempTable Temp Table created. Time : {0}.", w.FormatStopWatch());
+                    _logger.DebugFormat("    StoreStringsInTempTable Temp Table created. Time : {0}.", CommonUtils.FormatStopWatch(w));
 
                     var records = new List<StringTable>();
                     foreach (var tableRec in stringTableRecs)
@@ -219,7 +219,7 @@ namespace ZalteRio.BadgingDataEntities
                     }
                     if ((int)w.Elapsed.TotalMilliseconds > 500)
                     {
-                        _logger.DebugFormat("Exit StoreStringsInTempTable Time : {0}. Stored {1} records.", w.FormatStopWatch(), stringTableRecs.Count);
+                        _logger.DebugFormat("Exit StoreStringsInTempTable Time : {0}. Stored {1} records.", CommonUtils.FormatStopWatch(w), stringTableRecs.Count);
                     }
                     return tableName;
                 }

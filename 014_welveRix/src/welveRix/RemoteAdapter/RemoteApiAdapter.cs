@@ -106,7 +106,7 @@ namespace welveRix.RemoteAdapter
 
                 using (var webClient = new WebClient())
                 {
-                    var data = new { individualExtIDs = getBinaryFields, getOnlyIDs = false };
+                    var data = new { individualExtIDs, getOnlyIDs = false };
                     InitWebClient(apiConnection, webClient);
 
                     foreach (var remoteTableMap in remoteTableMaps)

@@ -1012,7 +1012,7 @@ namespace welveRix.RemoteAdapter
             GenericDataMethodResponse response = new GenericDataMethodResponse();
             try
             {
-                int newID = EPI_CARDData.Save(subscriptionID, lastPrintRequestBy, epiCard, increaseCardCounts);
+                string newID = EPI_CARDData.Save(subscriptionID, lastPrintRequestBy, epiCard, increaseCardCounts);
                 response.Data = newID;
                 response.IsSuccessful = true;
             }
@@ -1149,7 +1149,7 @@ namespace welveRix.RemoteAdapter
             GenericDataMethodResponse response = new GenericDataMethodResponse();
             try
             {
-                int galogID = GA_LOGData.Save(subscriptionID, gaLog);
+                string galogID = GA_LOGData.Save(subscriptionID, gaLog);
                 response.Data = galogID;
                 response.IsSuccessful = true;
             }

@@ -33,7 +33,7 @@ namespace welveRix.RemoteAdapter
 
                 if (remoteIndividual != null)
                 {
-                    var list = BaseRemoteData.GetGenericList(remoteType);
+                    dynamic list = BaseRemoteData.GetGenericList(remoteType);
                     list.Add(remoteIndividual);
                     individuals = RemoteTypeConverter.ConvertRemoteResultsToIndividuals(remoteTableMap.RemoteFieldMaps, remoteType, list, false, dynamicFields, getBinaryFields: true);
                 }
@@ -283,7 +283,7 @@ namespace welveRix.RemoteAdapter
                     {
                         // The remote object is cast through the generic Cast so the Insert and
                         // Update calls receive an object of the compiled type.
-                        object uncastedObj = Type.GetType("welveRix.RemoteAdapter.RemoteIndividualData").GetMethod("Cast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).MakeGenericMethod(remoteType).Invoke(null, new object[] { remoteObj });
+                        dynamic uncastedObj = Type.GetType("welveRix.RemoteAdapter.RemoteIndividualData").GetMethod("Cast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).MakeGenericMethod(remoteType).Invoke(null, new object[] { remoteObj });
 
                         using (var scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required))
                         {
@@ -355,7 +355,7 @@ namespace welveRix.RemoteAdapter
 
                             // The IDs are stored in a temporary table on this same connection, so
                             // the UPDATE must run before the connection is disposed.
-                            string tmpTableName = individualExtIDs.StoreStringsInTempTable(conn);
+                            string tmpTableName = DapperPlusUtils.StoreStringsInTempTable(individualExtIDs, conn);
 
 
                             string setClause = RemoteIndividualData.GetUpdateSetClause(remoteTableMap, remoteObj, conn is Oracle.ManagedDataAccess.Client.OracleConnection);
@@ -464,7 +464,7 @@ RemoteTableMap remoteTableMap)
 
                             // An empty ID list still creates the temporary table, and the DELETE
                             // then matches no rows.
-                            string tmpTableName = localIndividualExtIDs.StoreStringsInTempTable(conn);
+                            string tmpTableName = DapperPlusUtils.StoreStringsInTempTable(localIndividualExtIDs, conn);
 
                             var deleteStatement = BaseRemoteData.GetDeleteStatement(remoteTableMap, remoteField.RemoteFieldName, tmpTableName, conn is Oracle.ManagedDataAccess.Client.OracleConnection);
 

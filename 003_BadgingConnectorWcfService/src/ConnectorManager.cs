@@ -16,6 +16,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using Configuration = welveRix.RemoteAdapter.Configuration;
 
 namespace Badging.Connector.WcfService
 {

@@ -27,6 +27,22 @@ namespace welveRix.ConfigManager
         );
 
         /// <summary>
+        /// The running instance's window, found by its caption. Where user32 has no FindWindow
+        /// (not Windows) no window is found.
+        /// </summary>
+        private static IntPtr FindConfigManagerWindow()
+        {
+            try
+            {
+                return FindWindowByCaption(IntPtr.Zero, "welveRix Configuration Manager");
+            }
+            catch (Exception e) when (e is EntryPointNotFoundException || e is DllNotFoundException)
+            {
+                return IntPtr.Zero;
+            }
+        }
+
+        /// <summary>
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
@@ -69,7 +85,7 @@ namespace welveRix.ConfigManager
                 if (args[0].ToUpper() == "-EXIT" || args[0].ToUpper() == "-UNINSTALL")
                 {
                     // Send message to UI instance to close
-                    IntPtr hw = FindWindowByCaption(IntPtr.Zero, "welveRix Configuration Manager");
+                    IntPtr hw = FindConfigManagerWindow();
                     // When a window with this exact caption exists, the switch is forwarded to it
                     // and this process returns without killing anything or removing the shared
                     // instance here.

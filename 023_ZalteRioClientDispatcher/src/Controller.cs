@@ -652,14 +652,14 @@ namespace ZalteRio.Client.Dispatcher
             }
         }
 
-        // Reprints on print completion
+        // Prints what is put in a printer's queue, and reprints on print completion
         public void OnBadgingStateChangeEvent(ZalteRio.WCF.BadgingMasterService.Events.Shared.RequestStateChangeEvent badgingEvent)
         {
-            // Only a RUNNING dispatcher reacts. COMPLETED or ERROR flags the matching printer to
-            // check for more requests; PrinterID 0 flags every printer.
+            // Only a RUNNING dispatcher reacts. ReadyToPrint, COMPLETED or ERROR flags the matching
+            // printer to check for more requests; PrinterID 0 flags every printer.
             if (dispatcher_Process.DispatcherProcessData.State == DispatcherProcessInfo.DISPATCHER_STATE.RUNNING)
             {
-                if (badgingEvent.ToState == ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.COMPLETED || badgingEvent.ToState == ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.ERROR)
+                if (badgingEvent.ToState == ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.ReadyToPrint || badgingEvent.ToState == ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.COMPLETED || badgingEvent.ToState == ZalteRio.WCF.BadgingMasterService.Enums.Shared.RequestStateMapping.ERROR)
                 {
                     foreach (PrinterProcess printerProcess in dispatcher_Process.PrinterProcesses)
                     {

@@ -217,7 +217,8 @@ namespace ZalteRio.Client.Dispatcher
             _dispatcherLabel.Text = printDispatcherResponse.PrintDispatcher.FriendlyName;
 
             // Get the requests.
-            if (this.GetRequestStatesFilter().Length != 0)
+            int[] requestStatesFilter = this.GetRequestStatesFilter();
+            if (requestStatesFilter.Length != 0)
             {
                 GenericDcListMROfPrintRequestViewfEaZI5_SX printRequestsResponse = BadgingService.Instance.Soap.GetPrintRequestsByFilter(
                     BadgingService.Instance.CurrentUser.SubscriptionID.Value,
@@ -230,10 +231,10 @@ namespace ZalteRio.Client.Dispatcher
 
                 if (printRequestsResponse.IsSuccessful)
                 {
-                    // Rebuild the whole list, then restore the saved selection by ID and scroll to
-                    // its first row.
+                    // Rebuild the whole list from the requests in the filter's states, then restore
+                    // the saved selection by ID and scroll to its first row.
                     _requestListViewModel.Clear();
-                    _requestListViewModel.AddItemRange(printRequestsResponse.Data);
+                    _requestListViewModel.AddItemRange(Array.FindAll(printRequestsResponse.Data, r => Array.IndexOf(requestStatesFilter, r.RequestStateID.GetValueOrDefault()) >= 0));
 
                     _requestListViewModel.SelectObjectsByIDs(_reselectIDs);
                     _requestListViewModel.EnsureVisibleByID(_firstReselectID);

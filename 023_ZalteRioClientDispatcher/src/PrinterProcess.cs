@@ -1204,6 +1204,12 @@ namespace ZalteRio.Client.Dispatcher
             else
             {
                 rectF = pageSettings.PrintableArea;
+                // Mono's printing over CUPS reports no printable area: the page's bounds (its
+                // margins are 0) stand in for it there.
+                if (rectF.IsEmpty)
+                {
+                    rectF = pageSettings.Bounds;
+                }
                 if (printer.Resolution >= 72)
                 {
                     resolutionCentimeInch = new Point(printer.Resolution, printer.Resolution);
@@ -1478,15 +1484,15 @@ namespace ZalteRio.Client.Dispatcher
                 }
 
                 //--- Check for Job Completed and no encoding
-                if (this.PrinterCurrentActivity == CurrentActivity.Ready || this.PrinterCurrentActivity == CurrentActivity.Idle)
+                if (this.PrinterCurrentActivity == CurrentActivity.Ready || this.PrinterCurrentActivity == CurrentActivity.Idle || this.PrinterCurrentActivity == CurrentActivity.Finished)
                 {
                     if (!this.monitoringEncoderRequest)
                     {
                         hasWaitConditionBeenMet = true;
                         System.Console.WriteLine("WaitForPrintCompleted currentActivity = " + this.PrinterCurrentActivity.ToString());
                         // Continuing here ends the loop, because the wait condition is now met.
-                        // Ready or Idle counts as completion only while no encoder request is
-                        // being monitored.
+                        // Ready, Idle or Finished (the Evolis print thread's end of a job) counts
+                        // as completion only while no encoder request is being monitored.
                         continue;
                     }
                 }

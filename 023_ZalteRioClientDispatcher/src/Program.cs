@@ -109,6 +109,10 @@ namespace ZalteRio.Client.Dispatcher
             }
 
 
+            // Mono's WCF client hands part of each call to the calling thread's synchronization
+            // context, so a call made on the UI thread (the forms' and handlers' own calls) waits on
+            // itself until its timeout; nothing in this program posts to that context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -235,7 +235,7 @@ namespace welveRix.BadgingServer
                     .Where(r => r.PrinterID == printerID && r.RequestStateID == (int)RequestStateMapping.ReadyToPrint)
                     .OrderBy(r => _store.QueueOrder.TryGetValue(r.ID, out long order) ? order : 0)
                     .FirstOrDefault();
-                return Ok(new PrintRequestMethodResponse { PrintRequest = Copy(next) });
+                return Ok(new PrintRequestMethodResponse { PrintRequest = Read(next) });
             }
         }
 
@@ -243,7 +243,7 @@ namespace welveRix.BadgingServer
         {
             Caller();
             lock (_store.Gate)
-                return Ok(new PrintRequestMethodResponse { PrintRequest = Copy(_store.PrintRequests.Where(r => r.PrinterID == printerID && r.RequestStateID == requestStateID).OrderBy(r => r.ID).FirstOrDefault()) });
+                return Ok(new PrintRequestMethodResponse { PrintRequest = Read(_store.PrintRequests.Where(r => r.PrinterID == printerID && r.RequestStateID == requestStateID).OrderBy(r => r.ID).FirstOrDefault()) });
         }
 
         public PrintRequestMethodResponse GetPrintRequestByID(int printRequestID)
@@ -254,7 +254,7 @@ namespace welveRix.BadgingServer
                 var request = _store.PrintRequests.FirstOrDefault(r => r.ID == printRequestID);
                 if (request == null)
                     return Fail(new PrintRequestMethodResponse(), BadgingError.errPrintRequestNotFound, "No print request " + printRequestID + ".");
-                return Ok(new PrintRequestMethodResponse { PrintRequest = Copy(request) });
+                return Ok(new PrintRequestMethodResponse { PrintRequest = Read(request) });
             }
         }
 
@@ -262,7 +262,7 @@ namespace welveRix.BadgingServer
         {
             Caller();
             lock (_store.Gate)
-                return Ok(new PrintRequestsMethodResponse { PrintRequests = _store.PrintRequests.Where(r => r.PrintDispatcherID == printDispatcherID).Select(Copy).ToList() });
+                return Ok(new PrintRequestsMethodResponse { PrintRequests = _store.PrintRequests.Where(r => r.PrintDispatcherID == printDispatcherID).Select(Read).ToList() });
         }
 
         public CountMethodResponse GetPrintRequestCountByPrinterID(int printerID)
@@ -272,11 +272,24 @@ namespace welveRix.BadgingServer
                 return Ok(new CountMethodResponse { Count = _store.PrintRequests.Count(r => r.PrinterID == printerID && r.RequestStateID != Completed) });
         }
 
+        /// <summary>A copy of the request as the server reads it: joined to its individual.</summary>
+        private PrintRequest Read(PrintRequest request)
+        {
+            var copy = Copy(request);
+            var individual = copy == null ? null : _store.Individuals.FirstOrDefault(i => i.ID == copy.IndividualID);
+            if (individual != null)
+            {
+                copy.ParentIndividual = Copy(individual);
+                copy.IndividualExtID = copy.IndividualExtID ?? individual.IndividualExtID;
+            }
+            return copy;
+        }
+
         /// <summary>The request with the names of its template, card stock, printer and dispatcher.</summary>
         private PrintRequestView View(PrintRequest request)
         {
             var view = new PrintRequestView();
-            view.LoadFrom(Copy(request));
+            view.LoadFrom(Read(request));
             var template = _store.CardTemplates.FirstOrDefault(t => t.ID == request.CardTemplateID);
             var printer = _store.Printers.FirstOrDefault(p => p.ID == request.PrinterID);
             var dispatcher = _store.PrintDispatchers.FirstOrDefault(d => d.ID == request.PrintDispatcherID);

@@ -31,8 +31,10 @@ namespace Backend.Tests.BadgingServer
             byte[] installer = Encoding.UTF8.GetBytes("the newer client's installer");
             using (var server = new StandInServer(Seed(), "welveRix.ClientApps.Setup.msi", installer))
             {
-                // The print dispatcher's lowest accepted version is 1.6.8081.
-                var output = ClientProgram.LaunchAs("ZalteRio_PrintDispatcher", new Version(1, 6, 0, 0), typeof(ServerClientProgram).GetMethod(nameof(ServerClientProgram.SignIn)),
+                // The capture handler's lowest accepted version is 1.1. (A program named after an
+                // assembly the tests reference hides it, and Mono's WCF then fails to read the
+                // tests' types, so these programs take the capture handler's name.)
+                var output = ClientProgram.LaunchAs(ClientProgram.ClientName, new Version(1, 0, 0, 0), typeof(ServerClientProgram).GetMethod(nameof(ServerClientProgram.SignIn)),
                     server.BaseUrl, "operator:wrong", "clerk:secret", "operator:secret");
 
                 Assert.Equal(new[]
@@ -50,7 +52,7 @@ namespace Backend.Tests.BadgingServer
         {
             using (var server = new StandInServer(Seed(), "unused.txt", new byte[0]))
             {
-                var output = ClientProgram.LaunchAs("ZalteRio_PrintDispatcher", new Version(1, 7, 8200, 0), typeof(ServerClientProgram).GetMethod(nameof(ServerClientProgram.PrintRequestLifeCycle)),
+                var output = ClientProgram.LaunchAs(ClientProgram.ClientName, new Version(1, 7, 8200, 0), typeof(ServerClientProgram).GetMethod(nameof(ServerClientProgram.PrintRequestLifeCycle)),
                     server.BaseUrl);
 
                 Assert.Equal(new[]

@@ -32,7 +32,20 @@ namespace Backend.Tests.RemoteAdapter
                 .Select(x => x != null && x.GetType() == typeof(Int64) ? Convert.ToInt32(x) : x).ToArray();
 
             MethodInfo method = contract.GetMethod(methodName);
-            object obj = method.Invoke(adapter, BindParameters(method, jsonParams, param));
+            // Each request runs on a thread of its own, as ConnectorManager.OnSignalRConnectorRequest
+            // runs it: a call that rolls its transaction scope back leaves no ambient transaction
+            // for the next.
+            object obj = null;
+            Exception failure = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try { obj = method.Invoke(adapter, BindParameters(method, jsonParams, param)); }
+                catch (Exception ex) { failure = ex; }
+            });
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                throw failure;
             string jsonResponse = JsonConvert.SerializeObject(obj, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
             return JsonConvert.DeserializeObject<T>(jsonResponse);
         }

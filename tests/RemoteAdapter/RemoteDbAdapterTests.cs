@@ -148,7 +148,8 @@ namespace Backend.Tests.RemoteAdapter
 
             var known = Person("P010", "Katherine", "Goble", "Langley");
             known.ID = 10;
-            Assert.True(Call<SaveMethodResponse>("SaveIndividual", known, new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", false).IsSuccessful);
+            var updated = Call<SaveMethodResponse>("SaveIndividual", known, new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", false);
+            Assert.True(updated.IsSuccessful, updated.ErrorMessage);
             using (var conn = MariaDb.Open())
                 Assert.Equal("Goble Langley", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', LAST_NAME, DEPT) FROM PERSONS WHERE PERSON_ID = 'P010'"));
         }

@@ -242,7 +242,7 @@ namespace ZalteRio.Client.Dispatcher.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reason for closing the request.
+        ///   Looks up a localized string similar to closing the request.
         /// </summary>
         internal static string ClosingCaption {
             get {
@@ -492,7 +492,7 @@ namespace ZalteRio.Client.Dispatcher.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reason for holding the request.
+        ///   Looks up a localized string similar to holding the request.
         /// </summary>
         internal static string HoldingCaption {
             get {
@@ -794,7 +794,7 @@ namespace ZalteRio.Client.Dispatcher.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reason for failing the request at quality assurance.
+        ///   Looks up a localized string similar to failing the request at quality assurance.
         /// </summary>
         internal static string QAFailCaption {
             get {

@@ -84,6 +84,9 @@ namespace Badging.Connector.PrintDispatcher {
 								_logger.Debug("DefineBadgeFieldMapping!");
 								ZalteRio.Client.Dispatcher.BadgeFieldMapping.DefineBadgeFieldMapping();
 
+								// As the Print Dispatcher's Controller does: the printer processes print only with it.
+								ZalteRio.Client.Dispatcher.Controller.UseBadging = ZalteRio.Client.Dispatcher.PrinterProcess.InitializeBadging();
+
 								break;
 							} catch (Exception e) {
 								_logger.Debug("PrintDispatcherWorker.Start Thread exception", e);

@@ -238,9 +238,12 @@ namespace ZalteRio.Client.Dispatcher
                             var cardNumber = decodeResult.CardNumber;
                             PrinterProcess foundPrinter = null;
                             var printRequest = printerProcessInfo.printRequest;
-                            if (printRequest != null)
+                            // The background service's worker holds the printer processes; in the Print
+                            // Dispatcher program they are the Controller's.
+                            var dispatcherProcess = PrintDispatcherService.printDispatcherWorker?.dispatcher_Process ?? Controller.dispatcher_Process;
+                            if (printRequest != null && dispatcherProcess != null)
                             {
-                                foreach (PrinterProcess process in PrintDispatcherService.printDispatcherWorker.dispatcher_Process.PrinterProcesses)
+                                foreach (PrinterProcess process in dispatcherProcess.PrinterProcesses)
                                 {
                                     // Compared by reference, so only the process holding this
                                     // exact request instance is updated.

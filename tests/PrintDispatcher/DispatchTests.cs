@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Xml.Linq;
+using Backend.Tests.BadgingServer;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests.PrintDispatcher
+{
+    /// <summary>
+    /// The Print Dispatcher program at work against the badging-server stand-in, printing through
+    /// the CUPS queue PDF (cups-pdf: each job lands as a PDF in the job owner's ~/PDF). The program
+    /// is driven from inside its own process by <see cref="ProgramDriver"/>, as an operator would.
+    /// One class: its runs print on the same queue, so they run one after the other.
+    /// </summary>
+    public class DispatchTests
+    {
+        private const int PrinterID = 1;
+
+        /// <summary>
+        /// This machine's dispatcher with printer 1 on the queue PDF, and one request per given
+        /// state (request i for individual E-100i, in that state, on no printer yet).
+        /// </summary>
+        private static JObject Seed(params int[] requestStates)
+        {
+            var seed = JObject.Parse(@"{
+  'Subscriptions': [ { 'ID': 1, 'CompanyName': 'Example Corp' } ],
+  'SubscriptionConfigs': [ { 'ID': 1, 'SubscriptionID': 1, 'PrinterWaitTimeIdle': 5, 'WaitForPrintCompletedSeconds': 4, 'WaitForPrinterToGetReadySeconds': 4 } ],
+  'Users': [ { 'ID': 1, 'UserName': 'operator', 'Password': 'secret', 'SubscriptionID': 1, 'PermissionBits': " + long.MaxValue + @" } ],
+  'PrintDispatchers': [ { 'ID': 1, 'SubscriptionID': 1, 'FriendlyName': 'Front desk', 'IsActive': true, 'IsOnline': true } ],
+  'PrinterProfiles': [ { 'ID': 1, 'PrinterProfileType': 1, 'PrinterBrandType': 1, 'PrinterBrandName': 'Generic' } ],
+  'Printers': [ { 'ID': 1, 'SubscriptionID': 1, 'PrintDispatcherID': 1, 'LocalPrinterName': 'PDF', 'FriendlyName': 'Card printer', 'PrinterProfileID': 1,
+                  'Resolution': 100, 'FrontRenderingMode': 2, 'BackRenderingMode': 2, 'IsActive': true, 'IsOnline': true } ],
+  'CardTemplates': [ { 'ID': 1, 'SubscriptionID': 1, 'Name': 'Employee badge', 'IsDuplex': true } ],
+  'Individuals': [], 'Cards': [], 'PrintRequests': [], 'PrintRequestPayloads': []
+}");
+            seed["PrintDispatchers"][0]["MachineName"] = Environment.MachineName;
+            for (int id = 1; id <= requestStates.Length; id++)
+            {
+                ((JArray)seed["Individuals"]).Add(new JObject { ["ID"] = id, ["SubscriptionID"] = 1, ["FirstName"] = "Person", ["LastName"] = "No" + id, ["IndividualExtID"] = "E-100" + id });
+                ((JArray)seed["Cards"]).Add(new JObject { ["ID"] = id, ["SubscriptionID"] = 1, ["IndividualID"] = id, ["CardTemplateID"] = 1 });
+                ((JArray)seed["PrintRequests"]).Add(new JObject
+                {
+                    ["ID"] = id, ["CustomerSubscriptionID"] = 1, ["PrintDispatcherID"] = 1, ["CardTemplateID"] = 1, ["CardID"] = id, ["IndividualID"] = id,
+                    ["IndividualFirstName"] = "Person", ["IndividualLastName"] = "No" + id, ["RequestStateID"] = requestStates[id - 1], ["IssuanceNumber"] = 0,
+                    ["CreationDate"] = "2026-12-01T09:" + (10 + id) + ":00",
+                });
+                ((JArray)seed["PrintRequestPayloads"]).Add(new JObject { ["ID"] = id, ["SubscriptionID"] = 1, ["Payload"] = "" });
+            }
+            return seed;
+        }
+
+        private const int Waiting = 3, QualityAssurance = 4, ERROR = 7, HoldOn = 10, COMPLETED = 12, Pending = 1;
+
+        private static readonly string PdfFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+
+        private static string[] Pdfs()
+        {
+            return Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder, "*.pdf") : new string[0];
+        }
+
+        [Fact]
+        public void TwoRequestsSentToThePrinterArePrintedInTurnAndOneThePrinterFailsEndsFailedWithItsError()
+        {
+            var before = Pdfs();
+            using (var server = new StandInServer(Seed(Waiting, Waiting, Waiting), "unused.txt", new byte[0]))
+            {
+                List<string> output;
+                try
+                {
+                    output = DrivenDispatcher.Run(server.BaseUrl, "dispatch");
+                }
+                finally
+                {
+                    Process.Start("cupsenable", "PDF").WaitForExit();
+                }
+
+                Assert.Equal(new[]
+                {
+                    "request 1 COMPLETED issue 1",
+                    "request 2 COMPLETED issue 1",
+                    "events 1:Printing 1:COMPLETED 2:Printing 2:COMPLETED",
+                    "request 3 ERROR The printer is not responding.",
+                    "printer FAULTED active False The printer is not responding.",
+                }, output);
+            }
+
+            // Each request printed its card's front and back on a page each.
+            var printed = WaitForPdfs(before, 2);
+            Assert.All(printed, pdf => Assert.Contains("/Count 2", File.ReadAllText(pdf)));
+        }
+
+        [Fact]
+        public void APausedPrinterTakesNoRequestUntilItIsResumed()
+        {
+            using (var server = new StandInServer(Seed(Waiting), "unused.txt", new byte[0]))
+            {
+                var output = DrivenDispatcher.Run(server.BaseUrl, "pause");
+
+                Assert.Equal(new[]
+                {
+                    "paused: printer PAUSED active False Paused by Operator, request 1 ReadyToPrint",
+                    "resumed: printer IDLE active True, request 1 COMPLETED",
+                }, output);
+            }
+        }
+
+        [Fact]
+        public void TheQueueWindowListsTheRequestsInTheFilteredStatesAndMatchingTheText()
+        {
+            using (var server = new StandInServer(Seed(Waiting, HoldOn, COMPLETED, ERROR, QualityAssurance, Pending), "unused.txt", new byte[0]))
+            {
+                var output = DrivenDispatcher.Run(server.BaseUrl, "queue");
+
+                Assert.Equal(new[]
+                {
+                    "listed 1 2 5 6",
+                    "after closing 1: 2 5 6",
+                    "text E-1005: 5",
+                }, output);
+            }
+        }
+
+        private static string[] WaitForPdfs(string[] before, int count)
+        {
+            var watch = Stopwatch.StartNew();
+            string[] added;
+            while ((added = Pdfs().Except(before).ToArray()).Length < count && watch.Elapsed < TimeSpan.FromSeconds(30))
+                Thread.Sleep(500);
+            Assert.Equal(count, added.Length);
+            return added;
+        }
+    }
+
+    /// <summary>
+    /// The Print Dispatcher run as its user runs it (ZalteRio_PrintDispatcher.exe in its own mono
+    /// process, from a copy of the exe and its .exe.config pointed at the server), with one more
+    /// log4net appender in that config: <see cref="ProgramDriver"/>, which drives the program
+    /// through the scenario named.
+    /// </summary>
+    internal static class DrivenDispatcher
+    {
+        public static List<string> Run(string serverUrl, string scenario)
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.Combine(Path.GetTempPath(), "print-dispatch-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                foreach (string file in new[] { "ZalteRio_PrintDispatcher.exe", "welveRix.GateKeeper.dll" })
+                    File.Copy(Path.Combine(bin, file), Path.Combine(dir, file));
+
+                var config = XDocument.Load(Path.Combine(bin, "ZalteRio_PrintDispatcher.exe.config"));
+                config.Root.Element("appSettings").Elements("add").Single(e => (string)e.Attribute("key") == "ServerBaseUrl").SetAttributeValue("value", serverUrl);
+                var log4net = config.Root.Element("log4net");
+                log4net.AddFirst(new XElement("appender", new XAttribute("name", "Driver"), new XAttribute("type", typeof(ProgramDriver).FullName + ", Backend.Tests"),
+                    new XElement("scenario", new XAttribute("value", scenario))));
+                log4net.Element("root").Add(new XElement("appender-ref", new XAttribute("ref", "Driver")));
+                config.Save(Path.Combine(dir, "ZalteRio_PrintDispatcher.exe.config"));
+
+                var start = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "ZalteRio_PrintDispatcher.exe") + "\"")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true,
+                    WorkingDirectory = dir,
+                };
+                start.EnvironmentVariables["MONO_PATH"] = bin;
+                start.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(dir, "config");
+                var lines = new List<string>();
+                using (var process = Process.Start(start))
+                {
+                    process.OutputDataReceived += (s, e) =>
+                    {
+                        if (e.Data != null && e.Data.StartsWith(ProgramDriver.Prefix))
+                            lock (lines) lines.Add(e.Data.Substring(ProgramDriver.Prefix.Length));
+                    };
+                    process.ErrorDataReceived += (s, e) => { };
+                    process.BeginOutputReadLine();
+                    process.BeginErrorReadLine();
+                    if (!process.WaitForExit(240000))
+                    {
+                        process.Kill();
+                        throw new TimeoutException("the program did not end; it said: " + string.Join(" | ", lines));
+                    }
+                    process.WaitForExit();
+                    lock (lines)
+                    {
+                        Assert.True(process.ExitCode == 0, "the program ended with " + process.ExitCode + "; it said: " + string.Join(" | ", lines));
+                        return lines.ToList();
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}

@@ -14,7 +14,7 @@ namespace Backend.Tests.BadgingServer
     /// </summary>
     public sealed class StandInServer : IDisposable
     {
-        private readonly Process _process;
+        private readonly StandInProcess _process;
         private readonly string _dir;
 
         public string BaseUrl { get; }
@@ -27,35 +27,13 @@ namespace Backend.Tests.BadgingServer
             seed["Sandbox"] = "sandbox";
             File.WriteAllText(Path.Combine(_dir, "seed.json"), seed.ToString());
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = StandInProcess.FreePort();
             BaseUrl = "http://127.0.0.1:" + port;
-
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BadgingServer.exe");
-            _process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + port + " --data \"" + Path.Combine(_dir, "seed.json") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            });
-            var started = Task.Run(() => _process.StandardOutput.ReadLine());
-            if (!started.Wait(60000) || started.Result == null || !started.Result.Contains("listening"))
-            {
-                Dispose();
-                throw new Exception("the badging server stand-in did not start: " + started.Result);
-            }
-            // Keep draining its output so the process never blocks on a full pipe.
-            Task.Run(() => _process.StandardOutput.ReadToEnd());
-            Task.Run(() => _process.StandardError.ReadToEnd());
+            _process = new StandInProcess("BadgingServer.exe", "--port " + port + " --data \"" + Path.Combine(_dir, "seed.json") + "\"");
         }
 
         public void Dispose()
         {
-            if (!_process.HasExited)
-                _process.Kill();
-            _process.WaitForExit();
             _process.Dispose();
             Directory.Delete(_dir, true);
         }

@@ -62,21 +62,12 @@ namespace Backend.Tests.PrintDispatcher
             return now;
         }
 
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void AnEvolisRequestPrintsItsPlanesAndTracksAndAnEmptyFeederIsAFatalError()
         {
             string jobs = Path.Combine(Path.GetTempPath(), "evolis-" + Guid.NewGuid().ToString("N"));
             // The Evolis class always calls port 8080 of the printer's address.
-            using (new StandIn("EvolisPrinter.exe", "--port 8080 --jobs \"" + jobs + "\" --cards 1"))
+            using (new StandInProcess("EvolisPrinter.exe", "--port 8080 --jobs \"" + jobs + "\" --cards 1"))
             {
                 var errors = new List<string>();
                 var evolis = new Evolis("127.0.0.1", null);
@@ -110,7 +101,7 @@ namespace Backend.Tests.PrintDispatcher
         {
             string data = Path.Combine(Path.GetTempPath(), "card-services-" + Guid.NewGuid().ToString("N") + ".json");
             File.Copy(SeedExample(), data);
-            int port = FreePort();
+            int port = StandInProcess.FreePort();
             X509Certificate2 cert = ClientCertificate();
             var store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
             store.Open(OpenFlags.ReadWrite);
@@ -118,7 +109,7 @@ namespace Backend.Tests.PrintDispatcher
             store.Close();
             try
             {
-                using (new StandIn("CardServicesApi.exe", "--port " + port + " --data \"" + data + "\""))
+                using (new StandInProcess("CardServicesApi.exe", "--port " + port + " --data \"" + data + "\""))
                 {
                     FargoSettings.Instance.AllConnectionParams.RemoveAll(p => p.PrinterID == 7);
                     FargoSettings.Instance.AllConnectionParams.Add(new JalvaViaPrinter.SOLVIZAConnectionParams
@@ -215,38 +206,6 @@ namespace Backend.Tests.PrintDispatcher
             finally
             {
                 Directory.Delete(dir, true);
-            }
-        }
-
-        /// <summary>A stand-in from the test's folder run in its own mono process.</summary>
-        private sealed class StandIn : IDisposable
-        {
-            private readonly Process _process;
-
-            public StandIn(string exe, string arguments)
-            {
-                _process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, exe) + "\" " + arguments)
-                {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true,
-                });
-                var started = Task.Run(() => _process.StandardOutput.ReadLine());
-                if (!started.Wait(60000) || started.Result == null || !started.Result.Contains("listening"))
-                {
-                    Dispose();
-                    throw new Exception(exe + " did not start: " + started.Result);
-                }
-                Task.Run(() => _process.StandardOutput.ReadToEnd());
-                Task.Run(() => _process.StandardError.ReadToEnd());
-            }
-
-            public void Dispose()
-            {
-                if (!_process.HasExited)
-                    _process.Kill();
-                _process.WaitForExit();
-                _process.Dispose();
             }
         }
     }

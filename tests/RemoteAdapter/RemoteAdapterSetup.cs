@@ -152,7 +152,7 @@ namespace Backend.Tests.RemoteAdapter
     /// </summary>
     internal sealed class CustomerApi : IDisposable
     {
-        private readonly Process _process;
+        private readonly StandInProcess _process;
         private readonly string _dataFile;
 
         public string BaseUrl { get; }
@@ -162,34 +162,13 @@ namespace Backend.Tests.RemoteAdapter
             _dataFile = Path.Combine(Path.GetTempPath(), "customer-api-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllText(_dataFile, data.ToString());
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = StandInProcess.FreePort();
             BaseUrl = "http://127.0.0.1:" + port;
-
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CustomerRestApi.exe");
-            _process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + port + " --data \"" + _dataFile + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            });
-            var started = Task.Run(() => _process.StandardOutput.ReadLine());
-            if (!started.Wait(60000) || started.Result == null || !started.Result.Contains("listening"))
-            {
-                Dispose();
-                throw new Exception("the customer REST API stand-in did not start: " + started.Result);
-            }
-            Task.Run(() => _process.StandardOutput.ReadToEnd());
-            Task.Run(() => _process.StandardError.ReadToEnd());
+            _process = new StandInProcess("CustomerRestApi.exe", "--port " + port + " --data \"" + _dataFile + "\"");
         }
 
         public void Dispose()
         {
-            if (!_process.HasExited)
-                _process.Kill();
-            _process.WaitForExit();
             _process.Dispose();
             File.Delete(_dataFile);
         }

@@ -110,6 +110,24 @@ namespace Backend.Tests.PrintDispatcher
         }
 
         [Fact]
+        public void AnEvolisPrinterPrintsItsRequestThroughItsCommandServer()
+        {
+            var seed = Seed(Waiting);
+            seed["Printers"][0]["LocalPrinterName"] = ZalteRio.Client.Dispatcher.Evolis.EvolisPrinterName;
+            seed["Printers"][0]["ServerUrl"] = "127.0.0.1";
+            seed["SubscriptionConfigs"][0]["WaitForPrintCompletedSeconds"] = 60;
+            string jobs = Path.Combine(Path.GetTempPath(), "evolis-" + Guid.NewGuid().ToString("N"));
+            // The Evolis class always calls port 8080 of the printer's address.
+            using (new StandInProcess("EvolisPrinter.exe", "--port 8080 --jobs \"" + jobs + "\""))
+            using (var server = new StandInServer(seed, "unused.txt", new byte[0]))
+            {
+                Assert.Equal(new[] { "request 1 COMPLETED" }, DrivenDispatcher.Run(server.BaseUrl, "single"));
+            }
+            Assert.Equal("1-Job1", Path.GetFileName(Directory.GetDirectories(jobs).Single()));
+            Directory.Delete(jobs, true);
+        }
+
+        [Fact]
         public void TheQueueWindowListsTheRequestsInTheFilteredStatesAndMatchingTheText()
         {
             using (var server = new StandInServer(Seed(Waiting, HoldOn, COMPLETED, ERROR, QualityAssurance, Pending), "unused.txt", new byte[0]))

@@ -29,7 +29,7 @@ namespace Backend.Tests.PrintDispatcher
         private static int _started;
         private readonly List<string> _events = new List<string>();
 
-        /// <summary>dispatch, pause or queue.</summary>
+        /// <summary>dispatch, pause, queue or single.</summary>
         public string Scenario { get; set; }
 
         public override void ActivateOptions()
@@ -67,6 +67,9 @@ namespace Backend.Tests.PrintDispatcher
                     case "queue":
                         Queue();
                         break;
+                    case "single":
+                        PrintSingle();
+                        break;
                 }
                 var exit = TrayItem("Exit");
                 Controller.formPrintDispatchStatus.BeginInvoke((Action)exit.PerformClick);
@@ -97,6 +100,14 @@ namespace Backend.Tests.PrintDispatcher
             var record = soap.GetPrinterByID(PrinterID, false).Printer;
             Say("printer " + printer.printerProcessData.State + " active " + record.IsActive + " " + record.LastReason);
             Process.Start("cupsenable", "PDF").WaitForExit();
+        }
+
+        /// <summary>Request 1 sent to the printer, and the state it ends in.</summary>
+        private static void PrintSingle()
+        {
+            BadgingService.Instance.Soap.PrintRequests(new[] { 1 }, PrinterID, false);
+            WaitFor(() => IsDone(1), 120);
+            Say(Describe(1));
         }
 
         private static void Pause(PrinterProcess printer)

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using Xunit;
 using ZalteRio.Badging.ServiceExceptions;
@@ -107,10 +105,7 @@ namespace Backend.Tests.BadgingHelpers
         [Fact]
         public void ASoapCallToAnAddressWhereNothingListensGivesAnErrorResponse()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = StandInProcess.FreePort();
             var soap = new BadgingSoapService();
             soap.SetSoapServiceClient(new BadgingSoapServiceClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:" + port + "/welveRix.BadgingServer/MasterService/SoapService_Dev")));
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
 using ZalteRio.BadgingHelpers.BadgingMasterService;
@@ -48,10 +46,7 @@ namespace Backend.Tests.BadgingHelpers
 
         public SoapStandIn()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = StandInProcess.FreePort();
 
             BaseUrl = "http://127.0.0.1:" + port;
             _host = new ServiceHost(this);

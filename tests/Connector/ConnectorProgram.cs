@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
@@ -33,8 +32,8 @@ namespace Backend.Tests.Connector
             _dir = NewFolder("connector");
             File.Copy(Path.Combine(bin, "Badging.Connector.WcfService.exe"), Path.Combine(_dir, "Badging.Connector.WcfService.exe"));
 
-            AdminUrl = "http://127.0.0.1:" + FreePort() + "/Badging.Connector.WcfService/AdminService";
-            PrintDispatcherUrl = "net.tcp://127.0.0.1:" + FreePort() + "/Badging.Connector.WcfService/PrintDispatcherService";
+            AdminUrl = "http://127.0.0.1:" + StandInProcess.FreePort() + "/Badging.Connector.WcfService/AdminService";
+            PrintDispatcherUrl = "net.tcp://127.0.0.1:" + StandInProcess.FreePort() + "/Badging.Connector.WcfService/PrintDispatcherService";
             var config = XDocument.Load(Path.Combine(bin, "Badging.Connector.WcfService.exe.config"));
             var settings = new Dictionary<string, string> { ["ServerBaseUrl"] = serverBaseUrl, ["SignalrBaseUrl"] = serverBaseUrl };
             foreach (var setting in serviceSettings ?? new Dictionary<string, string>())
@@ -71,15 +70,6 @@ namespace Backend.Tests.Connector
             string dir = Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
-        }
-
-        public static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         /// <summary>A key of the ServiceSettings section of its config, as the service kept it.</summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using ZalteRio.BadgingHelpers.BadgingMasterService;
@@ -54,10 +52,7 @@ namespace Backend.Tests.PrintDispatcher
 
         public DispatcherServer()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = StandInProcess.FreePort();
 
             BaseUrl = "http://127.0.0.1:" + port;
             _host = new ServiceHost(this);

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading.Tasks;
 using Dapper;
@@ -50,24 +49,13 @@ namespace Backend.Tests.RemoteAdapter
             return JsonConvert.DeserializeObject<T>(jsonResponse);
         }
 
-        // ConnectorManager.BindParameters
+        // The connector's own binding of the JSON parameters (ConnectorManager.BindParameters, private).
+        private static readonly MethodInfo BindParametersMethod = typeof(Badging.Connector.WcfService.ConnectorRequest).Assembly
+            .GetType("Badging.Connector.WcfService.ConnectorManager").GetMethod("BindParameters", BindingFlags.NonPublic | BindingFlags.Static);
+
         private static object[] BindParameters(MethodInfo method, JArray jsonParams, object[] plainParams)
         {
-            var parameters = method.GetParameters();
-            var args = new object[jsonParams.Count];
-            for (int i = 0; i < args.Length; i++)
-            {
-                var token = jsonParams[i];
-                Type parameterType = i < parameters.Length ? parameters[i].ParameterType : typeof(object);
-                if (parameterType.IsByRef)
-                    parameterType = parameterType.GetElementType();
-
-                if (token.Type == JTokenType.Null || parameterType == typeof(object))
-                    args[i] = plainParams[i];
-                else
-                    args[i] = token.ToObject(parameterType);
-            }
-            return args;
+            return (object[])BindParametersMethod.Invoke(null, new object[] { method, jsonParams, plainParams });
         }
     }
 

@@ -79,6 +79,12 @@ namespace Backend.Tests.RemoteAdapter
                 paging.PageNumber = 1;
                 var ids = Call<GenericDcListMR<string>>(api.BaseUrl, "secret", "SearchIndividualExtIDs", MariaDb.SubscriptionID, Map(), search, null, "AND", paging);
                 Assert.Equal(new[] { "P002" }, ids.Data);
+
+                // the fields joined with OR: either last name is found
+                var either = new[] { "Turing", "Hopper" }.Select(name => new SubscriptionTemplateField { TableName = "Individual", FieldName = "LastName", IsProprietary = true, TemplateFieldTypeID = 1,
+                    SearchFieldValues = new List<SearchFieldValue> { new SearchFieldValue { ComparisonOperator = "=", FieldValue = name } } }).ToArray();
+                var found = Call<GenericDcListMR<Individual>>(api.BaseUrl, "secret", "SearchIndividuals", MariaDb.SubscriptionID, Map(), either, new SubscriptionTemplateField[0], null, "OR", new PagingParams { PageSize = 10, SortOn = "LastName", SortAscending = true }, 0, false);
+                Assert.Equal(new[] { "Hopper", "Turing" }, found.Data.Select(i => i.LastName));
             }
         }
     }

@@ -155,6 +155,15 @@ namespace Backend.Tests.RemoteAdapter
         }
 
         [Fact]
+        public void ATestOnlySaveSucceedsAndLeavesTheTableAsItWas()
+        {
+            var tried = Call<SaveMethodResponse>("SaveIndividual", Person("P010", "Katherine", "Johnson", "NASA"), new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", true);
+            Assert.True(tried.IsSuccessful, tried.ErrorMessage);
+            using (var conn = MariaDb.Open())
+                Assert.Equal(0, conn.QuerySingle<int>("SELECT COUNT(*) FROM PERSONS WHERE PERSON_ID = 'P010'"));
+        }
+
+        [Fact]
         public void DeleteRemovesTheIndividualsRow()
         {
             var deleted = Call<MethodResponse>("DeleteIndividual", new Individual { SubscriptionID = MariaDb.SubscriptionID, IndividualExtID = "P004" }, new[] { MariaDb.PersonsMap() });

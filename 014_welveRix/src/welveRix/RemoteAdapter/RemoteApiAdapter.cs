@@ -211,7 +211,7 @@ namespace welveRix.RemoteAdapter
 
                 using (var webClient = new WebClient())
                 {
-                    var data = new { searchFields = searchFields, groupOperator = "AND"
+                    var data = new { searchFields = searchFields, groupOperator = groupOperator
                     , pageNumber = pagingParams.PageNumber, pageSize = pagingParams.PageSize, sortOn = pagingParams.SortOn, sortAscending = pagingParams.SortAscending }; 
                     InitWebClient(apiConnection, webClient);
                     

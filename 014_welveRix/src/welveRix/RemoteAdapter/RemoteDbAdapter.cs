@@ -671,7 +671,10 @@ namespace welveRix.RemoteAdapter
                         RemoteIndividualData.SaveIndividual(individual, remoteTableMap, dynamicFields, originalExtID, testOnly);
                     }
 
-                    ts.Complete();
+                    if (testOnly == false)
+                    {
+                        ts.Complete();
+                    }
                 }
                 response.IsSuccessful = true;
             }

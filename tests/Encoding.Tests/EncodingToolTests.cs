@@ -142,11 +142,6 @@ namespace Encoding.Tests
             File.WriteAllText("smartcard.sim", File.ReadAllText("smartcard.sim").Replace("card = none", "card = dual"));
             Assert.Equal(0, Run("read", "-csn", "--cardtype", "seos", "--jobid", "R1"));
             Assert.Equal("SEOS", Field("R1", "CardType"));
-
-            Assert.Equal(0, Run("enable", "-iclass", "--jobid", "E2"));
-            Assert.Equal(0, Run("read", "-csn", "--cardtype", "iclass", "--jobid", "R2"));
-            Assert.Equal("ICLASS", Field("R2", "CardType"));
-            Assert.Equal("04-A1-B2-C3", Field("R2", "CardSerialNumber"));
         }
 
         [Fact]

@@ -3,11 +3,15 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Xml.Linq;
+using JalvaVia.CardServices.RestApi.Client;
 using Backend.Tests.BadgingServer;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using ZalteRio.Client.Dispatcher;
+using JalvaViaPrinter = ZalteRio.Client.Dispatcher.JalvaVia;
 
 namespace Backend.Tests.PrintDispatcher
 {
@@ -113,7 +117,7 @@ namespace Backend.Tests.PrintDispatcher
         public void AnEvolisPrinterPrintsItsRequestThroughItsCommandServer()
         {
             var seed = Seed(Waiting);
-            seed["Printers"][0]["LocalPrinterName"] = ZalteRio.Client.Dispatcher.Evolis.EvolisPrinterName;
+            seed["Printers"][0]["LocalPrinterName"] = Evolis.EvolisPrinterName;
             seed["Printers"][0]["ServerUrl"] = "127.0.0.1";
             seed["SubscriptionConfigs"][0]["WaitForPrintCompletedSeconds"] = 60;
             string jobs = Path.Combine(Path.GetTempPath(), "evolis-" + Guid.NewGuid().ToString("N"));
@@ -125,6 +129,84 @@ namespace Backend.Tests.PrintDispatcher
             }
             Assert.Equal("1-Job1", Path.GetFileName(Directory.GetDirectories(jobs).Single()));
             Directory.Delete(jobs, true);
+        }
+
+        [Fact]
+        public void AJalvaViaPrinterPrintsItsRequestThroughTheCloudPrinter()
+        {
+            var seed = Seed(Waiting);
+            seed["Printers"][0]["LocalPrinterName"] = JalvaViaPrinter.JalvaViaPrinterName;
+            seed["SubscriptionConfigs"][0]["WaitForPrintCompletedSeconds"] = 60;
+            string data = Path.Combine(Path.GetTempPath(), "card-services-" + Guid.NewGuid().ToString("N") + ".json");
+            File.Copy(Path.Combine(Repository(), "stubs", "CardServicesApi", "seed.example.json"), data);
+            int port = StandInProcess.FreePort();
+            X509Certificate2 cert = ClientCertificate();
+            var store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(cert);
+            store.Close();
+            // the printer's JalvaVia settings, as its configuration tab saves them
+            var settings = new JalvaViaPrinter { connectionParams = new JalvaViaPrinter.SOLVIZAConnectionParams
+            {
+                ServerUrl = "http://127.0.0.1:" + port,
+                ApiKey = "demo-api-key",
+                ClientAuthCertificateID = cert.SerialNumber,
+                OrganizationId = "8d1c2a4e-0001-4b6e-9f00-000000000001",
+                ProductionProfileId = "prof-employee",
+                PrintDestinationId = "dest-lobby",
+                CardType = "iCLASS Seos",
+            } };
+            settings.Save(PrinterID, JalvaViaPrinter.JalvaViaPrinterName);
+            try
+            {
+                using (new StandInProcess("CardServicesApi.exe", "--port " + port + " --data \"" + data + "\""))
+                using (var server = new StandInServer(seed, "unused.txt", new byte[0]))
+                {
+                    Assert.Equal(new[] { "request 1 COMPLETED" }, DrivenDispatcher.Run(server.BaseUrl, "single"));
+
+                    // the cloud printer holds the request's job, printed
+                    var client = new CardServicesClient(new CardServicesClientConfig { ApiKey = "demo-api-key", ServerBaseUri = new Uri(settings.connectionParams.ServerUrl), AuthenticationCert = cert });
+                    Assert.Equal("1 Printed", string.Join(" | ", client.JobApi.GetJobsForTimePeriod(10, TimeSpan.FromHours(1)).Select(job => job.JobName + " " + job.JobStatus)));
+                }
+            }
+            finally
+            {
+                JalvaViaPrinter.Delete(PrinterID);
+                store.Open(OpenFlags.ReadWrite);
+                store.Remove(cert);
+                store.Close();
+                File.Delete(data);
+            }
+        }
+
+        private static string Repository()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "Backend.sln")))
+                dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        /// <summary>A self-signed client certificate, valid now (openssl).</summary>
+        private static X509Certificate2 ClientCertificate()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "jalvavia-cert-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                var openssl = Process.Start(new ProcessStartInfo("openssl",
+                    "req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=DispatchTests -outform DER -keyout key.pem -out client.cer")
+                {
+                    UseShellExecute = false, WorkingDirectory = dir, RedirectStandardError = true,
+                });
+                openssl.StandardError.ReadToEnd();
+                openssl.WaitForExit();
+                return new X509Certificate2(File.ReadAllBytes(Path.Combine(dir, "client.cer")));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]

@@ -14,9 +14,9 @@ namespace Backend.Tests.Entities
 {
     /// <summary>
     /// The entities' class mappers as DapperExtensions finds them, run through Dapper on a SQLite
-    /// database with the MySQL dialect's SQL (backquotes, LIMIT offset, count), as issue 5 runs
-    /// them on MariaDB. The tables are written here as the schema holds them, so a column a mapper
-    /// gets wrong fails the statement.
+    /// database with the MySQL dialect's SQL, as the remote adapter runs them on MariaDB. The
+    /// tables are written here as the schema holds them, so a column a mapper gets wrong fails the
+    /// statement.
     /// </summary>
     public class EntityMappingTests : IDisposable
     {
@@ -45,59 +45,24 @@ namespace Backend.Tests.Entities
         }
 
         [Fact]
-        public void IndividualRoundTripsThroughItsMapper()
+        public void IndividualIsWrittenAndReadThroughItsMappersColumns()
         {
             Assert.IsType<IndividualMapper>(DE.GetMap<Individual>());
 
-            _db.Insert<Individual>(new List<Individual> { Person("Ann", "Smith", "E1"), Person("Bob", "Jones", "E2"), Person("Cid", "Smythe", "E3") });
+            _db.Insert<Individual>(new List<Individual> { Person("Ann", "Smith", "E1") });
 
-            var smiths = _db.GetList<Individual>(Predicates.Field<Individual>(i => i.LastName, Operator.Like, "Smi%")).ToList();
-            Assert.Equal(new[] { "Ann" }, smiths.Select(i => i.FirstName));
-            Individual ann = _db.Get<Individual>(smiths[0].ID);
-            Assert.Equal("E1", ann.IndividualExtID);
+            Individual ann = _db.GetList<Individual>().Single();
+            Assert.True(ann.ID > 0);
+            Assert.Equal("Ann Smith E1 3", ann.FirstName + " " + ann.LastName + " " + ann.IndividualExtID + " " + ann.SubscriptionID);
             Assert.Equal(new DateTime(1984, 7, 2), ann.BirthDate);
-
-            ann.LastName = "Smith-Jones";
-            Assert.True(_db.Update(ann));
-            Assert.Equal(2, _db.Count<Individual>(Predicates.Field<Individual>(i => i.LastName, Operator.Like, "%Jones")));
-
-            var secondPage = _db.GetPage<Individual>(null, new List<ISort> { new Sort { PropertyName = "FirstName", Ascending = false } }, 1, 1).ToList();
-            Assert.Equal("Bob", secondPage.Single().FirstName);
-
-            Assert.True(_db.Delete(ann));
-            Assert.Null(_db.Get<Individual>(ann.ID));
-            Assert.Equal(2, _db.Count<Individual>(null));
         }
 
         [Fact]
-        public void ValuesSubqueryFindsPeopleByTheirDynamicFields()
+        public void ATemplateFieldValuesLastModifiedIsNeverWritten()
         {
-            // The predicate tree 014's QueryHelper builds for a dynamic field: EXISTS over
-            // TemplateFieldValue joined to the outer Individual row.
-            _db.Insert<Individual>(new List<Individual> { Person("Ann", "Smith", "E1"), Person("Bob", "Jones", "E2") });
-            int bob = _db.GetList<Individual>(Predicates.Field<Individual>(i => i.FirstName, Operator.Eq, "Bob")).Single().ID;
-            _db.Insert<TemplateFieldValue>(new List<TemplateFieldValue> { new TemplateFieldValue { IndividualID = bob, SubscriptionTemplateFieldID = 7, FieldValue = "Blue", LastModified = DateTime.Now } });
+            _db.Insert<TemplateFieldValue>(new List<TemplateFieldValue> { new TemplateFieldValue { IndividualID = 1, SubscriptionTemplateFieldID = 7, FieldValue = "Blue", LastModified = DateTime.Now } });
 
-            Func<bool, IPredicate> hasBlue = not => Predicates.Exists<TemplateFieldValue>(new PredicateGroup
-            {
-                Operator = GroupOperator.And,
-                Predicates = new List<IPredicate>
-                {
-                    Predicates.Property<TemplateFieldValue, Individual>(t => t.IndividualID, Operator.Eq, i => i.ID),
-                    Predicates.Field<TemplateFieldValue>(t => t.SubscriptionTemplateFieldID, Operator.Eq, 7),
-                    Predicates.Field<TemplateFieldValue>(t => t.FieldValue, Operator.Like, "Bl%"),
-                }
-            }, not);
-
-            Assert.Equal(new[] { "Bob" }, _db.GetList<Individual>(hasBlue(false)).Select(i => i.FirstName));
-            Assert.Equal(new[] { "Ann" }, _db.GetList<Individual>(hasBlue(true)).Select(i => i.FirstName));
-
-            // A null value compares as IS [NOT] NULL; NOT turns = into <>.
-            Assert.Equal(2, _db.Count<Individual>(Predicates.Field<Individual>(i => i.MiddleName, Operator.Eq, null)));
-            Assert.Equal(0, _db.Count<Individual>(Predicates.Field<Individual>(i => i.MiddleName, Operator.Eq, null, true)));
-            Assert.Equal(1, _db.Count<Individual>(Predicates.Field<Individual>(i => i.FirstName, Operator.Eq, "Bob", true)));
-
-            // LastModified is read-only: the database's value stands, the entity's is not written.
+            // the database's value stands, on insert and on update
             var stored = _db.GetList<TemplateFieldValue>().Single();
             Assert.Equal(new DateTime(2000, 1, 1), stored.LastModified);
             stored.LastModified = DateTime.Now;

@@ -24,8 +24,10 @@ namespace Backend.Tests.RemoteAdapter
             MariaDb.Reset();
             using (var conn = MariaDb.Open())
             {
-                conn.Execute("INSERT INTO EPI_FORMAT (Format_ID, Format_Name, Format_Range_Next, Format_Range_Type) VALUES ('F1', 'Employee', 'AB-0099', 1), ('F2', 'Visitor', '1000', 0)");
-                conn.Execute("INSERT INTO EPI_CARD (Card_ID, Card_Code, Card_Status, Card_Format_ID, Card_Person_ID, Num_Prints) VALUES ('C0000001', 'AB-0099', '3', 'F1', 'P001', '0')");
+                conn.Execute("INSERT INTO EPI_FORMAT (Format_ID, Format_Name, Format_Range_Next, Format_Range_Type) VALUES (@id, @name, @next, @type)",
+                    new[] { new { id = "F1", name = "Employee", next = "AB-0099", type = 1 }, new { id = "F2", name = "Visitor", next = "1000", type = 0 } });
+                conn.Execute("INSERT INTO EPI_CARD (Card_ID, Card_Code, Card_Status, Card_Format_ID, Card_Person_ID, Num_Prints) VALUES (@id, @code, @status, @format, @person, @prints)",
+                    new { id = "C0000001", code = "AB-0099", status = "3", format = "F1", person = "P001", prints = "0" });
             }
             var connections = new List<RemoteConnection>();
             Configuration.RemoteConnections = connections;
@@ -53,7 +55,7 @@ namespace Backend.Tests.RemoteAdapter
             using (var conn = MariaDb.Open())
             {
                 Assert.Equal("AB-0100", conn.QuerySingle<string>("SELECT Card_Code FROM EPI_CARD WHERE Card_ID = @id", new { id = saved.Data }));
-                Assert.Equal("AB-0101", conn.QuerySingle<string>("SELECT Format_Range_Next FROM EPI_FORMAT WHERE Format_ID = 'F1'"));
+                Assert.Equal("AB-0101", conn.QuerySingle<string>("SELECT Format_Range_Next FROM EPI_FORMAT WHERE Format_ID = @id", new { id = "F1" }));
                 var log = conn.QuerySingle("SELECT Operator_ID, Event, Card_Code, Person_ID, Station_ID FROM GA_LOG WHERE Card_ID = @id", new { id = saved.Data });
                 Assert.Equal(new object[] { "clerk", "Add Card", "AB-0100", "P002", "welveRix" }, new object[] { log.Operator_ID, log.Event, log.Card_Code, log.Person_ID, log.Station_ID });
             }
@@ -82,8 +84,8 @@ namespace Backend.Tests.RemoteAdapter
             Assert.True(Call<GenericDataMethodResponse>("SaveEpiCard", MariaDb.SubscriptionID, "printer", card, true).IsSuccessful);
             using (var conn = MariaDb.Open())
             {
-                Assert.Equal("AB-0099 5 1", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', Card_Code, Card_Status, Num_Prints) FROM EPI_CARD WHERE Card_ID = 'C0000001'"));
-                Assert.Equal("Print Card", conn.QuerySingle<string>("SELECT Event FROM GA_LOG WHERE Card_ID = 'C0000001'"));
+                Assert.Equal("AB-0099 5 1", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', Card_Code, Card_Status, Num_Prints) FROM EPI_CARD WHERE Card_ID = @id", new { id = "C0000001" }));
+                Assert.Equal("Print Card", conn.QuerySingle<string>("SELECT Event FROM GA_LOG WHERE Card_ID = @id", new { id = "C0000001" }));
             }
         }
 

@@ -84,8 +84,14 @@ namespace Backend.Tests.RemoteAdapter
                 conn.Execute("DROP TABLE IF EXISTS PERSONS, EPI_CARD, EPI_FORMAT, GA_LOG");
                 conn.Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "EPI_MySql.sql")));
                 conn.Execute("CREATE TABLE PERSONS (PERSON_ID VARCHAR(20) NOT NULL PRIMARY KEY, FIRST_NAME VARCHAR(50), LAST_NAME VARCHAR(50), BIRTH_DATE DATETIME NULL, DEPT VARCHAR(50))");
-                conn.Execute("INSERT INTO PERSONS VALUES ('P001','Ada','Lovelace','1815-12-10','Math'), ('P002','Alan','Turing','1912-06-23','Crypto'), " +
-                             "('P003','Grace','Hopper','1906-12-09','Navy'), ('P004','Alonzo','Church','1903-06-14','Math'), ('P005','Ada','Yonath','1939-06-22','Chem')");
+                conn.Execute("INSERT INTO PERSONS VALUES (@id, @first, @last, @birth, @dept)", new[]
+                {
+                    new { id = "P001", first = "Ada", last = "Lovelace", birth = new DateTime(1815, 12, 10), dept = "Math" },
+                    new { id = "P002", first = "Alan", last = "Turing", birth = new DateTime(1912, 6, 23), dept = "Crypto" },
+                    new { id = "P003", first = "Grace", last = "Hopper", birth = new DateTime(1906, 12, 9), dept = "Navy" },
+                    new { id = "P004", first = "Alonzo", last = "Church", birth = new DateTime(1903, 6, 14), dept = "Math" },
+                    new { id = "P005", first = "Ada", last = "Yonath", birth = new DateTime(1939, 6, 22), dept = "Chem" },
+                });
             }
         }
 

@@ -139,7 +139,7 @@ namespace Backend.Tests.RemoteAdapter
             var saved = Call<SaveMethodResponse>("SaveIndividual", Person("P010", "Katherine", "Johnson", "NASA"), new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", false);
             Assert.True(saved.IsSuccessful, saved.ErrorMessage);
             using (var conn = MariaDb.Open())
-                Assert.Equal("Katherine Johnson 1918-08-26 NASA", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', FIRST_NAME, LAST_NAME, DATE(BIRTH_DATE), DEPT) FROM PERSONS WHERE PERSON_ID = 'P010'"));
+                Assert.Equal("Katherine Johnson 1918-08-26 NASA", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', FIRST_NAME, LAST_NAME, DATE(BIRTH_DATE), DEPT) FROM PERSONS WHERE PERSON_ID = @id", new { id = "P010" }));
 
             // a new individual whose ID is taken is refused
             var taken = Call<SaveMethodResponse>("SaveIndividual", Person("P010", "K", "J", "X"), new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", false);
@@ -151,7 +151,7 @@ namespace Backend.Tests.RemoteAdapter
             var updated = Call<SaveMethodResponse>("SaveIndividual", known, new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", false);
             Assert.True(updated.IsSuccessful, updated.ErrorMessage);
             using (var conn = MariaDb.Open())
-                Assert.Equal("Goble Langley", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', LAST_NAME, DEPT) FROM PERSONS WHERE PERSON_ID = 'P010'"));
+                Assert.Equal("Goble Langley", conn.QuerySingle<string>("SELECT CONCAT_WS(' ', LAST_NAME, DEPT) FROM PERSONS WHERE PERSON_ID = @id", new { id = "P010" }));
         }
 
         [Fact]
@@ -160,7 +160,7 @@ namespace Backend.Tests.RemoteAdapter
             var tried = Call<SaveMethodResponse>("SaveIndividual", Person("P010", "Katherine", "Johnson", "NASA"), new[] { MariaDb.PersonsMap() }, MariaDb.DynamicFields(), "P010", true);
             Assert.True(tried.IsSuccessful, tried.ErrorMessage);
             using (var conn = MariaDb.Open())
-                Assert.Equal(0, conn.QuerySingle<int>("SELECT COUNT(*) FROM PERSONS WHERE PERSON_ID = 'P010'"));
+                Assert.Equal(0, conn.QuerySingle<int>("SELECT COUNT(*) FROM PERSONS WHERE PERSON_ID = @id", new { id = "P010" }));
         }
 
         [Fact]

@@ -67,8 +67,8 @@ namespace ZalteRio.Client.Dispatcher
         static void Main(string[] args)
         {
             // Mono's HttpWebRequest hands a continuation to the WinForms synchronization context, so a
-            // SOAP call made on the UI thread (the login dialog's) can wait for itself; nothing in the
-            // program posts to that context.
+            // SOAP call made on the UI thread (the login dialog's, the forms' and handlers') can wait
+            // for itself; nothing in the program posts to that context.
             System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
 
             // Set before log4net is configured, presumably so appender paths in the config can
@@ -109,10 +109,6 @@ namespace ZalteRio.Client.Dispatcher
             }
 
 
-            // Mono's WCF client hands part of each call to the calling thread's synchronization
-            // context, so a call made on the UI thread (the forms' and handlers' own calls) waits on
-            // itself until its timeout; nothing in this program posts to that context.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -17,8 +17,6 @@ namespace CefSharp
         public string Domain { get; set; }
         public string Path { get; set; }
         public bool Secure { get; set; }
-        public bool HttpOnly { get; set; }
-        public DateTime? Expires { get; set; }
     }
 
     public interface ICookieManager

@@ -214,7 +214,7 @@ namespace Badging.Connector.PrintDispatcher {
 
 			BadgingMasterService.PrintDispatcherMethodResponse print_dispatcher_info = BadgingService.Instance.Soap.GetPrintDispatcherByMachineName(Environment.MachineName, false);			
 		
-			// An unreachable endpoint is reported as ObjectNotFound with this text; it is logged
+			// An unreachable endpoint is reported as errExceptionCaught with this text; it is logged
 			// as fatal and no dispatcher process is created.
 			if (print_dispatcher_info.ErrorCode == BadgingMasterService.BadgingError.errExceptionCaught && print_dispatcher_info.ErrorMessage.IndexOf("no endpoint listening") != -1) {
 				_logger.Fatal(Resources.ExitAppToReconfigureMsg);

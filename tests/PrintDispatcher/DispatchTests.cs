@@ -137,9 +137,10 @@ namespace Backend.Tests.PrintDispatcher
             var seed = Seed(Waiting);
             seed["Printers"][0]["LocalPrinterName"] = JalvaViaPrinter.JalvaViaPrinterName;
             seed["SubscriptionConfigs"][0]["WaitForPrintCompletedSeconds"] = 60;
-            string data = Path.Combine(Path.GetTempPath(), "card-services-" + Guid.NewGuid().ToString("N") + ".json");
-            File.Copy(Path.Combine(Repository(), "stubs", "CardServicesApi", "seed.example.json"), data);
+            // the stand-in only reads its data file: the example's cards and key
+            string data = Path.Combine(Repository(), "stubs", "CardServicesApi", "seed.example.json");
             int port = StandInProcess.FreePort();
+            string url = "http://127.0.0.1:" + port;
             X509Certificate2 cert = ClientCertificate();
             var store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
             store.Open(OpenFlags.ReadWrite);
@@ -148,7 +149,7 @@ namespace Backend.Tests.PrintDispatcher
             // the printer's JalvaVia settings, as its configuration tab saves them
             var settings = new JalvaViaPrinter { connectionParams = new JalvaViaPrinter.SOLVIZAConnectionParams
             {
-                ServerUrl = "http://127.0.0.1:" + port,
+                ServerUrl = url,
                 ApiKey = "demo-api-key",
                 ClientAuthCertificateID = cert.SerialNumber,
                 OrganizationId = "8d1c2a4e-0001-4b6e-9f00-000000000001",
@@ -165,7 +166,7 @@ namespace Backend.Tests.PrintDispatcher
                     Assert.Equal(new[] { "request 1 COMPLETED" }, DrivenDispatcher.Run(server.BaseUrl, "single"));
 
                     // the cloud printer holds the request's job, printed
-                    var client = new CardServicesClient(new CardServicesClientConfig { ApiKey = "demo-api-key", ServerBaseUri = new Uri(settings.connectionParams.ServerUrl), AuthenticationCert = cert });
+                    var client = new CardServicesClient(new CardServicesClientConfig { ApiKey = "demo-api-key", ServerBaseUri = new Uri(url), AuthenticationCert = cert });
                     Assert.Equal("1 Printed", string.Join(" | ", client.JobApi.GetJobsForTimePeriod(10, TimeSpan.FromHours(1)).Select(job => job.JobName + " " + job.JobStatus)));
                 }
             }
@@ -175,7 +176,6 @@ namespace Backend.Tests.PrintDispatcher
                 store.Open(OpenFlags.ReadWrite);
                 store.Remove(cert);
                 store.Close();
-                File.Delete(data);
             }
         }
 

@@ -159,9 +159,9 @@ namespace ZalteRio.Badging.ServiceExceptions
 
         public BaseDataServicesException rebuildBaseException()
         {
-            // MessageParams are not carried over, so the rebuilt exception's localized text loses
+            // MessageParams are carried over, so the rebuilt exception's localized text keeps
             // its placeholder values.
-            return new BaseDataServicesException(this.ErrorCodeStr, this.Message);
+            return new BaseDataServicesException(this.ErrorCodeStr, this.Message) { MessageParams = this.MessageParams };
         }
     }
 

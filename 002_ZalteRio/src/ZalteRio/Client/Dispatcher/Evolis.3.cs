@@ -416,6 +416,7 @@ namespace ZalteRio.Client.Dispatcher
                         catch (Exception ex)
                         {
                             _logger.Error("An exception has been caught " + ex.ToString());
+                            return false;
                         }
                     }
                     var cmd = $"mkdir -p {evolisEncodingPath} && unzip {remoteFileName} -d {evolisEncodingPath}";
@@ -434,6 +435,7 @@ namespace ZalteRio.Client.Dispatcher
                         catch (Exception)
                         {
                             _logger.Error(command.Error);
+                            return false;
                         }
                     }
                 }
@@ -529,7 +531,7 @@ namespace ZalteRio.Client.Dispatcher
                         catch (Exception)
                         {
                             _logger.Error(command.Error);
-                            return exitStatus;
+                            return -1;
                         }
                     }
                 }

@@ -253,10 +253,11 @@ namespace ZalteRio.Client.Dispatcher
 							break;
 						}
 						_logger.DebugFormat("WaitJobFinished PRINTER_STATUS_ERROR - {0}", printResponse.details == null ? string.Empty : Convert.ToString(printResponse.details));
-						if (--retries > 0)
+						if (--retries <= 0)
 						{
-							Thread.Sleep(2000);
+							break;
 						}
+						Thread.Sleep(2000);
 					}
 					// Prefers the printer's title, then its details, then a fixed text.
 					FireErrorEvent(printResponse.title ?? (printResponse.details ?? "WaitJobFinished error"));

@@ -49,21 +49,21 @@ namespace ZalteRio.Client.Dispatcher
 
         public event EventHandler<string> ErrorEvent;
         /// <summary>
-        /// The format string is prefixed before formatting, so any braces in fmt or in a status
-        /// message passed as fmt are read as placeholders.
+        /// The format string is prefixed before formatting; without args, fmt is used as plain
+        /// text so braces in a status message are kept as they are.
         /// </summary>
         private void FireErrorEvent(string fmt, params object[] args)
         {
-            var error = string.Format("JalvaVia - " + fmt, args);
-            _logger.ErrorFormat(error);
+            var error = args.Length > 0 ? string.Format("JalvaVia - " + fmt, args) : "JalvaVia - " + fmt;
+            _logger.Error(error);
             ErrorEvent?.Invoke(this, error);
         }
 
         public event EventHandler<string> ProgressEvent;
         private void FireProgressEvent(string fmt, params object[] args)
         {
-            var error = string.Format("JalvaVia - " + fmt, args);
-            _logger.InfoFormat(error);
+            var error = args.Length > 0 ? string.Format("JalvaVia - " + fmt, args) : "JalvaVia - " + fmt;
+            _logger.Info(error);
             ProgressEvent?.Invoke(this, error);
         }
 

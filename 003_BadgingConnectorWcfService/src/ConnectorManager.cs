@@ -283,7 +283,7 @@ namespace Badging.Connector.WcfService
 						var socketEx = exWeb.InnerException as SocketException;
 						if ((socketEx != null) && (socketEx.SocketErrorCode != SocketError.ConnectionRefused))
 						{
-							throw exWeb;
+							_logger.Debug(exWeb.ToString());
 						}
 						continue;
 					}

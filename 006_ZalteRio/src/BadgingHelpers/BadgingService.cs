@@ -272,6 +272,9 @@ namespace ZalteRio.BadgingHelpers
                     _hubConnection.Reconnecting -= OnHubReconnecting;
                     _hubConnection.StateChanged -= OnHubStateChanged;
 
+                    _hubConnection.Stop();
+                    _hubConnection.Dispose();
+
                     _hubConnection = null;
                     _hub = null;
                 }

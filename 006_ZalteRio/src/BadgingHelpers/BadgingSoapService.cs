@@ -57,23 +57,24 @@ namespace ZalteRio.BadgingHelpers
         {
             // The first read fetches from the server and every later read returns the same
             // dictionary, which is never refreshed by this class. The fetch is not wrapped in
-            // try/catch, so a service exception propagates to the caller. The empty dictionary is
-            // stored before the fetch, so if the fetch or an Add throws, later reads return that
-            // empty or partial dictionary without fetching again.
+            // try/catch, so a service exception propagates to the caller. The dictionary is
+            // stored only after the fetch and every Add complete, so if either throws, the next
+            // read fetches again.
             get 
             {
                 // Create _cardStates if necessary
                 if (_cardStates == null)
                 {
-                    _cardStates = new Dictionary<BadgingMasterService.ProductionCardStateMapping, BadgingMasterService.ProductionCardState>();
+                    var cardStatesCache = new Dictionary<BadgingMasterService.ProductionCardStateMapping, BadgingMasterService.ProductionCardState>();
                     var cardStates = _soapServiceClient.GetAllProductionCardStates().CardStates;
                     foreach (var cardState in cardStates)
                     {
                         // The server ID is cast straight to the mapping enum, so an ID with no
                         // named enum member still becomes a key. Dictionary.Add throws on a
                         // duplicate ID.
-                        _cardStates.Add((BadgingMasterService.ProductionCardStateMapping)cardState.ID, cardState);
+                        cardStatesCache.Add((BadgingMasterService.ProductionCardStateMapping)cardState.ID, cardState);
                     }
+                    _cardStates = cardStatesCache;
                 }
 
                 return _cardStates; 
@@ -85,21 +86,20 @@ namespace ZalteRio.BadgingHelpers
         /// </summary>
         public Dictionary<BadgingMasterService.RequestStateMapping, BadgingMasterService.RequestState> CachedRequestStates
         {
-            // Same caching rules as CachedCardStates: fetched once on first read, exceptions
-            // propagate, and an empty or partial dictionary stays cached if the fetch or an Add
-            // throws.
+            // Same caching rules as CachedCardStates.
             get
             {
                 if (_requestStates == null)
                 {
-                    _requestStates = new Dictionary<BadgingMasterService.RequestStateMapping, BadgingMasterService.RequestState>();
+                    var requestStatesCache = new Dictionary<BadgingMasterService.RequestStateMapping, BadgingMasterService.RequestState>();
                     var requestStates = _soapServiceClient.GetAllRequestStates().RequestStates;
                     foreach (var requestState in requestStates)
                     {
                         // The ID is cast to RequestStateMapping without a check. A duplicate ID
                         // makes Add throw.
-                        _requestStates.Add((BadgingMasterService.RequestStateMapping)requestState.ID, requestState);
+                        requestStatesCache.Add((BadgingMasterService.RequestStateMapping)requestState.ID, requestState);
                     }
+                    _requestStates = requestStatesCache;
                 }
 
                 return _requestStates;
@@ -137,12 +137,13 @@ namespace ZalteRio.BadgingHelpers
             {
                 if (_roles == null)
                 {
-                    _roles = new Dictionary<int, BadgingMasterService.Role>();
+                    var rolesCache = new Dictionary<int, BadgingMasterService.Role>();
                     var roles = _soapServiceClient.GetAllRoles().Roles;
                     foreach (var role in roles)
                     {
-                        _roles.Add(role.ID, role);
+                        rolesCache.Add(role.ID, role);
                     }
+                    _roles = rolesCache;
                 }
 
                 return _roles;
@@ -160,12 +161,13 @@ namespace ZalteRio.BadgingHelpers
             {
                 if (_permissions == null)
                 {
-                    _permissions = new Dictionary<int, BadgingMasterService.Permission>();
+                    var permissionsCache = new Dictionary<int, BadgingMasterService.Permission>();
                     var permissions = _soapServiceClient.GetAllPermissions().Permissions;
                     foreach (var perm in permissions)
                     {
-                        _permissions.Add(perm.ID, perm);
+                        permissionsCache.Add(perm.ID, perm);
                     }
+                    _permissions = permissionsCache;
                 }
 
                 return _permissions;
@@ -184,12 +186,13 @@ namespace ZalteRio.BadgingHelpers
 			{
 				if (_templateFieldTypes == null)
 				{
-					_templateFieldTypes = new Dictionary<int, BadgingMasterService.TemplateFieldType>();
+					var templateFieldTypesCache = new Dictionary<int, BadgingMasterService.TemplateFieldType>();
 					var templateFieldTypes = _soapServiceClient.GetAllTemplateFieldTypes().TemplateFieldTypes;
 					foreach (var templateFieldType in templateFieldTypes)
 					{
-						_templateFieldTypes.Add(templateFieldType.ID, templateFieldType);
+						templateFieldTypesCache.Add(templateFieldType.ID, templateFieldType);
 					}
+					_templateFieldTypes = templateFieldTypesCache;
 				}
 
 				return _templateFieldTypes;
@@ -207,12 +210,13 @@ namespace ZalteRio.BadgingHelpers
 			{
 				if (_templateFieldFormats == null)
 				{
-					_templateFieldFormats = new Dictionary<int, BadgingMasterService.TemplateFieldFormat>();
+					var templateFieldFormatsCache = new Dictionary<int, BadgingMasterService.TemplateFieldFormat>();
 					var templateFieldFormats = _soapServiceClient.GetAllTemplateFieldFormats().TemplateFieldFormats;
 					foreach (var templateFieldFormat in templateFieldFormats)
 					{
-						_templateFieldFormats.Add(templateFieldFormat.ID, templateFieldFormat);
+						templateFieldFormatsCache.Add(templateFieldFormat.ID, templateFieldFormat);
 					}
+					_templateFieldFormats = templateFieldFormatsCache;
 				}
 
 				return _templateFieldFormats;
@@ -231,12 +235,13 @@ namespace ZalteRio.BadgingHelpers
             {
                 if (_subscriptionOwnerTypes == null)
                 {
-                    _subscriptionOwnerTypes = new Dictionary<int, BadgingMasterService.SubscriptionOwnerType>();
+                    var subscriptionOwnerTypesCache = new Dictionary<int, BadgingMasterService.SubscriptionOwnerType>();
                     var subscriptionOwnerTypes = _soapServiceClient.GetAllSubscriptionOwnerTypes().SubscriptionOwnerTypes;
                     foreach (var subscriptionOwnerType in subscriptionOwnerTypes)
                     {
-                        _subscriptionOwnerTypes.Add(subscriptionOwnerType.ID, subscriptionOwnerType);
+                        subscriptionOwnerTypesCache.Add(subscriptionOwnerType.ID, subscriptionOwnerType);
                     }
+                    _subscriptionOwnerTypes = subscriptionOwnerTypesCache;
                 }
 
                 return _subscriptionOwnerTypes;

@@ -48,9 +48,8 @@ namespace ZalteRio.BadgingHelpers
                 long readCount = BadgingService.Instance.Soap.DownloadFileFromSandbox(ref _fileName, ref fileSize, out stream);
                 if (readCount > 0)
                 {
-                    // OpenOrCreate does not truncate. A longer file already at this path keeps its
-                    // trailing bytes after a shorter download.
-                    using (var streamToFile = new FileStream(fullFileName, FileMode.OpenOrCreate, FileAccess.Write))
+                    // Create truncates any file already at this path, so no old trailing bytes remain.
+                    using (var streamToFile = new FileStream(fullFileName, FileMode.Create, FileAccess.Write))
                     {
                         int bufferSize = 2048;
                         byte[] buffer = new byte[bufferSize];
@@ -90,9 +89,10 @@ namespace ZalteRio.BadgingHelpers
             }
             catch (Exception ex)
             {
-                // On an exception Done is never set. A caller that waits only for Done will wait
-                // forever.
+                // On an exception Done is set while Success stays false, so a caller polling Done
+                // does not wait forever.
                 _logger.Error("Could not download specified file - " + ex.Message);
+                _done = true;
             }
         }
 

@@ -35,6 +35,11 @@ namespace CefSharp
         private static readonly CookieManager _cookieManager = new CookieManager();
         private static bool _initialized;
 
+        public static bool IsInitialized
+        {
+            get { return _initialized; }
+        }
+
         /// <summary>Returns false when already initialized.</summary>
         public static bool Initialize(CefSettingsBase settings, bool performDependencyCheck, IBrowserProcessHandler browserProcessHandler)
         {

@@ -138,6 +138,9 @@ namespace ZalteRio.BadgingHelpers
         /// </summary>
         public static void InitCef()
         {
+            if (Cef.IsInitialized == true)
+                return;
+
             var settings = new CefSettings();
             settings.SetOffScreenRenderingBestPerformanceArgs();
             settings.CefCommandLineArgs["disable-gpu-shader-disk-cache"] = "1";

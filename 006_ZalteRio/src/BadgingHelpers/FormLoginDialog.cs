@@ -129,10 +129,11 @@ namespace ZalteRio.BadgingHelpers
                 _logger.ErrorFormat("Error while client tried to login. Value of SignalRBaseUrl is: {0}", BadgingService.Instance.SignalRBaseUrl);
                 _logger.ErrorFormat("Error while client tried to login. Value of UseInternetFacingIP is: {0}", BadgingService.Instance.UseInternetFacingIP);
 
-                // Close is refused by FormClosing while DialogResult is None. These closes succeed
-                // only if the result was changed elsewhere.
+                // Close is refused by FormClosing while DialogResult is None, so the result is set
+                // to Cancel before these closes.
                 if (ex is EndpointNotFoundException || BadgingService.Instance.IsAutoLoginEnabled)
                 {
+                    this.DialogResult = DialogResult.Cancel;
                     Close();
                 }
             }

@@ -75,8 +75,8 @@ namespace JalvaVia.CardServices.RestApi.Client
         ///<exception cref="ArgumentException">Start date cannot be greater than the end date</exception>
         public List<Job> GetJobsForDateRange(uint maxResults, DateTime startDate, DateTime endDate)
         {
-            var start = TimeZoneInfo.ConvertTimeToUtc(startDate, TimeZoneInfo.Local);
-            var end = TimeZoneInfo.ConvertTimeToUtc(endDate, TimeZoneInfo.Local);
+            var start = TimeZoneInfo.ConvertTimeToUtc(startDate);
+            var end = TimeZoneInfo.ConvertTimeToUtc(endDate);
             var dateRange = start.ToString("o") + "/" + end.ToString("o");
 
             if (start > end)

@@ -107,7 +107,7 @@ namespace welveRix.Encoding.Intel
                 /*
                  *  based on the command parameter, perform configure command
                  */
-                if (encodingParameters.Command != "")
+                if (doCommand)
                 {
                     // Reboot is checked first, so a Command containing both words reboots only.
                     if (encodingParameters.Command.Contains("reboot"))
@@ -197,7 +197,7 @@ namespace welveRix.Encoding.Intel
             {
                 // After a reboot or restore, the reader has gone away. Disconnect and Shutdown are
                 // skipped in that case, and the handle is left for process exit.
-                if (!encodingParameters.Command.Contains("restore") && !encodingParameters.Command.Contains("reboot"))
+                if (!doCommand || (!encodingParameters.Command.Contains("restore") && !encodingParameters.Command.Contains("reboot")))
                 {
                     if (cardHandle != null)
                     {

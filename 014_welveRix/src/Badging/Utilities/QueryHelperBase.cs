@@ -133,9 +133,8 @@ namespace Badging.Utilities
                             columns = columns + " AS ID ";
                         }
 
-                        // The separator is based on the raw index, so an ignored last property
-                        // leaves a trailing " , ".
-                        if (i != mapper.Properties.Count - 1)
+                        // A separator is added only when a later property is still selected.
+                        if (mapper.Properties.Skip(i + 1).Any(p => !p.Ignored))
                         {
                             columns = columns + " , ";
                         }

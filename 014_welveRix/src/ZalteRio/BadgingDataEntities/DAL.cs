@@ -187,7 +187,7 @@ namespace ZalteRio.BadgingDataEntities
                     var val = copyTable.ExecuteScalar();
                     // DBNull becomes default(T); any other value is cast directly, so the column
                     // type must match T exactly.
-                    return (val is DBNull) ? default(T) : (T)val;
+                    return (val == null || val is DBNull) ? default(T) : (T)val;
                 }
             });
         }

@@ -1147,6 +1147,11 @@ namespace ZalteRio.BadgingDataEntities
                     // applied.
                     if (!searchFields.Exists(x => x.FieldName.ToUpper() == "CARDTEMPLATEID") && personIDs.Count == 0)
                         return personIDs;
+
+                    // When the template field was handled as a special search, the card query is
+                    // limited to the persons it found.
+                    if (!searchFields.Exists(x => x.FieldName.ToUpper() == "CARDTEMPLATEID"))
+                        individualExtIDs = personIDs;
                 }
 
                 // When no other fields remain, the IDs from the template search are returned as

@@ -52,8 +52,8 @@ namespace ZalteRio.BadgingDataEntities
             }
         }
         /// <summary>
-        /// Once the cache holds anything, every subscription gets the cached list and the
-        /// subscription ID is ignored.
+        /// Once the cache holds anything, subscription 1000 gets the cached list; other
+        /// subscriptions read their own database.
         /// </summary>
         public static List<EPI_FORMAT> GetAll(int subscriptionID)
         {
@@ -62,7 +62,7 @@ namespace ZalteRio.BadgingDataEntities
                 List<EPI_FORMAT> epi_formats = new List<EPI_FORMAT>();
 
                 //use cache if possible
-                if (cachedEPI_FORMAT.Count > 0)
+                if (subscriptionID == 1000 && cachedEPI_FORMAT.Count > 0)
                 {
                     // The cached list itself is returned, so a caller that changes it changes the
                     // cache for everyone.
@@ -96,7 +96,7 @@ namespace ZalteRio.BadgingDataEntities
 
         }
         /// <summary>
-        /// With a filled cache this searches only the cached formats and returns null on a miss,
+        /// For subscription 1000 with a filled cache this searches only the cached formats and returns null on a miss,
         /// without going to the database.
         /// </summary>
         public static EPI_FORMAT GetByNameWithCaching(int subscriptionID, string epi_formatName)
@@ -106,7 +106,7 @@ namespace ZalteRio.BadgingDataEntities
                 EPI_FORMAT epi_format = null;
 
                 //use cache if possible
-                if (cachedEPI_FORMAT.Count > 0)
+                if (subscriptionID == 1000 && cachedEPI_FORMAT.Count > 0)
                 {
                     // Names are compared exactly, so case or spacing differences miss.
                     EPI_FORMAT matchedCachedEPIFormat = cachedEPI_FORMAT.Find(x => x.FormatName == epi_formatName);
@@ -169,7 +169,7 @@ namespace ZalteRio.BadgingDataEntities
 
         }
         /// <summary>
-        /// With a filled cache, names not found are skipped silently, so the result can be shorter
+        /// For subscription 1000 with a filled cache, names not found are skipped silently, so the result can be shorter
         /// than the input; duplicate names give duplicate entries.
         /// </summary>
         public static List<EPI_FORMAT> GetByNamesWithCaching(int subscriptionID, List<string> epi_formatNames)
@@ -179,7 +179,7 @@ namespace ZalteRio.BadgingDataEntities
                 List<EPI_FORMAT> epi_formats = new List<EPI_FORMAT>();
 
                 //use cache if possible
-                if (cachedEPI_FORMAT.Count > 0)
+                if (subscriptionID == 1000 && cachedEPI_FORMAT.Count > 0)
                 {
                     foreach(string name in epi_formatNames)
                     {

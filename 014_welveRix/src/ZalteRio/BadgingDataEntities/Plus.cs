@@ -176,13 +176,13 @@ namespace ZalteRio.BadgingDataEntities
                             // ON COMMIT PRESERVE ROWS keeps the inserted rows across commits until
                             // the session ends, so queries in later transactions can still join
                             // against them.
-                            conn.Execute("create GLOBAL TEMPORARY TABLE " + tableName.ToUpper() + " (ID NUMBER, StringItem varchar2(1000) , StringItem2 varchar2(1000), IntegerItem int) ON COMMIT PRESERVE ROWS");
+                            conn.Execute("create GLOBAL TEMPORARY TABLE " + tableName.ToUpper() + " (ID NUMBER, StringItem varchar2(1000) , StringItem2 varchar2(1000), IntegerItem int, IntegerItem2 int) ON COMMIT PRESERVE ROWS");
                         }
                         else
                         {
                             // A table created under an earlier definition may lack IntegerItem2,
                             // so the column is added before any insert maps to it.
-                            if (conn.ExecuteScalar<int?>(string.Format("select count(*) from user_tab_cols where table_name ='{0}' and column_name = 'IntegerItem2'", tableName.ToUpper())).GetValueOrDefault() == 0)
+                            if (conn.ExecuteScalar<int?>(string.Format("select count(*) from user_tab_cols where table_name ='{0}' and column_name = 'INTEGERITEM2'", tableName.ToUpper())).GetValueOrDefault() == 0)
                             {
                                 conn.ExecuteScalar<int>("alter table " + tableName.ToUpper() + " add (IntegerItem2 int)");
                             }

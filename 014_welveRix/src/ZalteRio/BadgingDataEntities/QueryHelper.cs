@@ -255,9 +255,8 @@ namespace ZalteRio.BadgingDataEntities
 							//card template
 							if (searchField.FieldName.ToUpper() == "CARDTEMPLATEID")
 							{
-								// This assumes the template field value is never null. A null
-								// value would throw here.
-								if (fieldValue.FieldValue.ToUpper() == "NONE")
+								// A null template field value is not treated as "NONE".
+								if (fieldValue.FieldValue != null && fieldValue.FieldValue.ToUpper() == "NONE")
 								{
 									// A "NONE" value decides only whether the outer card EXISTS is
 									// negated. It adds no predicate, so NOT "NONE" keeps a plain
@@ -472,10 +471,10 @@ namespace ZalteRio.BadgingDataEntities
 				var dapperOperator = ConvertToDapperOperator(fieldValue.ComparisonOperator);
 
 				//Ensure that the string value can be cast to its corresponding integer value
-				if (fieldValue.FieldValue == null)
+				if (string.IsNullOrEmpty(fieldValue.FieldValue))
 				{
 					//If we are checking for null numeric values, we don't need to cast anything to an integer.
-					searchPredicate = GetPredicate<string>(searchField, fieldName, dapperOperator, fieldValue.FieldValue, fieldValue, isRemoteQuery, remoteType, remoteFieldMap);
+					searchPredicate = GetPredicate<string>(searchField, fieldName, dapperOperator, null, fieldValue, isRemoteQuery, remoteType, remoteFieldMap);
 				}
 				else
 				{

@@ -162,7 +162,9 @@ namespace welveRix.RemoteAdapter
             try
             {
                 // Convert.ChangeType rejects Nullable<T>, so the underlying type is used; a null
-                // value then gives null for reference and nullable types.
+                // value gives defaultValue.
+                if (value == null)
+                    return defaultValue;
                 var convertType = Nullable.GetUnderlyingType(typeof(ToType)) ?? typeof(ToType);
                 return (ToType)Convert.ChangeType(value, convertType);
             }
@@ -283,11 +285,11 @@ namespace welveRix.RemoteAdapter
             if (!isOracleServer)
                 tempTableName = "#" + tempTableName;
 
-            // The SET clause is concatenated into the format string, so any brace in a field value
-            // is read as a format item and makes string.Format throw.
-            var updateStatement = string.Format(@"UPDATE {0} SET  " + setStatement + 
+            // The SET clause is passed as a format argument, so braces in field values are kept
+            // as they are.
+            var updateStatement = string.Format(@"UPDATE {0} SET  {3}" + 
                                                 @" WHERE EXISTS(SELECT 1 FROM {1} WHERE {0}.{2} = {1}.STRINGITEM) "
-                                                , remoteTableMap.RemoteTableName, tempTableName, joinFieldName);
+                                                , remoteTableMap.RemoteTableName, tempTableName, joinFieldName, setStatement);
 
             return updateStatement;
         }
@@ -305,7 +307,7 @@ namespace welveRix.RemoteAdapter
                 // Key fields and the IndividualExtID mapping are left out because rows are matched
                 // on them, not changed.
                 if (!remoteFieldMap.IsRemoteKeyField
-                    && remoteFieldMap.LocalFieldName.ToUpper() != "INDIVIDUALEXTID")
+                    && (remoteFieldMap.LocalFieldName == null || remoteFieldMap.LocalFieldName.ToUpper() != "INDIVIDUALEXTID"))
                 {
                     if (!string.IsNullOrEmpty(setClause))
                         setClause += ",";

@@ -82,6 +82,11 @@ namespace Backend.Tests.RemoteAdapter
             Assert.Empty(_connections);
             Assert.Equal(3, _settingsChanged);
             Assert.False(Call<MethodResponse>("TestRemoteAdapterConnectionString", MariaDb.SubscriptionID).IsSuccessful);
+
+            // a setting without a password (Windows sign-in) is saved again without one
+            Assert.True(Call<MethodResponse>("SaveRemoteAdapterConnectionString", 8, "Site", "sqlserver", "Server=db;Integrated Security=true", null).IsSuccessful);
+            var renamed = Call<MethodResponse>("SaveRemoteAdapterConnectionString", 8, "Head office", "sqlserver", "Server=db;Integrated Security=true", null);
+            Assert.True(renamed.IsSuccessful, renamed.ErrorMessage);
         }
 
         [Fact]

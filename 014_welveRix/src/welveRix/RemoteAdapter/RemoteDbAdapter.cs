@@ -99,7 +99,11 @@ namespace welveRix.RemoteAdapter
                 if (!string.IsNullOrEmpty(password))
                     encryptedPassword = ZalteRio.Common.Encryption.UserInstance().Encrypt(password); // encrypt password
                 else if (existingConnection != null)
-                    encryptedPassword = new DbConnectionStringBuilder() { ConnectionString = existingConnection.ConnectionString }["password"] as string; // keep existing password if not set
+                {
+                    object existingPassword;
+                    if (new DbConnectionStringBuilder() { ConnectionString = existingConnection.ConnectionString }.TryGetValue("password", out existingPassword))
+                        encryptedPassword = existingPassword as string; // keep existing password if not set
+                }
 
                 // Any password key inside connString is overwritten here. Only the encrypted value
                 // from above ends up stored.

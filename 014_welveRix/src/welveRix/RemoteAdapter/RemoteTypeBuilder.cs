@@ -54,7 +54,7 @@ namespace welveRix.RemoteAdapter
 
                 // The sort field is matched on RemoteFieldName, case-sensitively, while the ID
                 // field is matched on LocalFieldName ignoring case.
-                remoteFieldMapList = remoteTableMap.RemoteFieldMaps.FindAll(x => x.LocalFieldName.ToUpper() == "INDIVIDUALEXTID" || searchFields.Exists(y => y.ID == x.SubscriptionTemplateFieldID) || x.RemoteFieldName==sortFieldName);
+                remoteFieldMapList = remoteTableMap.RemoteFieldMaps.FindAll(x => (x.LocalFieldName != null && x.LocalFieldName.ToUpper() == "INDIVIDUALEXTID") || searchFields.Exists(y => y.ID == x.SubscriptionTemplateFieldID) || x.RemoteFieldName==sortFieldName);
             }
 
             foreach (RemoteFieldMap remoteFieldMap in remoteFieldMapList)

@@ -25,7 +25,7 @@ namespace welveRix.RemoteAdapter
                 // other properties stay at their defaults.
                 if (getOnlyIDs)
                 {
-                    filteredRemoteFieldMaps = remoteFieldMaps.FindAll(x => x.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
+                    filteredRemoteFieldMaps = remoteFieldMaps.FindAll(x => x.LocalFieldName != null && x.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
                 }
 
                 // Each remote record always yields one Individual, even when no mapped value is

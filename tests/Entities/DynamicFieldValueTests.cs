@@ -88,6 +88,9 @@ namespace Backend.Tests.Entities
             // Clearing the value marks it for deletion instead of removing it.
             Assert.True(person.SetFieldValue(new TemplateFieldValue { SubscriptionTemplateFieldID = 5, FieldValue = "" }, hired));
             Assert.True(person.TemplateFieldValues.Single().MarkedForDeletion);
+            // A value set again before saving is kept.
+            Assert.True(person.SetFieldValue(new TemplateFieldValue { SubscriptionTemplateFieldID = 5, FieldValue = "2022-1-2" }, hired));
+            Assert.False(person.TemplateFieldValues.Single().MarkedForDeletion);
         }
 
         [Fact]

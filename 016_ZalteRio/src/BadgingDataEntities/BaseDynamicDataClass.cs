@@ -173,8 +173,7 @@ namespace ZalteRio.BadgingDataEntities
                 tfv.SubscriptionTemplateFieldID = fieldValue.SubscriptionTemplateFieldID;
                 tfv.TemplateFieldChoiceID = fieldValue.TemplateFieldChoiceID;
 
-                if (String.IsNullOrEmpty(tfv.FieldValue) && tfv.TemplateFieldChoiceID == null)
-                    tfv.MarkedForDeletion = true;
+                tfv.MarkedForDeletion = String.IsNullOrEmpty(tfv.FieldValue) && tfv.TemplateFieldChoiceID == null;
 
                 return changed;
             }
@@ -233,6 +232,8 @@ namespace ZalteRio.BadgingDataEntities
                     result = leftValue.ToUpper().CompareTo(rightValue.ToUpper());
                 else if (comparisonOperator == SearchComparisonOperatorsEnum.LIKE)
                     ret = leftValue.ToUpper().StartsWith(rightValue.ToUpper());
+                else
+                    return not ? !ret : ret;
             }
 
 
@@ -279,7 +280,7 @@ namespace ZalteRio.BadgingDataEntities
             else if (comparisonOperator == SearchComparisonOperatorsEnum.GREATER)
                 ret = (resultEndDate == 0 || resultEndDate == 1);
             else if (comparisonOperator == SearchComparisonOperatorsEnum.SMALLER_OR_EQUAL)
-                ret = (resultStartDate == 0 || resultStartDate == -1);
+                ret = (resultEndDate == -1);
             else if (comparisonOperator == SearchComparisonOperatorsEnum.SMALLER)
                 ret = (resultStartDate == -1);
 

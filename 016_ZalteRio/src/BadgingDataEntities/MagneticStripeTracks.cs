@@ -108,7 +108,7 @@ namespace ZalteRio.BadgingDataEntities
             {
                 if (trackExpression.Length > 0)
                 {
-                    trackData = trackData.ToUpper();
+                    trackData = trackExpression.ToUpper();
                     ValidateMSExpression(trackNumber, trackData);
                 }
 
@@ -150,7 +150,7 @@ namespace ZalteRio.BadgingDataEntities
             string startSentinel = trackStyles[trackIndex].StartSentinel;
             string endSentinel = trackStyles[trackIndex].EndSentinel;
             string charSet = trackStyles[trackIndex].CharacterSet;
-            if (charSet == string.Empty) charSet = Track_CharSet_Default[trackIndex];
+            if (string.IsNullOrEmpty(charSet)) charSet = Track_CharSet_Default[trackIndex];
             int maxSize = trackStyles[trackIndex].MaximumTrackSize;
             if (maxSize == -1) maxSize = (int)Maximum_TrackSize_Default[trackIndex];
 

@@ -226,6 +226,16 @@ namespace ZalteRio.BadgingDataEntities
         [OnDeserialized]
         void OnDeserializing(StreamingContext context)
         {
+            if (OrderPrintRequests == null)
+            {
+                OrderPrintRequests = new List<OrderPrintRequest>();
+            }
+
+            if (PackingSlips == null)
+            {
+                PackingSlips = new List<PackingSlip>();
+            }
+
             // If the string is empty, CreationDate keeps its existing value. The nullable dates
             // are instead reset to null first.
             if (!String.IsNullOrEmpty(CreationDateString))

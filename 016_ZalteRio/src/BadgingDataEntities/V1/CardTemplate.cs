@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 namespace ZalteRio.BadgingDataEntities.V1
 {
+    [DataContract]
     public class CardTemplate : BaseDataClass
     {
         [DataMember]

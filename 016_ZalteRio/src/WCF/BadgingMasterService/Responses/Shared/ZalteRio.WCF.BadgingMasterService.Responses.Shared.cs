@@ -198,9 +198,9 @@ namespace ZalteRio.WCF.BadgingMasterService.Responses.Shared
     }
 
     /// <summary>
-    /// Has no DataContract attribute, unlike its siblings, and is not among the KnownType entries
-    /// above.
+    /// Is not among the KnownType entries above.
     /// </summary>
+    [DataContract]
     public class GenericByteArrayMethodResponse : MethodResponse
     {
         [DataMember]

@@ -46,7 +46,7 @@ namespace ZalteRio.Client.Common
         public static String resizePicturePixels(byte[] byteArrayPicture, int newWidth, int maxHeight, bool onlyResizeIfWider)
         {
             MemoryStream ms = new MemoryStream(byteArrayPicture);
-            Image.FromStream(ms);
+            Image.FromStream(ms).Dispose();
             Image FullsizeImage = Image.FromStream(ms);
             FullsizeImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
             FullsizeImage.RotateFlip(RotateFlipType.Rotate180FlipNone);

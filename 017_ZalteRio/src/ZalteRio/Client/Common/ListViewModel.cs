@@ -79,7 +79,18 @@ namespace ZalteRio.Client.Common
                 if (this._dictionary.TryGetValue(rowObjectID, out modelItem))
                 {
                     object rowObject = modelItem;
+                    object originalRowObject = rowObject;
                     this._updateRowObjectDelegate.Invoke(updatedModelItem, ref rowObject);
+                    if (!Object.ReferenceEquals(rowObject, originalRowObject))
+                    {
+                        int index = this._modelItems.IndexOf(modelItem);
+                        if (index >= 0)
+                        {
+                            this._modelItems[index] = (T)rowObject;
+                        }
+                        this._objectListView.RemoveObject(modelItem);
+                        this._objectListView.AddObject(rowObject);
+                    }
                     this._dictionary[rowObjectID] = (T)rowObject;
                     this._objectListView.RefreshObject(rowObject);
                 }

@@ -257,7 +257,7 @@ namespace ZalteRio.Client.Common
             }
             else if (_lowNotifications.TryGetValue(msgToken, out li))
             {
-                _lowNotifications.Clear();
+                _lowNotifications.Remove(msgToken);
             }
 
             return li;

@@ -559,7 +559,8 @@ namespace ZalteRio.Common
             try
             {
                 string serviceUser = String.Empty;
-                GetServiceAccountName(serviceName, out serviceUser);
+                if (!GetServiceAccountName(serviceName, out serviceUser))
+                    return bRetVal;
                 _logger.DebugFormat("IsServiceRunningUnderCurrentUser() account name is {0}", serviceUser);
 
                 string loggedInUserName = !String.IsNullOrEmpty(currentUser) ? currentUser : WindowsIdentity.GetCurrent().Name;

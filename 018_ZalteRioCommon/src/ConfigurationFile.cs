@@ -61,6 +61,7 @@ namespace ZalteRio.Common
             try
             {
                 File.WriteAllText(_configPath, _configContent);
+                retVal = true;
             }
             catch (Exception e)
             {
@@ -238,6 +239,7 @@ namespace ZalteRio.Common
                 }
                 xd = XDocument.Parse(doc.OuterXml);
                 _configContent = xd.ToString();
+                return true;
 
             }
             catch (Exception e)
@@ -275,6 +277,7 @@ namespace ZalteRio.Common
                 }
 
                 nodeToAccess.Attributes["value"].Value = value;
+                retVal = true;
                 _configContent = doc.OuterXml;
             }
             catch (Exception e)
@@ -301,6 +304,7 @@ namespace ZalteRio.Common
                 int endQuotations = _configContent.IndexOf("\"", indexPartialStart);
                 string partialQuoted = _configContent.Substring(indexPartialStart, endQuotations - indexPartialStart);
                 _configContent = _configContent.Replace(partialQuoted, full);
+                retVal = true;
             }
             catch (Exception e)
             {
@@ -370,6 +374,7 @@ namespace ZalteRio.Common
                     nodeToAccess = doc.SelectSingleNode(nodePathDefaultName);
                 }
                 nodeToAccess.Attributes["connectionString"].Value = connectionStringBuilder.ConnectionString;
+                retVal = true;
                 _configContent = doc.OuterXml;
             }
             catch (Exception e)

@@ -51,6 +51,22 @@ namespace ZalteRio.EncoderMonitor
 
         public void Dispose()
         {
+            EncoderRequestsClient client;
+            lock (_lock)
+            {
+                client = encoderRequestsClient;
+            }
+            if (client != null)
+            {
+                try
+                {
+                    client.Close();
+                }
+                catch (Exception)
+                {
+                    client.Abort();
+                }
+            }
         }
 
         private void InitRequestsClient()

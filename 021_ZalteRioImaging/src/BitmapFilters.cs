@@ -1827,7 +1827,7 @@ namespace ZalteRio.Imaging
             Size origSizePx = bitmap.Size;
             if (origSizePx.Width > maxSizePx.Width || origSizePx.Height > maxSizePx.Height)
             {
-                int width = Math.Min(origSizePx.Width, maxSizePx.Height * origSizePx.Width / origSizePx.Height);
+                int width = Math.Min(Math.Min(origSizePx.Width, maxSizePx.Width), maxSizePx.Height * origSizePx.Width / origSizePx.Height);
                 int height = width * origSizePx.Height / origSizePx.Width;
                 return ResizeBitmapPixels(bitmap, new Size(width, height));
             }
@@ -2185,6 +2185,7 @@ namespace ZalteRio.Imaging
             for (i = 255; i > max; i--) xh2[i] = 255;
 
             // Min 50 and max 200 give a scale of 1.7, so 125 maps to 127.
+            if (max == min) { min = 0; max = 255; }
             zz = 255.0f / (max - min);
             for (i = min; i <= max; i++)
                 xh2[i] = (i - min) * zz;
@@ -2591,13 +2592,19 @@ namespace ZalteRio.Imaging
         {
             // targetFilePath is written only when a rotation was applied.
             Image img = new Bitmap(sourceFilePath);
+            try
+            {
+                var rotation = RotateImageByExifOrientationData(ref img, updateExifData);
 
-            var rotation = RotateImageByExifOrientationData(ref img, updateExifData);
+                if (rotation != RotateFlipType.RotateNoneFlipNone)
+                    img.Save(targetFilePath, targetFormat);
 
-            if (rotation != RotateFlipType.RotateNoneFlipNone)
-                img.Save(targetFilePath, targetFormat);
-
-            return rotation;
+                return rotation;
+            }
+            finally
+            {
+                img.Dispose();
+            }
         }
 
         /// <summary>
@@ -2625,7 +2632,7 @@ namespace ZalteRio.Imaging
                 // Two pixels per byte, so x >> 1 picks the byte.
                 index = y * bmd.Stride + (x >> 1);
 
-                if ((x & 1) == 1)
+                if ((x & 1) == 0)
                     b = (byte)((Pixel[index] & 0xf0) >> 4);
                 else
                     b = (byte)(Pixel[index] & 0x0f);

@@ -138,7 +138,7 @@ namespace ZalteRio.Imaging {
 
         private static Image CropImage(Image imageSource, Rectangle rect) {
 
-            Bitmap bmap = new Bitmap(rect.Width, rect.Height, imageSource.PixelFormat);
+            Bitmap bmap = new Bitmap(rect.Width, rect.Height, (imageSource.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format32bppArgb : imageSource.PixelFormat);
 
             // Copies the crop into a new bitmap at a 1:1 pixel scale.
             Graphics G = Graphics.FromImage(bmap);
@@ -150,7 +150,7 @@ namespace ZalteRio.Imaging {
             // Saved in the source's format so the result keeps RawFormat, which the PNG check in
             // FaceCropPhoto relies on. The stream must stay open for as long as the returned Image
             // is used.
-            bmap.Save(stream, imageSource.RawFormat);
+            bmap.Save(stream, imageSource.RawFormat.Equals(ImageFormat.MemoryBmp) ? ImageFormat.Bmp : imageSource.RawFormat);
             return Image.FromStream(stream);
         }
 

@@ -59,7 +59,11 @@ namespace ZalteRio.Imaging
             // If either sample point is not opaque, the input is returned as is: the same object,
             // not a copy.
             if (c1.A < 255 || c2.A < 255)
+            {
+                tmp.UnlockBits(bitmapData);
+                tmp.Dispose();
                 return img;
+            }
 
             // The reference colour is the channel-wise integer average of both samples and is
             // fully opaque.
@@ -135,6 +139,7 @@ namespace ZalteRio.Imaging
                     gMask.DrawImage(tmp, 1, 0, imgMaskedForeground.Width, imgMaskedForeground.Height);
                     gMask.DrawImage(tmp, 0, 1, imgMaskedForeground.Width, imgMaskedForeground.Height);
                     gMask.Flush();
+                    tmp.Dispose();
 
                     var rectTmp = new System.Drawing.Rectangle(0, 0, imgMaskedForeground.Width, imgMaskedForeground.Height);
                     var data1 = imgMaskedForeground.LockBits(rectTmp, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);

@@ -40,8 +40,9 @@ namespace ZalteRio.Server.Common
             var baseAddress = BaseAddresses[0].AbsoluteUri.ToLower();
             var isHttps = baseAddress.StartsWith("https");
             var isPipe = baseAddress.StartsWith("net.pipe");
+            var isTcp = baseAddress.StartsWith("net.tcp");
 
-            base.AddServiceEndpoint("IMetadataExchange", isHttps ? MetadataExchangeBindings.CreateMexHttpsBinding() : isPipe ? MetadataExchangeBindings.CreateMexNamedPipeBinding() : MetadataExchangeBindings.CreateMexHttpBinding(), "mex");
+            base.AddServiceEndpoint("IMetadataExchange", isHttps ? MetadataExchangeBindings.CreateMexHttpsBinding() : isPipe ? MetadataExchangeBindings.CreateMexNamedPipeBinding() : isTcp ? MetadataExchangeBindings.CreateMexTcpBinding() : MetadataExchangeBindings.CreateMexHttpBinding(), "mex");
         }
     }
 }

@@ -399,7 +399,10 @@ namespace ZalteRio.Server.Common
                         int millisec1 = Environment.TickCount;
 
                         TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
-                        service.Stop();
+                        if (service.Status != ServiceControllerStatus.Stopped)
+                        {
+                            service.Stop();
+                        }
 
                         service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
 
@@ -437,7 +440,10 @@ namespace ZalteRio.Server.Common
                 int millisec1 = Environment.TickCount;
 
                 TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
-                service.Stop();
+                if (service.Status != ServiceControllerStatus.Stopped)
+                {
+                    service.Stop();
+                }
 
                 service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
 

@@ -311,8 +311,8 @@ namespace ZalteRio.Client.Dispatcher
             this.printer = printer;
             // The profile is fetched synchronously from the badging service; a failed response
             // leaves printerProfile null, and no stripe tracks are read.
-            PrinterProfileMethodResponse pr = BadgingService.Instance.Soap.GetPrinterProfileByID((int)printer.PrinterProfileID, false);
-            this.printerProfile = pr.IsSuccessful ? pr.PrinterProfile : null;
+            PrinterProfileMethodResponse pr = printer.PrinterProfileID.HasValue ? BadgingService.Instance.Soap.GetPrinterProfileByID((int)printer.PrinterProfileID, false) : null;
+            this.printerProfile = (pr != null && pr.IsSuccessful) ? pr.PrinterProfile : null;
 
             this.magneticStripeTracks = null;
             // Stripe settings are read only for a profile whose brand value is above zero, which
@@ -341,9 +341,8 @@ namespace ZalteRio.Client.Dispatcher
                 this.displayedKey = string.IsNullOrEmpty(printRequest.IndividualDisplayKey) ? printRequest.IndividualExtID : printRequest.IndividualDisplayKey;
                 Console.WriteLine("***** PrepareNewRequest Setting displayedKey New = " + this.displayedKey);
                 CardTemplateLiteMethodResponse ctlmr = BadgingService.Instance.Soap.GetCardTemplateLiteByID((int)printRequest.CardTemplateID, false);
-                // Reads the template name without checking IsSuccessful, so a failed lookup throws
-                // here.
-                cardTemplateName = ctlmr.CardTemplateLite.Name;
+                // A failed lookup or a missing template leaves the template name empty.
+                cardTemplateName = (ctlmr != null && ctlmr.IsSuccessful && ctlmr.CardTemplateLite != null) ? ctlmr.CardTemplateLite.Name : string.Empty;
                 
             }
             else

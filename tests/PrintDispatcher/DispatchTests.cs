@@ -114,6 +114,17 @@ namespace Backend.Tests.PrintDispatcher
         }
 
         [Fact]
+        public void APrinterWithoutAProfilePrintsItsRequest()
+        {
+            var seed = Seed(Waiting);
+            ((JObject)seed["Printers"][0]).Remove("PrinterProfileID");
+            using (var server = new StandInServer(seed, "unused.txt", new byte[0]))
+            {
+                Assert.Equal(new[] { "request 1 COMPLETED" }, DrivenDispatcher.Run(server.BaseUrl, "single"));
+            }
+        }
+
+        [Fact]
         public void AnEvolisPrinterPrintsItsRequestThroughItsCommandServer()
         {
             var seed = Seed(Waiting);

@@ -472,6 +472,7 @@ namespace ZalteRio.Client.Dispatcher
                         catch (Exception e)
                         {
                             _logger.Error("An exception has been caught " + e.ToString());
+                            return false;
                         }
                     }
 
@@ -493,6 +494,7 @@ namespace ZalteRio.Client.Dispatcher
                         catch (Exception e)
                         {
                             _logger.Error(sc.Error);
+                            return false;
                         }
                     }
                 }
@@ -610,7 +612,7 @@ namespace ZalteRio.Client.Dispatcher
                         catch (Exception e)
                         {
                             _logger.Error(sc.Error);
-                            return exitStatus;
+                            return -1;
                         }
                     }
                 }

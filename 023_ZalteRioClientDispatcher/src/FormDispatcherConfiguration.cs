@@ -254,7 +254,7 @@ namespace ZalteRio.Client.Dispatcher
             // Defaults for a new printer. The dialog may still change them before the printer is
             // saved.
             Printer printer = new Printer();
-            printer.SubscriptionID = BadgingService.Instance.CurrentUser.ID;
+            printer.SubscriptionID = BadgingService.Instance.CurrentUser.SubscriptionID;
             printer.FrontRenderingMode = (int)RenderingMode.MergeLowFast;
             printer.IsActive = true;
             printer.IsOnline = true;

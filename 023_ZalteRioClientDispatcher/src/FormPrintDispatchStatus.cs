@@ -68,7 +68,7 @@ namespace ZalteRio.Client.Dispatcher
             Controller.EventPrintReceived -= new Controller.DelegateNoArgument(ProcessIcon_EventPrintReceived);
             Controller.UpdatePanelReceived -= new Controller.DelegateNoArgument(ProcessIcon_UpdatePanelReceived);
 
-            UserSettings.Instance.WindowLocation = Location;
+            UserSettings.Instance.WindowLocation = WindowState == FormWindowState.Normal ? Location : RestoreBounds.Location;
             // When the window is maximized or minimized, RestoreBounds holds its normal size, so
             // the next start restores a normal window.
             if (WindowState == FormWindowState.Normal)

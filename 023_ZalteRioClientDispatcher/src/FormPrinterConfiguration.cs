@@ -93,7 +93,8 @@ namespace ZalteRio.Client.Dispatcher
         }
 
         /// <summary>
-        /// This constructor leaves every other setting at its field default.
+        /// This constructor leaves every other setting at its field default, and builds the Evolis
+        /// object from those defaults.
         /// </summary>
         public FormPrinterConfiguration(string printerName, string cardPrinterName, bool printerOnline)
         {
@@ -103,6 +104,7 @@ namespace ZalteRio.Client.Dispatcher
             friendlyPrinterName = printerName;
             this.cardPrinterName = cardPrinterName;
             this.printerOnline = printerOnline;
+            evolisPrinter = new Evolis(serverUrl, printerPropertiesXml);
         }
 
         #region Property functions
@@ -230,6 +232,7 @@ namespace ZalteRio.Client.Dispatcher
                             }
                         }
 
+                        if (printer != null)
                         {
                             PrintDispatcherMethodResponse result = BadgingService.Instance.Soap.
                              GetPrintDispatcherByID(printer.PrintDispatcherID, false);
@@ -312,12 +315,12 @@ namespace ZalteRio.Client.Dispatcher
             usePrinterControl = _usePrinterControlCheck.Checked;
 
             frontRenderingMode = _frontRenderingComboBox.SelectedIndex;
-            frontPageNudgeX = int.Parse(_frontNudgeXTextBox.Text);
-            frontPageNudgeY = int.Parse(_frontNudgeYTextBox.Text);
+            int.TryParse(_frontNudgeXTextBox.Text, out frontPageNudgeX);
+            int.TryParse(_frontNudgeYTextBox.Text, out frontPageNudgeY);
             frontRotation = int.Parse(_frontRotationComboBox.Text);
             backRenderingMode = _backRenderingComboBox.SelectedIndex;
-            backPageNudgeX = int.Parse(_backNudgeXTextBox.Text);
-            backPageNudgeY = int.Parse(_backNudgeYTextBox.Text);
+            int.TryParse(_backNudgeXTextBox.Text, out backPageNudgeX);
+            int.TryParse(_backNudgeYTextBox.Text, out backPageNudgeY);
             backRotation = int.Parse(_backRotationComboBox.Text);
 
             // Only for Evolis are the server URL and properties XML taken back from the Evolis

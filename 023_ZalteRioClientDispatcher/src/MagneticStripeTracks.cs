@@ -28,6 +28,8 @@ namespace ZalteRio.Client.Dispatcher
         public MagneticStripeTrack(bool isEnabled, int maximumTrackSize, string characterSet, string commandEncoding, string startSentinel, string endSentinel, string fieldSeparator)
         {
             IsEnabled = isEnabled;
+            MaximumTrackSize = maximumTrackSize;
+            CharacterSet = characterSet;
             CommandForEncoding = commandEncoding;
             StartSentinel = startSentinel;
             EndSentinel = endSentinel;

@@ -1506,6 +1506,7 @@ namespace ZalteRio.Client.Dispatcher
                     {
                         //--- We are still waiting so extend the timeout
                         count++;
+                        Thread.Sleep(500);
                         System.Console.WriteLine("WaitForPrintCompleted currentActivity = " + this.PrinterCurrentActivity.ToString());
                         continue;
                     }

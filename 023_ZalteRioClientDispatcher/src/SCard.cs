@@ -1182,6 +1182,7 @@ namespace ZalteRio.Client.Dispatcher
                                 // Sleep for a second to allow card to be removed!
                                 Thread.Sleep(1000);
                             }
+                            SCardInterop.SCardDisconnect(cardHandle, CardDispositionMode.SCARD_LEAVE_CARD);
                         }
                         else
                         {
@@ -1452,6 +1453,7 @@ namespace ZalteRio.Client.Dispatcher
                                                     // other readers.
                                                     arrReaderList.Remove(validReader);
                                                     validReader = String.Empty;
+                                                    this.sCardRunCardInitializationCode = SCARD_ERROR.SCARD_E_READER_UNAVAILABLE;
                                                 }
                                             }
                                             else
@@ -1726,7 +1728,7 @@ namespace ZalteRio.Client.Dispatcher
                     }
                     else
                     {
-                        sb.AppendFormat(Convert.ToChar(bytes[i]).ToString());
+                        sb.Append(Convert.ToChar(bytes[i]));
                     }
                 }
             }
@@ -1754,7 +1756,7 @@ namespace ZalteRio.Client.Dispatcher
                 }
                 else
                 {
-                    sb.AppendFormat(Convert.ToChar(bytes[i]).ToString());
+                    sb.Append(Convert.ToChar(bytes[i]));
                 }
 
             }

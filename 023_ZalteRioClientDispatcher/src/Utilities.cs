@@ -36,9 +36,9 @@ namespace ZalteRio.Client.Dispatcher
             if (bPhoto != null)
             {
                 MemoryStream ms = new MemoryStream(bPhoto);
-                img = System.Drawing.Image.FromStream(ms);
-                // Disposing the stream that the image was loaded from can break later use of the
-                // image in GDI+, so take care changing the lifetime of either.
+                using (Image imgStream = System.Drawing.Image.FromStream(ms))
+                    img = new Bitmap(imgStream);
+                // The returned image is a copy, so the stream it was read from can be disposed.
                 ms.Dispose();
             }
             return img;

@@ -305,15 +305,16 @@ namespace ZalteRio.Client.Dispatcher
         private void FireErrorEvent(string fmt, params object[] args)
         {
             // The prefix is joined before formatting, so placeholder indices in fmt stay the same.
-            string message = string.Format("Evolis - " + fmt, args);
-            _logger.ErrorFormat(message);
+            // Without args, fmt is used as plain text, so braces in a printer's message are kept.
+            string message = args.Length > 0 ? string.Format("Evolis - " + fmt, args) : "Evolis - " + fmt;
+            _logger.Error(message);
             ErrorEvent?.Invoke(this, message);
         }
         public event EventHandler<string> ProgressEvent;
         private void FireProgressEvent(string fmt, params object[] args)
         {
-            string message = string.Format("Evolis - " + fmt, args);
-            _logger.InfoFormat(message);
+            string message = args.Length > 0 ? string.Format("Evolis - " + fmt, args) : "Evolis - " + fmt;
+            _logger.Info(message);
             ProgressEvent?.Invoke(this, message);
         }
 

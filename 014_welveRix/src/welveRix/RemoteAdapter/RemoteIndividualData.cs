@@ -363,7 +363,7 @@ namespace welveRix.RemoteAdapter
                             // The key column is found by the local name IndividualExtID. If no map
                             // entry has that name, remoteKeyField is null and the next line
                             // throws.
-                            var remoteKeyField = remoteTableMap.RemoteFieldMaps.Find(x => x.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
+                            var remoteKeyField = remoteTableMap.RemoteFieldMaps.Find(x => x.LocalFieldName != null && x.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
 
                             var updateStatement = BaseRemoteData.GetUpateStatement(remoteTableMap, remoteKeyField.RemoteFieldName, tmpTableName, setClause, conn is Oracle.ManagedDataAccess.Client.OracleConnection);
 
@@ -402,7 +402,7 @@ namespace welveRix.RemoteAdapter
                         using (DbCommand dbCommand = conn.CreateCommand())
                         {
                             DAL.openConnection(conn);
-                            var remoteField = remoteTableMap.RemoteFieldMaps.FirstOrDefault(f => f.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
+                            var remoteField = remoteTableMap.RemoteFieldMaps.FirstOrDefault(f => f.LocalFieldName != null && f.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
                             if (remoteField != null)
                             {
                                 var localFieldPropertyInfo = localIndividual.GetType().GetProperty(remoteField.LocalFieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
@@ -449,7 +449,7 @@ RemoteTableMap remoteTableMap)
         {
             try
             {
-                var remoteField = remoteTableMap.RemoteFieldMaps.FirstOrDefault(f => f.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
+                var remoteField = remoteTableMap.RemoteFieldMaps.FirstOrDefault(f => f.LocalFieldName != null && f.LocalFieldName.ToUpper() == "INDIVIDUALEXTID");
                 if (remoteField != null)
                 {
                    // The return value is not used here.
@@ -536,7 +536,7 @@ RemoteTableMap remoteTableMap)
                 {
                     DAL.openConnection(conn);
                     var searchFieldValue = new SearchFieldValue { NotOperator = false };
-                    var remoteFieldMap = remoteTableMap.RemoteFieldMaps.Find(x => x.LocalFieldName.ToUpper() == uniqueIDFieldName.ToUpper());
+                    var remoteFieldMap = remoteTableMap.RemoteFieldMaps.Find(x => x.LocalFieldName != null && x.LocalFieldName.ToUpper() == uniqueIDFieldName.ToUpper());
                     // Only the matching field map is used; dynamicFields plays no part in this
                     // lookup. If uniqueIDFieldName has no map entry, remoteFieldMap is null when
                     // passed on.

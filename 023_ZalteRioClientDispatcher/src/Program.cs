@@ -167,7 +167,7 @@ namespace ZalteRio.Client.Dispatcher
 
             List<UserPermission> perms = GetDisplacherPermissions();
 
-            bool wcfError = false;
+            bool startDispatcher = false;
             bool downloadClient = false;
             string downloadUri = string.Empty;
             BadgingService.Instance.ClientType = ClientType.PrintDispatcher;
@@ -180,7 +180,7 @@ namespace ZalteRio.Client.Dispatcher
                 UserSettingsInstance = UserSettings.Instance
             };
 
-            BadgingService.Instance.GateKeeper(gateKeeperOptions, out downloadClient, out wcfError, out downloadUri);
+            BadgingService.Instance.GateKeeper(gateKeeperOptions, out downloadClient, out startDispatcher, out downloadUri);
 
 
             // In auto-start mode the process exits quietly when the server reports
@@ -216,9 +216,9 @@ namespace ZalteRio.Client.Dispatcher
                     }
                 }
             }
-            else if (wcfError)
+            else if (startDispatcher)
             {
-                // The dispatcher only runs when GateKeeper sets wcfError to true; with both flags
+                // The dispatcher only runs when GateKeeper sets startDispatcher to true; with both flags
                 // false Main simply returns.
                 try
                 {

@@ -1119,7 +1119,7 @@ namespace ZalteRio.BadgingDataEntities
             {
                 List<string> personIDs = new List<string>();
 
-                // i. Remove photograph and signature of card because if not you are doing an oracle join SEV-18322
+                // i. Remove photograph and signature of card because if not you are doing an oracle join
                 remoteTableMap.RemoteFieldMaps = remoteTableMap.RemoteFieldMaps.FindAll(x => x.LocalFieldType != TemplateFieldType.TemplateFieldTypeCodeEnum.PHOTOGRAPH
                 && x.LocalFieldType != TemplateFieldType.TemplateFieldTypeCodeEnum.SIGNATURE);
                 // ii. Add mappings for Card_Format_ID which conflicts with ID used in ZalteRio
@@ -1131,7 +1131,7 @@ namespace ZalteRio.BadgingDataEntities
 
                 var predclause = new PredicateGroup { Operator = GroupOperator.And, Predicates = new List<IPredicate>() };
 
-                //Change fieldnames to remote tables dime SEV-15402
+                //Change fieldnames to remote tables dime
                 searchFields = ConvertDynamicFieldsToStatic(searchFields);
                 searchFields = FilterFieldsCollection(searchFields, "card");
 

@@ -27,10 +27,10 @@ namespace ZalteRio.WCF.BadgingMasterService.Events.Shared
         ImportDefinition = 17,
         CardStock = 18,
         Search = 19,
-        UsageReport = 20,  //UX-11
-        Order = 21,      //UX-275
-        PackingSlip = 22, //UX-275
-        OrderPrintRequest = 23, //UX-275
+        UsageReport = 20,
+        Order = 21,
+        PackingSlip = 22,
+        OrderPrintRequest = 23,
         EmailAccount = 24,
         SecurityAnswer = 25,
         RemoteTableMap = 26,

@@ -44,30 +44,23 @@ namespace ZalteRio.WCF.BadgingMasterService.StandAlone.Shared
         ScreenTemplateFields = 1 << 26,
         ScreenDevelopers = 1 << 27,
         
-        //// UX-66 BEGIN CR-ENROLL ////
         CrudEnrollmentConfig = 1 << 28,
         CrudEnrollment = 1 << 29,
-        //// UX-66 END CR-ENROLL ////
 
         //// Importable Enrollment Data ////
         CrudDataImports = 1 << 30,
         
-        //// UX-118 ////
         CrudDataExports = (ulong)1 << 31,
         
-        //// UX-66 BEGIN CR-ENROLL ////
         ScreenEnrollmentConfig = (ulong)1 << 32,
         ScreenEnrollment = (ulong)1 << 33,
-        //// UX-66 END CR-ENROLL ////
         
         //// Importable Enrollment Data ////
         ScreenDataImports = (ulong)1 << 34,
 
-        //// UX-118 ////
         ScreenDataExports = (ulong)1 << 35,
         ScreenReports = (ulong)1 << 36,
 
-        //// UX-239 ////
         CrudCanCreateResellerAdmins = (ulong)1 << 38,
 
         /// <summary>
@@ -76,46 +69,35 @@ namespace ZalteRio.WCF.BadgingMasterService.StandAlone.Shared
         /// </summary>
         CrudCanDownloadInstaller = (ulong)1 << 39,
 
-        //// UX-11 ////
         CrudUsageReports = (ulong)1 << 40,
 
 
-        //// UX-272 ////
         CanPublishDatabase = (ulong)1 << 41,
 
-        //// UX-275 ////
         CrudOrders = (ulong)1 << 42,
 
         ScreenConfiguration = (ulong)1 << 43,
         ScreenOrders = (ulong)1 << 44,
 
-        //// UX-277 ////
         CrudConfiguration = (ulong)1 << 45,
 
         CrudRoles = (ulong)1 << 46,
 
-        //// UX-272 ////
         PrintDispatcher = (ulong)1 << 47,
 
-        //// UX-172 ////
         CanManagePublicSearches = (ulong)1 << 48,
 
         //// Allow GET of User data ////
         ReadUsers = (ulong)1 << 49,
 
-        //// UX-281 ////
         CanAddAndDeleteIndividuals = (ulong)1 << 50,
 
-        //// UX-282 ////
         CanAddAndDeleteCards = (ulong)1 << 51,
 
-        //// UX-282 ////
         CanPrintCards = (ulong)1 << 52,
 
-        //// UX-172 ////
         CanAddPrivateSearches = (ulong)1 << 53,
 
-        //// UX-11 ////
         CanGenerateActivityReport = (ulong)1 << 54,
 
         //// Client programs: signing into the print dispatcher and the kinds of card it prints ////

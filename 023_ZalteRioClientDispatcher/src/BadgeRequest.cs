@@ -317,7 +317,7 @@ namespace ZalteRio.Client.Dispatcher
             this.magneticStripeTracks = null;
             // Stripe settings are read only for a profile whose brand value is above zero, which
             // excludes NoEncoder.
-            if (printerProfile != null && printerProfile.PrinterBrandType > 0)
+            if (printerProfile != null && printerProfile.PrinterBrandType > (int)enumPrinterBrandType.NoEncoder)
             {
                 ReadMagstripeXML();
             }
@@ -464,15 +464,13 @@ namespace ZalteRio.Client.Dispatcher
 
         public bool IsPrinterBrandType(enumPrinterBrandType printerBrandType)
         {
-            bool ret = (printerProfile != null) && (printerProfile.PrinterBrandType == (int)printerBrandType);
-            return ret;
+            return (printerProfile != null) && (printerProfile.PrinterBrandType == (int)printerBrandType);
         }
 
         public bool UsePrinterEncoder()
         {
             // Encoder control needs both an assigned profile and printer control turned on.
-            bool ret = (printer.PrinterProfileID.HasValue && printer.UsePrinterControl);
-            return ret;
+            return printer.PrinterProfileID.HasValue && printer.UsePrinterControl;
         }
 
         static public string PrintResultToString(PrinterProcessInfo.PRINT_RESULT result)

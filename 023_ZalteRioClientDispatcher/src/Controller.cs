@@ -556,32 +556,32 @@ namespace ZalteRio.Client.Dispatcher
         /// Matches menu items by their string Tag and stops at the first match. Items that are not
         /// ToolStripMenuItem are skipped.
         /// </summary>
-        internal static void SetMenuTtemCheck(string menuTag, bool enabled)
+        internal static void SetMenuTtemCheck(string menuTag, bool isChecked)
         {
             foreach (object tsi in notifyIcon.ContextMenuStrip.Items)
             {
                 ToolStripMenuItem tsmi = tsi as ToolStripMenuItem;
                 if (tsmi != null && tsmi.Tag != null && (string)tsmi.Tag == menuTag)
                 {
-                    tsmi.Checked = enabled;
+                    tsmi.Checked = isChecked;
                     break;
                 }
             }
         }
         private static bool IsMenuTtemChecked(string menuTag)
         {
-            bool enabled = false;
+            bool isChecked = false;
 
             foreach (object tsi in notifyIcon.ContextMenuStrip.Items)
             {
                 ToolStripMenuItem tsmi = tsi as ToolStripMenuItem;
                 if (tsmi != null && tsmi.Tag != null && (string)tsmi.Tag == menuTag)
                 {
-                    enabled = tsmi.Checked;
+                    isChecked = tsmi.Checked;
                     break;
                 }
             }
-            return enabled;
+            return isChecked;
         }
 
         // callback methods

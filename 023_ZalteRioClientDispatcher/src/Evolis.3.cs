@@ -261,11 +261,11 @@ namespace ZalteRio.Client.Dispatcher
                                 _logger.Error("Unable to set Driver options - Authentication failure");
                                 return false;
                             }
-                            var u = stream.ReadLine(TimeSpan.FromSeconds(2));
-                            while (u != null)
+                            var line = stream.ReadLine(TimeSpan.FromSeconds(2));
+                            while (line != null)
                             {
-                                _logger.Debug(u);
-                                u = stream.ReadLine(TimeSpan.FromSeconds(2));
+                                _logger.Debug(line);
+                                line = stream.ReadLine(TimeSpan.FromSeconds(2));
                             }
                         }
                     }

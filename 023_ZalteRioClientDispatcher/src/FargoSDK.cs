@@ -52,11 +52,11 @@ namespace ZalteRio.Client.Dispatcher
             IntPtr hprtinfo;
             System.IntPtr pDevMode = new System.IntPtr(0);
 
-            PrintDocument documentToPrintCaptions = new PrintDocument();
-            documentToPrintCaptions.PrinterSettings.PrinterName = this.printerName;
+            PrintDocument printDocument = new PrintDocument();
+            printDocument.PrinterSettings.PrinterName = this.printerName;
             // GetHdevmode allocates a new global memory block that this method owns and must free,
             // so each call needs the unlock and free below.
-            hprtinfo = documentToPrintCaptions.PrinterSettings.GetHdevmode(documentToPrintCaptions.PrinterSettings.DefaultPageSettings);
+            hprtinfo = printDocument.PrinterSettings.GetHdevmode(printDocument.PrinterSettings.DefaultPageSettings);
             // DevmodeToXMLEx needs a pointer, not the handle, so the block is locked for the
             // duration of the conversion.
             pDevMode = GlobalLock(hprtinfo);    // take the handle (hprtinfo) and lock it in memory

@@ -155,7 +155,7 @@ namespace ZalteRio.Client.Dispatcher
                 // The width of 1 is a placeholder. The anchors stretch the panel across the single
                 // table column.
                 printerStatusPanel.Size = new Size(1, 127);
-                printerStatusPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+                printerStatusPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
                 printerStatusPanel.TabIndex = 0;
                 printerStatusPanel.Init(this._metroStyleManager, printerCounter);
                 printerStatusPanel.ApplyTheme();

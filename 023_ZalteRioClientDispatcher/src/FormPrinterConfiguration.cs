@@ -73,7 +73,7 @@ namespace ZalteRio.Client.Dispatcher
             printerProfileID = printer.PrinterProfileID.HasValue ? printer.PrinterProfileID.Value : 1;
             usePrinterControl = printer.UsePrinterControl;
             printerResolution = printer.Resolution > 0 ? printer.Resolution : 300;
-            pageFit = printer.PageFit.HasValue ? printer.PageFit.Value : 1;
+            pageFit = printer.PageFit.HasValue ? printer.PageFit.Value : (int)PrintDispatcher.PageFitMode.ScaleToFit;
             frontRenderingMode = printer.FrontRenderingMode;
             frontPageNudgeX = printer.FrontNudgeX;
             frontPageNudgeY = printer.FrontNudgeY;
@@ -143,8 +143,8 @@ namespace ZalteRio.Client.Dispatcher
         public string printerPageSize = string.Empty;
         public int printerResolution = 300;
         public int printerProfileID = Int32.MinValue;
-        public int pageFit = 1;
-        public int frontRenderingMode = 2;
+        public int pageFit = (int)PrintDispatcher.PageFitMode.ScaleToFit;
+        public int frontRenderingMode = (int)RenderingMode.MergeLowFast;
 
         public string serverUrl = string.Empty;
         public string printerPropertiesXml = string.Empty;

@@ -557,14 +557,14 @@ namespace ZalteRio.Client.Dispatcher
                 Boolean validToPrint = true;
                 int? printDispId = validSelectedPrintRequests[0].PrintDispatcherID;
 
-                foreach (PrintRequestView printDispatcher in validSelectedPrintRequests)
+                foreach (PrintRequestView printRequestView in validSelectedPrintRequests)
                 {
-                    if (printDispatcher.PrintDispatcherID.Value != printDispId.Value)
+                    if (printRequestView.PrintDispatcherID.Value != printDispId.Value)
                     {
                         validToPrint = false;
                         break;
                     }
-                    printDispId = printDispatcher.PrintDispatcherID.Value;
+                    printDispId = printRequestView.PrintDispatcherID.Value;
                 }
 
                 if (!validToPrint)

@@ -705,7 +705,7 @@ namespace ZalteRio.Client.Dispatcher
             int templateHeight = (int)(dpi * 2.125f);
             ZalteRio.BadgingHelpers.BadgingMasterService.Printer printer = printerProcessInfo.printer;
 
-            int pageFit = printer.PageFit.HasValue ? printer.PageFit.Value : 1;
+            int pageFit = printer.PageFit.HasValue ? printer.PageFit.Value : (int)PaperPageFit.FIT_TO_PRINTABLE_AREA;
             // Mode 4 is sent to the server as the matching background plane mode.
             int hasFront = printerProcessInfo.printer.FrontRenderingMode == 4 ? (int)RenderPlaneMode.ENUM_CardPlane_Front_BackGround : printerProcessInfo.printer.FrontRenderingMode;
             int hasBack = printerProcessInfo.printer.BackRenderingMode == 4 ? (int)RenderPlaneMode.ENUM_CardPlane_Back_BackGround : printerProcessInfo.printer.BackRenderingMode;
@@ -853,18 +853,18 @@ namespace ZalteRio.Client.Dispatcher
             Bitmap[] bmps = null; 
 
             ZalteRio.BadgingHelpers.BadgingMasterService.Printer printer = printerProcessInfo.printer;
-            var isFargoDualPath = false;
+            var isNetworkPrinter = false;
             if (JalvaVia.IsJalvaViaPrinter(printer.LocalPrinterName))
             {
-                isFargoDualPath = true;
+                isNetworkPrinter = true;
             }
             if (Evolis.IsEvolisPrinter(printer.LocalPrinterName))
             {
-                isFargoDualPath = true;
+                isNetworkPrinter = true;
             }
             // JalvaVia and Evolis printers are not driven through Windows page settings, so
             // none are built for them.
-            var pageSettings = isFargoDualPath ? null : this.SetPageSettings(printer);
+            var pageSettings = isNetworkPrinter ? null : this.SetPageSettings(printer);
 
             //--- Check if pre-rendered Exists for this Print Request
             if (AppConfig.PreRenderEnabled && this.nextPrintRequest.nextPrintRequestID != int.MinValue
@@ -1171,8 +1171,7 @@ namespace ZalteRio.Client.Dispatcher
             }
             else if (printerProcessInfo.HasMagstripeTrack(trackNb))
             {
-                var conversion = printerProcessInfo.MagneticStripe.PrepareMagStripeData(trackNb, trackData);
-                return conversion;
+                return printerProcessInfo.MagneticStripe.PrepareMagStripeData(trackNb, trackData);
             }
 
             return string.Empty;
@@ -1338,7 +1337,7 @@ namespace ZalteRio.Client.Dispatcher
                         _logger.Debug("GetSCardReaderPortNameFromVendorID - printer: '" + printerProcessData.localPrinterName + "' encoder: " + printerProcessData.printer.SmartCardReader);
                         // A return code of 0 means the reader's port name was found. The lookup is
                         // locked because the reader object is shared.
-                        if (Controller.sCard.GetSCardReaderPortNameFromVendorID(printerProcessData.printer.SmartCardReader, ref this.smartCardReaderPortName) == 0)
+                        if (Controller.sCard.GetSCardReaderPortNameFromVendorID(printerProcessData.printer.SmartCardReader, ref this.smartCardReaderPortName) == SCARD_ERROR.SCARD_S_SUCCESS)
                         {
                             ret = true;
                         }

@@ -161,7 +161,7 @@ namespace ZalteRio.Client.Dispatcher
             }
             catch (Exception e)
             {
-                string t = e.Message;
+                string message = e.Message;
             }
 
 

@@ -24,7 +24,7 @@ namespace ZalteRio.Client.Dispatcher
         private static readonly ILog _logger = LogManager.GetLogger(typeof(SCard));
 
         public System.Threading.Thread SmartCardReaderThread;
-        private System.Threading.Thread RunAuthTestThread ;
+        private System.Threading.Thread cardInitializationThread ;
         /// <summary>
         /// Result of the most recent card operation. Reader, wait and initialization methods
         /// overwrite it, and RunCardInitializationThread returns it after its worker thread
@@ -455,23 +455,23 @@ namespace ZalteRio.Client.Dispatcher
         /// </summary>
         public static string ConvertSerialNumberToString(byte[] readBytes, ref string header)
         {
-            byte[] hex_str_bytes = new byte[12];
-            for (int ii = 0; ii < hex_str_bytes.Length; ii++)
+            byte[] headerBytes = new byte[12];
+            for (int ii = 0; ii < headerBytes.Length; ii++)
             {
                 // Bytes of 32 and above are copied as they are. Values 0..9 become the digits
                 // '0'..'9' (for example, 7 becomes 55, '7'). Values 10..31 stay zero and appear as
                 // NUL characters in the header.
                 if (readBytes[ii] >= 32)
                 {
-                    hex_str_bytes[ii] = readBytes[ii];
+                    headerBytes[ii] = readBytes[ii];
                 }
                 else if (readBytes[ii] <= 9)
                 {
-                    hex_str_bytes[ii] = (byte)(readBytes[ii] + 48);
+                    headerBytes[ii] = (byte)(readBytes[ii] + 48);
                 }
             }
 
-            header = BytesToAscii(hex_str_bytes, false);
+            header = BytesToAscii(headerBytes, false);
             return SCard.packedBcdVal(12, readBytes).ToString();
         }
 
@@ -662,15 +662,15 @@ namespace ZalteRio.Client.Dispatcher
 
             // The stored card key is wrapped under this card's diversified key, so every card
             // receives different key bytes.
-            byte[] key1Bytes = EncDec.EncryptTripleDESData(GetKey(keyID), diversifiedKeyBytes, IV_ZERO);
+            byte[] wrappedKeyBytes = EncDec.EncryptTripleDESData(GetKey(keyID), diversifiedKeyBytes, IV_ZERO);
 
             // Odd IDs go to record 1 and even IDs to record 2, so each folder holds one pair. For
             // keyID 3 the command is "00 DC 01 04 16". The data is 83 03 FF FF FF 00 plus 16 key
             // bytes, which is 22 bytes (0x16).
-            int keyVersion = ((keyID % 2) == 1 ? 1 : 2);
+            int recordNumber = ((keyID % 2) == 1 ? 1 : 2);
             int kvc = (0x80 + keyID);
-            string hexCmd = "00 DC " + ToHex(keyVersion) + " 04 16";
-            string hexData = ToHex(kvc) + " 03 FF FF FF 00 " + BytesToAscii(key1Bytes, true);
+            string hexCmd = "00 DC " + ToHex(recordNumber) + " 04 16";
+            string hexData = ToHex(kvc) + " 03 FF FF FF 00 " + BytesToAscii(wrappedKeyBytes, true);
             AppendOutputText("Updating key " + keyID + "...");
             scardError = TransmitApduCmd(cardHandle, hexCmd + " " + hexData);
 
@@ -1030,11 +1030,11 @@ namespace ZalteRio.Client.Dispatcher
                 if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                 {
                     IntPtr cardHandle = IntPtr.Zero;
-                    ProtocolType pathReceived = ProtocolType.SCARD_PROTOCOL_T1;
+                    ProtocolType protocol = ProtocolType.SCARD_PROTOCOL_T1;
 
                     // Establish connection with the current card
                     this.sCardRunCardInitializationCode 
-                        = SCardInterop.SCardConnect(ioCardContext, cardReaderName, ShareMode.SCARD_SHARE_SHARED,pathReceived, ref cardHandle, ref pathReceived);
+                        = SCardInterop.SCardConnect(ioCardContext, cardReaderName, ShareMode.SCARD_SHARE_SHARED,protocol, ref cardHandle, ref protocol);
                     if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                     {
                         byte[] readBytes = new byte[128];
@@ -1154,12 +1154,12 @@ namespace ZalteRio.Client.Dispatcher
                 if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                 {
                     IntPtr cardHandle = IntPtr.Zero;
-                    ProtocolType pathReceived = ProtocolType.SCARD_PROTOCOL_T1;
+                    ProtocolType protocol = ProtocolType.SCARD_PROTOCOL_T1;
 
                     while (true)
                     {
 
-                        this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, validReaderName, ShareMode.SCARD_SHARE_SHARED, pathReceived, ref cardHandle, ref pathReceived);
+                        this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, validReaderName, ShareMode.SCARD_SHARE_SHARED, protocol, ref cardHandle, ref protocol);
                         if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                         {
                             // Read the card and validate (If not already read)
@@ -1256,8 +1256,8 @@ namespace ZalteRio.Client.Dispatcher
         {
             ThreadPayload threadPayload = (ThreadPayload)oThreadPayload;
             threadPayload.stateInfo = new AutoResetEvent(false);
-            this.RunAuthTestThread = new System.Threading.Thread(RunCardInitialization);
-            this.RunAuthTestThread.Start(threadPayload);
+            this.cardInitializationThread = new System.Threading.Thread(RunCardInitialization);
+            this.cardInitializationThread.Start(threadPayload);
             // Wait for the work method to signal.
             if (threadPayload.stateInfo.WaitOne(new TimeSpan(0, 2, 0), false)) // 2 minuts
             {
@@ -1295,9 +1295,9 @@ namespace ZalteRio.Client.Dispatcher
                 while (--iTest > 0)
                 {
                     IntPtr cardHandle = IntPtr.Zero;
-                    ProtocolType pathReceived = ProtocolType.SCARD_PROTOCOL_T1;
+                    ProtocolType protocol = ProtocolType.SCARD_PROTOCOL_T1;
                     AppendOutputText("Testing for SCardConnect - Retry " + iTest);
-                    this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, threadPayload.readerName, ShareMode.SCARD_SHARE_SHARED, pathReceived, ref cardHandle, ref pathReceived);
+                    this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, threadPayload.readerName, ShareMode.SCARD_SHARE_SHARED, protocol, ref cardHandle, ref protocol);
                     if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                     {
                         AppendOutputText("Found Connection with card");
@@ -1306,7 +1306,7 @@ namespace ZalteRio.Client.Dispatcher
                         // the card is reconnected after 500 ms before any command is sent.
                         SCardInterop.SCardDisconnect(cardHandle, CardDispositionMode.SCARD_LEAVE_CARD);
                         Thread.Sleep(500);
-                        this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, threadPayload.readerName, ShareMode.SCARD_SHARE_SHARED, pathReceived, ref cardHandle, ref pathReceived);
+                        this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, threadPayload.readerName, ShareMode.SCARD_SHARE_SHARED, protocol, ref cardHandle, ref protocol);
                         if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                         {
 
@@ -1380,7 +1380,7 @@ namespace ZalteRio.Client.Dispatcher
                     if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                     {
                         cardHandle = IntPtr.Zero;
-                        ProtocolType pathReceived = ProtocolType.SCARD_PROTOCOL_T1;
+                        ProtocolType protocol = ProtocolType.SCARD_PROTOCOL_T1;
                         string validReader = String.Empty;
 
 
@@ -1403,7 +1403,7 @@ namespace ZalteRio.Client.Dispatcher
                                 foreach (string reader in arrReaderList)
                                 {
                                     AppendOutputText("Testing for SCardConnect - Retry " + iTest + " Reader: " + reader);
-                                    this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, reader, ShareMode.SCARD_SHARE_SHARED, pathReceived, ref cardHandle, ref pathReceived);
+                                    this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, reader, ShareMode.SCARD_SHARE_SHARED, protocol, ref cardHandle, ref protocol);
                                     if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                                     {
                                         validReader = reader;
@@ -1426,7 +1426,7 @@ namespace ZalteRio.Client.Dispatcher
                             else
                             {
                                 AppendOutputText("Testing for Second SCardConnect - Retry " + iTest + " Reader: " + validReader);
-                                this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, validReader, ShareMode.SCARD_SHARE_SHARED, pathReceived, ref cardHandle, ref pathReceived);
+                                this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, validReader, ShareMode.SCARD_SHARE_SHARED, protocol, ref cardHandle, ref protocol);
                                 if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                                 {
                                     AppendOutputText("Found SCardConnect Reader: " + validReader);
@@ -1534,13 +1534,13 @@ namespace ZalteRio.Client.Dispatcher
                     if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                     {
                         IntPtr cardHandle = IntPtr.Zero;
-                        ProtocolType pathReceived = ProtocolType.SCARD_PROTOCOL_UNDEFINED;
+                        ProtocolType protocol = ProtocolType.SCARD_PROTOCOL_UNDEFINED;
 
                         // Private Mode
                         foreach (string reader in arrReaderList)
                         {
                             AppendOutputText("Testing for SCardConnect - Reader: " + reader);
-                            this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, reader, ShareMode.SCARD_SHARE_DIRECT, pathReceived, ref cardHandle, ref pathReceived);
+                            this.sCardRunCardInitializationCode = SCardInterop.SCardConnect(scardContext, reader, ShareMode.SCARD_SHARE_DIRECT, protocol, ref cardHandle, ref protocol);
                             if (this.sCardRunCardInitializationCode == SCARD_ERROR.SCARD_S_SUCCESS)
                             {
 
@@ -1718,7 +1718,7 @@ namespace ZalteRio.Client.Dispatcher
         public static string BytesToAscii(byte[] bytes, int len, bool hexConvert)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder(len);
-            for (int i = 0; i < (int)len; i++)
+            for (int i = 0; i < len; i++)
             {
                 if (bytes[i] != 0)
                 {

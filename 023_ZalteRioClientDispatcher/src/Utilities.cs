@@ -26,8 +26,7 @@ namespace ZalteRio.Client.Dispatcher
         {
             MemoryStream ms = new MemoryStream();
             imageIn.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-            byte[] iii = ms.ToArray();
-            return iii;
+            return ms.ToArray();
         }
 
         static public Image ByteArrayToImage(byte[] bPhoto)

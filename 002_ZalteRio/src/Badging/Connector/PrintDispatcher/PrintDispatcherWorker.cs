@@ -51,9 +51,9 @@ namespace Badging.Connector.PrintDispatcher {
 
 				NameValueCollection appSettings = null;
 
-				var spi = GetPrintDispatcherInstallPath();
-				if (spi != null) {
-					Configuration currentConfig = ConfigurationManager.OpenExeConfiguration(System.IO.Path.Combine(spi, "ZalteRio_PrintDispatcher.exe"));
+				var installPath = GetPrintDispatcherInstallPath();
+				if (installPath != null) {
+					Configuration currentConfig = ConfigurationManager.OpenExeConfiguration(System.IO.Path.Combine(installPath, "ZalteRio_PrintDispatcher.exe"));
 					appSettings = new NameValueCollection();
 					foreach (var key in currentConfig.AppSettings.Settings.AllKeys) {
 						appSettings.Add(key, currentConfig.AppSettings.Settings[key].Value);

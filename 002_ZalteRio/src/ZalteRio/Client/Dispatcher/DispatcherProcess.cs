@@ -74,7 +74,7 @@ namespace ZalteRio.Client.Dispatcher
 
 			// The join timeout is the configured seconds converted to milliseconds; Abort is only
 			// reached when the monitoring thread is still alive after it.
-			this.DispatcherMonitoringThread.Join((int)(AppConfig.WaitForPrintCompletedSeconds * 1000));
+			this.DispatcherMonitoringThread.Join(AppConfig.WaitForPrintCompletedSeconds * 1000);
 
 			if (this.DispatcherMonitoringThread.IsAlive)
 			{

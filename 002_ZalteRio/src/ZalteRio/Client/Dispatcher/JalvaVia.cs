@@ -62,9 +62,9 @@ namespace ZalteRio.Client.Dispatcher
         public event EventHandler<string> ProgressEvent;
         private void FireProgressEvent(string fmt, params object[] args)
         {
-            var error = args.Length > 0 ? string.Format("JalvaVia - " + fmt, args) : "JalvaVia - " + fmt;
-            _logger.Info(error);
-            ProgressEvent?.Invoke(this, error);
+            var message = args.Length > 0 ? string.Format("JalvaVia - " + fmt, args) : "JalvaVia - " + fmt;
+            _logger.Info(message);
+            ProgressEvent?.Invoke(this, message);
         }
 
         public class SOLVIZAConnectionParams
@@ -93,9 +93,7 @@ namespace ZalteRio.Client.Dispatcher
             if (resource == null)
                 return null;
 
-            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(new System.IO.MemoryStream(resource.ImageData));
-
-            return bitmap;
+            return new System.Drawing.Bitmap(new System.IO.MemoryStream(resource.ImageData));
         }
 
         private void SetRenderOnlyMode(CardRequestService cardRequest)
@@ -432,13 +430,12 @@ namespace ZalteRio.Client.Dispatcher
 
         private static CardServicesClient ConfigureClient(string serverUrl, string apiKey, X509Certificate2 clientCert)
         {
-            var client = new CardServicesClient(new CardServicesClientConfig
+            return new CardServicesClient(new CardServicesClientConfig
             {
                 ApiKey = apiKey,
                 ServerBaseUri = new Uri(serverUrl),
                 AuthenticationCert = clientCert
             });
-            return client;
         }
 
         private CardServicesClient cardServicesClient;

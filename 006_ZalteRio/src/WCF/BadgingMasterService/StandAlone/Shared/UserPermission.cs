@@ -111,7 +111,7 @@ namespace ZalteRio.WCF.BadgingMasterService.StandAlone.Shared
         ContactlessPrinting = (ulong)1 << 61,
         Encoding = (ulong)1 << 62,
 
-        //// UX-96 -- ALL THE BITS EXCEPT SIGN BIT ////
+        //// ALL THE BITS EXCEPT SIGN BIT ////
         AllPermissions = ulong.MaxValue >> 1
     }
 }

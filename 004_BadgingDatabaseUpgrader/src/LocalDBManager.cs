@@ -179,8 +179,7 @@ namespace Badging.Database.Upgrader
       try
       {
         System.Diagnostics.Process p = new System.Diagnostics.Process();
-        string sqlLocalDBBinPath = CommonUtils.GetLocalDBFullPath();
-        p.StartInfo.FileName = sqlLocalDBBinPath;
+        p.StartInfo.FileName = CommonUtils.GetLocalDBFullPath();
         p.StartInfo.Arguments = string.Format(@"unshare " + LocalDbSharedConstants.LOCALDB_INSTANCE_NAME);
         p.StartInfo.UseShellExecute = false;
         p.StartInfo.RedirectStandardOutput = true;
@@ -318,8 +317,7 @@ namespace Badging.Database.Upgrader
       try
       {
         System.Diagnostics.Process p = new System.Diagnostics.Process();
-        string sqlLocalDBBinPath = CommonUtils.GetLocalDBFullPath();
-        p.StartInfo.FileName = sqlLocalDBBinPath;
+        p.StartInfo.FileName = CommonUtils.GetLocalDBFullPath();
 
         p.StartInfo.Arguments = string.Format(action + " " + LocalDbSharedConstants.LOCALDB_INSTANCE_NAME);
         p.StartInfo.UseShellExecute = false;

@@ -18,9 +18,9 @@ namespace Badging.Database.Upgrader
     {
       try
       {
-        foreach (Subscription newSubscription in SubscriptionData.GetAll(0, false, false, true, true, true))
+        foreach (Subscription subscription in SubscriptionData.GetAll(0, false, false, true, true, true))
         {
-          RefreshAllCardTemplateFields(newSubscription.ID);
+          RefreshAllCardTemplateFields(subscription.ID);
         }
       }
       catch (Exception err)

@@ -494,13 +494,13 @@ namespace ZalteRio.BadgingHelpers
                                 var hasPermission = HasPermissions(options.RequiredPermissions);
                                 if (!hasPermission) throw new NotEnoughPermissionException();
                                 bool needToDownloadClient = false;
-                                string client = string.Empty;
+                                string installerName = string.Empty;
                                 // A failed permission or version check is reported to the user
                                 // here and leaves the outputs false.
-                                CheckVersionCompatibility(ref needToDownloadClient, ref client);
+                                CheckVersionCompatibility(ref needToDownloadClient, ref installerName);
 
                                 lNeedToDownloadNewClient = needToDownloadClient;
-                                lClientInstallerName = client;
+                                lClientInstallerName = installerName;
                                 lStartDispatcher = !lNeedToDownloadNewClient;
                             }
                             catch (Exception ex)
@@ -569,11 +569,11 @@ namespace ZalteRio.BadgingHelpers
                                                 var hasPermission = HasPermissions(options.RequiredPermissions);
                                                 if (!hasPermission) throw new NotEnoughPermissionException();
                                                 bool needToDownloadClient = false;
-                                                string client = string.Empty;
-                                                CheckVersionCompatibility(ref needToDownloadClient, ref client);
+                                                string installerName = string.Empty;
+                                                CheckVersionCompatibility(ref needToDownloadClient, ref installerName);
 
                                                 lNeedToDownloadNewClient = needToDownloadClient;
-                                                lClientInstallerName = client;
+                                                lClientInstallerName = installerName;
                                                 lStartDispatcher = !lNeedToDownloadNewClient;
                                             }
                                             catch (Exception ex)

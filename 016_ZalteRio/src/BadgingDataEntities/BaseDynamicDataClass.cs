@@ -10,6 +10,7 @@ using System.Linq;
 using ZalteRio.Badging.Entities.Models.Properties;
 using ZalteRio.Badging.ServiceExceptions;
 using ZalteRio.Imaging;
+using ZalteRio.WCF.BadgingMasterService.Enums.Shared;
 using Formatting = Newtonsoft.Json.Formatting;
 namespace ZalteRio.BadgingDataEntities
 {
@@ -63,7 +64,7 @@ namespace ZalteRio.BadgingDataEntities
                     {
                         val = found.FieldValue;  
 
-                        if (stf.FormControlTypeID == 1 || stf.FormControlTypeID == 2)
+                        if (stf.FormControlTypeID == (int)FromControlType.SingleSelect || stf.FormControlTypeID == (int)FromControlType.MultiSelect)
                         {
                             if (returnChoiceID)
                             {
@@ -213,11 +214,11 @@ namespace ZalteRio.BadgingDataEntities
 
             // Field type 5 is date, type 4 is int and all others are string, following the inline
             // notes.
-            if (stf.TemplateFieldTypeID == 5)//date
+            if (stf.TemplateFieldTypeID == (int)FieldType.Date)
             {
                 return CompareDates(rightValue, comparisonOperator, not, leftValue);
             }
-            else if (stf.TemplateFieldTypeID == 4)//int
+            else if (stf.TemplateFieldTypeID == (int)FieldType.Numeric)
             {
                 // Int32.Parse throws on non-numeric input; CompareTo on Int32 returns only -1, 0
                 // or 1, which the operator checks below rely on.
@@ -339,10 +340,10 @@ namespace ZalteRio.BadgingDataEntities
                     //binary image field
                     if (remoteFieldValue.GetType() == typeof(byte[]) && fieldMap.RemoteImageFieldTypeCode == RemoteImageFieldType.RemoteImageFieldTypeEnum.BINARY)
                     {
-                         SubscriptionTemplateField df_temp = dynamicFields.Find(delegate (SubscriptionTemplateField x) { return x.ID == fieldMap.SubscriptionTemplateFieldID; });
+                         SubscriptionTemplateField mappedField = dynamicFields.Find(delegate (SubscriptionTemplateField x) { return x.ID == fieldMap.SubscriptionTemplateFieldID; });
                          // Field MaxLength is treated as the size limit in KB, with 50 KB as the
                          // default.
-                         int maxSizeInKb = df_temp.MaxLength.HasValue ? df_temp.MaxLength.Value : 50;
+                         int maxSizeInKb = mappedField.MaxLength.HasValue ? mappedField.MaxLength.Value : 50;
                          remoteFieldValue = ResizeImage(maxSizeInKb, remoteFieldValue);
 
                          // ResizeImage returns null on load or memory failure, so no value is

@@ -101,7 +101,7 @@ namespace ZalteRio.BadgingDataEntities
         /// and any other format makes ParseExact throw FormatException.
         /// </summary>
         [OnDeserialized]
-        private void OnDeserializing(StreamingContext context)
+        private void OnDeserialized(StreamingContext context)
         {
             LastPrintedDate = null;
             if (!string.IsNullOrEmpty(LastPrintedDateString))

@@ -80,25 +80,25 @@ namespace ZalteRio.BadgingDataEntities
             // assign the corresponding EPISuite Card_Status to the given card
             switch (welveRixStateID)
             {
-                case 1://READY_TO_PRODUCE
+                case (int)BadgingCardState.ReadyToProduce:
                     return ((int)EPISuiteCardState.ReceivedAndReadyToPrint).ToString();
-                case 2://PRODUCTION_ERROR
+                case (int)BadgingCardState.ProductionError:
                     return ((int)EPISuiteCardState.InTroubleTicketing).ToString();
-                case 3://PARTIALLY_COMPLETED
-                case 4://ON_HOLD
+                case (int)BadgingCardState.PartiallyCompleted:
+                case (int)BadgingCardState.OnHold:
 
                     return ((int)EPISuiteCardState.RequestedRenewal).ToString();
-                case 5://PRINTED_NOT_VERIFIED
+                case (int)BadgingCardState.PrintedNotVerified:
                     return ((int)EPISuiteCardState.Printed).ToString();
-                case 6://PRINTED_AND_VERIFIED
+                case (int)BadgingCardState.PrintedAndVerified:
                     return ((int)EPISuiteCardState.PrintedVerified).ToString();
-                case 7://ADDED_TO_PRINT_JOB
+                case (int)BadgingCardState.AddedToPrintJob:
                     return ((int)EPISuiteCardState.Printing).ToString();
-                case 8://FUTURE_REPRINT
+                case (int)BadgingCardState.FutureReprint:
                     return ((int)EPISuiteCardState.FutureReprint).ToString();
-                case 9://ADDED_TO_CANCEL_PRINT_JOB
+                case (int)BadgingCardState.AddedToCancelPrintJob:
                     return ((int)EPISuiteCardState.Printing).ToString();
-                case 10://ID_CREATED
+                case (int)BadgingCardState.IdCreated:
                     return ((int)EPISuiteCardState.CreatedButNotPrinted).ToString();
                 default:
                     throw new BaseDataServicesException(

@@ -113,7 +113,7 @@ namespace ZalteRio.BadgingDataEntities
         /// FormatException and the whole message fails.
         /// </summary>
         [OnDeserialized]
-        void OnDeserializing(StreamingContext context)
+        void OnDeserialized(StreamingContext context)
         {
             LastRunDate = null;
             if (!string.IsNullOrEmpty(LastRunDateString))

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Runtime.Serialization;
 using log4net;
+using ZalteRio.WCF.BadgingMasterService.Enums.Shared;
 
 namespace ZalteRio.BadgingDataEntities
 {
@@ -69,7 +70,7 @@ namespace ZalteRio.BadgingDataEntities
         /// A string not in yyyy-MM-dd form throws FormatException and the message fails.
         /// </summary>
         [OnDeserialized]
-        void OnDeserializing(StreamingContext context)
+        void OnDeserialized(StreamingContext context)
         {
             BirthDate = null;
             if (!string.IsNullOrEmpty(BirthDateString))
@@ -106,7 +107,7 @@ namespace ZalteRio.BadgingDataEntities
             if (secondValue == null) return 1;
 
             // With type 4 the values are taken as integers, so text that is not an integer throws.
-            if (stf.TemplateFieldTypeID == 4)
+            if (stf.TemplateFieldTypeID == (int)FieldType.Numeric)
             {
                 // numeric values are compared as zero-padded text
                 firstValue = Convert.ToInt32(firstValue).ToString("0000000000");

@@ -152,7 +152,7 @@ namespace ZalteRio.BadgingDataEntities
             string charSet = trackStyles[trackIndex].CharacterSet;
             if (string.IsNullOrEmpty(charSet)) charSet = Track_CharSet_Default[trackIndex];
             int maxSize = trackStyles[trackIndex].MaximumTrackSize;
-            if (maxSize == -1) maxSize = (int)Maximum_TrackSize_Default[trackIndex];
+            if (maxSize == -1) maxSize = Maximum_TrackSize_Default[trackIndex];
 
             if (trackData.Length + startSentinel.Length + endSentinel.Length > maxSize)
             {

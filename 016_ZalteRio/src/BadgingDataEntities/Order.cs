@@ -200,31 +200,28 @@ namespace ZalteRio.BadgingDataEntities
             CreationDateString = null;
             if (CreationDate != null)
             {
-                var utcCreationDate = CreationDate;
                 // The format carries no offset, so the time zone is lost on the wire. It
                 // round-trips only with the exact same pattern.
-                CreationDateString = utcCreationDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+                CreationDateString = CreationDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             }
 
             LastUpdatedDateString = null;
             if (LastUpdatedDate != null)
             {
-                var utcLastUpdatedDate = LastUpdatedDate.Value;
-                LastUpdatedDateString = utcLastUpdatedDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+                LastUpdatedDateString = LastUpdatedDate.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             }
 
 
             SubmissionDateString = null;
             if (SubmissionDate != null)
             {
-                var utcSubmissionDate = SubmissionDate.Value;
-                SubmissionDateString = utcSubmissionDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+                SubmissionDateString = SubmissionDate.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             }
         }
 
         // Convert DateTimeString to DateTime after Deserializing
         [OnDeserialized]
-        void OnDeserializing(StreamingContext context)
+        void OnDeserialized(StreamingContext context)
         {
             if (OrderPrintRequests == null)
             {

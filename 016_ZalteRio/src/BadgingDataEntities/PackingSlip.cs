@@ -220,23 +220,21 @@ namespace ZalteRio.BadgingDataEntities
             CreationDateString = null;
             if (CreationDate != null)
             {
-                var utcCreationDate = CreationDate;
                 // Uses the same invariant pattern as Order, with no offset. The parsing hook must
                 // use the identical format.
-                CreationDateString = utcCreationDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+                CreationDateString = CreationDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             }
 
             ShippingDateString = null;
             if (ShippingDate != null)
             {
-                var utcShippingDate = ShippingDate.Value;
-                ShippingDateString = utcShippingDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+                ShippingDateString = ShippingDate.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             }
         }
 
         // Convert DateTimeString to DateTime after Deserializing
         [OnDeserialized]
-        void OnDeserializing(StreamingContext context)
+        void OnDeserialized(StreamingContext context)
         {
             // An empty string leaves CreationDate unchanged, while ShippingDate is reset to null
             // below.

@@ -201,10 +201,8 @@ namespace ZalteRio.BadgingDataEntities
                                     // Ints are padded to ten digits so the string order matches
                                     // numeric order. For example, 2 becomes "0000000002" and 10
                                     // becomes "0000000010", so 2 sorts first.
-                                    int xInt = Convert.ToInt32(xPropValue);
-                                    xPropValue = xInt.ToString("0000000000");
-                                    int yInt = Convert.ToInt32(yPropValue);
-                                    yPropValue = yInt.ToString("0000000000");
+                                    xPropValue = Convert.ToInt32(xPropValue).ToString("0000000000");
+                                    yPropValue = Convert.ToInt32(yPropValue).ToString("0000000000");
                                 }
 
                                 returnValue = xPropValue.CompareTo(yPropValue);

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Runtime.Serialization;
+using ZalteRio.WCF.BadgingMasterService.Enums.Shared;
 
 namespace ZalteRio.BadgingDataEntities
 {
@@ -47,17 +48,17 @@ namespace ZalteRio.BadgingDataEntities
 
             switch (stf.TemplateFieldTypeID)
             {
-                case 4:
+                case (int)FieldType.Numeric:
                     int number;
                     if (!int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out number))
                         return value;
                     return number.ToString(CultureInfo.InvariantCulture);
-                case 5:
-                case 8:
+                case (int)FieldType.Date:
+                case (int)FieldType.DateTime:
                     DateTime date;
                     if (!DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
                         return value;
-                    string format = stf.TemplateFieldTypeID == 5 ? DEFAULT_DATE_FORMAT : DEFAULT_8601_DATE_FORMAT;
+                    string format = stf.TemplateFieldTypeID == (int)FieldType.Date ? DEFAULT_DATE_FORMAT : DEFAULT_8601_DATE_FORMAT;
                     return date.ToString(format, CultureInfo.InvariantCulture);
                 default:
                     return value;

@@ -73,7 +73,7 @@ namespace ZalteRio.BadgingDataEntities
         /// sees them.
         /// </summary>
         [OnDeserialized]
-        void OnDeserializing(StreamingContext context)
+        void OnDeserialized(StreamingContext context)
         {
             try
             {
@@ -82,23 +82,21 @@ namespace ZalteRio.BadgingDataEntities
                     if (prop.PropertyType == typeof(string))
                     {
                         string stringValue = (string)prop.GetValue(this);
-                        // Holds the opposite of its name: true means filtering is turned off for
-                        // this property.
-                        bool sanitize = false;
+                        bool skipSanitize = false;
                         string extraCharactersAccepted = "";
-                        // String properties without the attribute keep sanitize false and are
+                        // String properties without the attribute keep skipSanitize false and are
                         // filtered with no extra characters, e.g. "a<b>" becomes "ab".
                         foreach (Attribute a in prop.GetCustomAttributes(false))
                         {
                             if (a is XssSanitize)
                             {
                                 XssSanitize xssSanitize = (XssSanitize)a;
-                                sanitize = !xssSanitize.Sanitize;
+                                skipSanitize = !xssSanitize.Sanitize;
                                 extraCharactersAccepted = xssSanitize.ExtraCharactersAccepted;
                                 break;
                             }
                         }
-                        if (!sanitize && !string.IsNullOrEmpty(stringValue))
+                        if (!skipSanitize && !string.IsNullOrEmpty(stringValue))
                         {
                             var cleanValue = new string(Array.FindAll<char>(stringValue.ToCharArray(), (c => (char.IsLetterOrDigit(c) || char.IsWhiteSpace(c) || extraCharactersAccepted.Contains(c)))));
                             // Writes back only when something was removed, so unchanged or
@@ -178,21 +176,18 @@ namespace ZalteRio.BadgingDataEntities
                         propertyInfo.SetValue(this, null);
                     else
                     {
-                        var pValue = DateTime.ParseExact(propertyValue, valueFormat, CultureInfo.InvariantCulture);
-                        propertyInfo.SetValue(this, pValue);
+                        propertyInfo.SetValue(this, DateTime.ParseExact(propertyValue, valueFormat, CultureInfo.InvariantCulture));
                     }
                 }
                 else if (propertyInfo.PropertyType == typeof(int))
                 {
                     // Convert.ToInt32 turns null into 0 and throws on non-numeric text;
                     // Convert.ToBoolean treats null as false.
-                    var value = Convert.ToInt32(propertyValue);
-                    propertyInfo.SetValue(this, value);
+                    propertyInfo.SetValue(this, Convert.ToInt32(propertyValue));
                 }
                 else if (propertyInfo.PropertyType == typeof(bool))
                 {
-                    var value = Convert.ToBoolean(propertyValue);
-                    propertyInfo.SetValue(this, value);
+                    propertyInfo.SetValue(this, Convert.ToBoolean(propertyValue));
                 }
                 else
                 {
@@ -264,9 +259,9 @@ namespace ZalteRio.BadgingDataEntities
                 }
             }
         }
-        private static Type GetUnderlyingType(PropertyInfo sourcePropertyInfo)
+        private static Type GetUnderlyingType(PropertyInfo propertyInfo)
         {
-            Type type = sourcePropertyInfo.PropertyType;
+            Type type = propertyInfo.PropertyType;
             return Nullable.GetUnderlyingType(type) ?? type;
         }
         #endregion

@@ -22,19 +22,16 @@ namespace ZalteRio.BadgingDataEntities.V1
         ///     Automatically sanitize strings on Deserialization
         /// </summary>
         [OnDeserialized]
-        private void OnDeserializing(StreamingContext context)
+        private void OnDeserialized(StreamingContext context)
         {
             try
             {
-                var type = GetType();
-                var properties = type.GetProperties();
-
-                foreach (var pi in properties)
+                foreach (var pi in GetType().GetProperties())
                 {
                     if (pi.PropertyType == typeof(string))
                     {
                         var stringValue = (string)pi.GetValue(this);
-                        var sanitize = false;
+                        var skipSanitize = false;
                         var extraCharactersAccepted = "";
 
                         // Check for XssSanitize Annotation on this property if value present
@@ -42,12 +39,12 @@ namespace ZalteRio.BadgingDataEntities.V1
                             if (attribute is XssSanitize)
                             {
                                 var annotation = (XssSanitize)attribute;
-                                sanitize = !annotation.Sanitize;
+                                skipSanitize = !annotation.Sanitize;
                                 extraCharactersAccepted = annotation.ExtraCharactersAccepted;
                                 break;
                             }
 
-                        if (!sanitize)
+                        if (!skipSanitize)
                         {
                             if (!string.IsNullOrEmpty(stringValue))
                             {
@@ -117,14 +114,12 @@ namespace ZalteRio.BadgingDataEntities.V1
                 if (typeProperty.PropertyType == typeof(DateTime) ||
                     typeProperty.PropertyType == typeof(DateTime?))
                 {
-                    var parsedDate = DateTime.ParseExact(propertyValue, valueFormat,
-                        System.Globalization.CultureInfo.InvariantCulture);
-                    typeProperty.SetValue(this, parsedDate);
+                    typeProperty.SetValue(this, DateTime.ParseExact(propertyValue, valueFormat,
+                        System.Globalization.CultureInfo.InvariantCulture));
                 }
                 else if (typeProperty.PropertyType == typeof(int))
                 {
-                    var intValue = Convert.ToInt32(propertyValue);
-                    typeProperty.SetValue(this, intValue);
+                    typeProperty.SetValue(this, Convert.ToInt32(propertyValue));
                 }
                 else
                 {
@@ -142,9 +137,7 @@ namespace ZalteRio.BadgingDataEntities.V1
         {
             try
             {
-                var sourcePropertyInfo = sourceObject.GetType().GetProperties();
-
-                foreach (var property in sourcePropertyInfo)
+                foreach (var property in sourceObject.GetType().GetProperties())
                 {
                     var destPropertyInfo = GetType().GetProperty(property.Name);
 

@@ -45,8 +45,7 @@ namespace ZalteRio.Badging.ServiceExceptions
         /// </summary>
         private void SetCallStack()
         {
-            var bdse = typeof(BaseDataServicesException);
-            bdse.BaseType.BaseType.GetField("_stackTraceString", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, Environment.StackTrace);
+            typeof(BaseDataServicesException).BaseType.BaseType.GetField("_stackTraceString", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, Environment.StackTrace);
         }
 
         /// <summary>

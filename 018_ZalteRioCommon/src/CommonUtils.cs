@@ -213,8 +213,7 @@ namespace ZalteRio.Common
         {
             // An empty host name resolves the local computer. HostName is its DNS name, which can
             // include the domain suffix.
-            IPHostEntry iphostInfo = Dns.GetHostEntry(String.Empty);
-            return iphostInfo.HostName;
+            return Dns.GetHostEntry(String.Empty).HostName;
         }
 
         /// <summary>
@@ -392,11 +391,11 @@ namespace ZalteRio.Common
 
                 using (hklm)
                 {
-                    using (RegistryKey device = hklm.OpenSubKey("SOFTWARE\\ZalteRio\\welveRix", false))
+                    using (RegistryKey welveRixKey = hklm.OpenSubKey("SOFTWARE\\ZalteRio\\welveRix", false))
                     {
-                        if (device != null)
+                        if (welveRixKey != null)
                         {
-                            if (device.GetValue("welveRix.ConfigManager.installed") != null)
+                            if (welveRixKey.GetValue("welveRix.ConfigManager.installed") != null)
                             {
                                 rv = registryView;
                                 break;
@@ -433,9 +432,9 @@ namespace ZalteRio.Common
 
                 using (hklm)
                 {
-                    using (RegistryKey device = hklm.OpenSubKey("SOFTWARE\\Microsoft\\Microsoft SQL Server Local DB\\Shared Instances", false))
+                    using (RegistryKey sharedInstancesKey = hklm.OpenSubKey("SOFTWARE\\Microsoft\\Microsoft SQL Server Local DB\\Shared Instances", false))
                     {
-                        if (device != null)
+                        if (sharedInstancesKey != null)
                         {
                             rv = registryView;
                             break;

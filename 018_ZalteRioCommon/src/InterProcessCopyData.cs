@@ -21,16 +21,16 @@ namespace ZalteRio.Common
             int startIndex, int length)
         {
 
-            var i = Marshal.AllocHGlobal(IntPtr.Size * 3 + length);
-            Marshal.WriteIntPtr(i, 0, IntPtr.Zero);
-            Marshal.WriteIntPtr(i, IntPtr.Size, (IntPtr)length);
+            var copyDataPtr = Marshal.AllocHGlobal(IntPtr.Size * 3 + length);
+            Marshal.WriteIntPtr(copyDataPtr, 0, IntPtr.Zero);
+            Marshal.WriteIntPtr(copyDataPtr, IntPtr.Size, (IntPtr)length);
 
-            var j = new IntPtr(i.ToInt64() + IntPtr.Size * 3);
-            Marshal.WriteIntPtr(i, IntPtr.Size * 2, j);
-            Marshal.Copy(array, startIndex, j, length);
+            var dataPtr = new IntPtr(copyDataPtr.ToInt64() + IntPtr.Size * 3);
+            Marshal.WriteIntPtr(copyDataPtr, IntPtr.Size * 2, dataPtr);
+            Marshal.Copy(array, startIndex, dataPtr, length);
 
-            var r = SendMessage(hWnd, WM_COPYDATA, IntPtr.Zero, (IntPtr)i);
-            Marshal.FreeHGlobal(i);
+            var r = SendMessage(hWnd, WM_COPYDATA, IntPtr.Zero, copyDataPtr);
+            Marshal.FreeHGlobal(copyDataPtr);
             return r;
         }
 
@@ -45,8 +45,7 @@ namespace ZalteRio.Common
             var data = new byte[Marshal.ReadInt32(m.LParam, (IntPtr.Size))];
             Marshal.Copy(Marshal.ReadIntPtr(
                 m.LParam, IntPtr.Size * 2), data, 0, data.Length);
-            var message = Encoding.ASCII.GetString(data);
-            return message;
+            return Encoding.ASCII.GetString(data);
         }
     }
 }

@@ -232,8 +232,7 @@ namespace Badging.Utilities
                 Expression propertyExpression = Expression.Property(paramExpression, propertyInfo);
                 if (propertyInfo.PropertyType != typeof(T))
                     propertyExpression = Expression.Convert(propertyExpression, typeof(T));
-                Expression<Func<TModel, T>> lambda = Expression.Lambda<Func<TModel, T>>(propertyExpression, paramExpression);
-                return lambda;
+                return Expression.Lambda<Func<TModel, T>>(propertyExpression, paramExpression);
             }
             catch (Exception ex)
             {

@@ -165,11 +165,11 @@ namespace ZalteRio.BadgingDataEntities
             // connection.
             Retry(() =>
             {
-                using (var cnnDest = new SqlConnection(connectionString))
-                using (var copyTable = new SqlCommand(commandString, cnnDest))
+                using (var cnn = new SqlConnection(connectionString))
+                using (var command = new SqlCommand(commandString, cnn))
                 {
-                    cnnDest.Open();
-                    copyTable.ExecuteNonQuery();
+                    cnn.Open();
+                    command.ExecuteNonQuery();
                 }
             });
         }
@@ -180,11 +180,11 @@ namespace ZalteRio.BadgingDataEntities
 
             return Retry(() =>
             {
-                using (var cnnDest = new SqlConnection(connectionString))
-                using (var copyTable = new SqlCommand(commandString, cnnDest))
+                using (var cnn = new SqlConnection(connectionString))
+                using (var command = new SqlCommand(commandString, cnn))
                 {
-                    cnnDest.Open();
-                    var val = copyTable.ExecuteScalar();
+                    cnn.Open();
+                    var val = command.ExecuteScalar();
                     // DBNull becomes default(T); any other value is cast directly, so the column
                     // type must match T exactly.
                     return (val == null || val is DBNull) ? default(T) : (T)val;

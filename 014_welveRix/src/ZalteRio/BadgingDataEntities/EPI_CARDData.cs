@@ -296,11 +296,11 @@ namespace ZalteRio.BadgingDataEntities
 
                 // A separate uncached full format list is used for the names, so cards carry the
                 // stored name, not the name as the caller spelled it.
-                List<EPI_FORMAT> tmpepiFormats = EPI_FORMATData.GetAll(subscriptionID);
+                List<EPI_FORMAT> allEpiFormats = EPI_FORMATData.GetAll(subscriptionID);
 
                 foreach (var epiCard in epiCards)
                 {
-                    EPI_FORMAT epiFormat = tmpepiFormats.Find(x => x.Format_ID == epiCard.Card_Format_ID);
+                    EPI_FORMAT epiFormat = allEpiFormats.Find(x => x.Format_ID == epiCard.Card_Format_ID);
 
                     if (epiFormat != null)
                         epiCard.Format_Name = epiFormat.FormatName;
@@ -343,10 +343,10 @@ namespace ZalteRio.BadgingDataEntities
 
                 foreach (var epiCard in epiCards)
                 {
-                    EPI_FORMAT tmpepiFormat = epiFormats.Find(x => x.Format_ID == epiCard.Card_Format_ID);
+                    EPI_FORMAT cardFormat = epiFormats.Find(x => x.Format_ID == epiCard.Card_Format_ID);
 
-                    if (tmpepiFormat != null)
-                        epiCard.Format_Name = tmpepiFormat.FormatName;
+                    if (cardFormat != null)
+                        epiCard.Format_Name = cardFormat.FormatName;
                 }        
 
                 return epiCards;
@@ -561,9 +561,9 @@ namespace ZalteRio.BadgingDataEntities
                     {
                         // Without a person list, the whole EPI_PERSON table is searched. A person
                         // with cards only in formats outside the list is returned.
-                        string query1 = (epiFormats == null || epiFormats.Count == 0) ? "Select p.PERSON_ID from EPI_PERSON p where not exists (select 1 from EPI_CARD c where c.Card_Person_ID = p.Person_ID)"
+                        string query = (epiFormats == null || epiFormats.Count == 0) ? "Select p.PERSON_ID from EPI_PERSON p where not exists (select 1 from EPI_CARD c where c.Card_Person_ID = p.Person_ID)"
                              : "Select p.PERSON_ID from EPI_PERSON p where not exists (select 1 from EPI_CARD c where c.Card_Person_ID = p.Person_ID AND c.card_format_id " + QueryHelperBase.GetInClause(epiFormats.Select(x => x.Format_ID).ToList()) + ")";
-                        var cmdDef = new CommandDefinition(query1, null, null, null, CommandType.Text, CommandFlags.NoCache);
+                        var cmdDef = new CommandDefinition(query, null, null, null, CommandType.Text, CommandFlags.NoCache);
                         List<string> personIDs = cnn.Query<string>(cmdDef).ToList();
                         _logger.InfoFormat("Exit EPI_CARDData.GetPersonIDsWithoutCards Time : {0}", CommonUtils.FormatStopWatch(sw));
                         return personIDs;

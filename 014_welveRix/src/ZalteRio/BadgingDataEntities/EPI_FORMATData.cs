@@ -201,9 +201,9 @@ namespace ZalteRio.BadgingDataEntities
                         // The names are joined with OR, so one query returns every format matching
                         // any of them; duplicate names give each row once.
                         PredicateGroup pg = new PredicateGroup { Operator = GroupOperator.Or, Predicates = new List<IPredicate>() };
-                        foreach(string epi_format in epi_formatNames)
+                        foreach(string formatName in epi_formatNames)
                         {
-                            pg.Predicates.Add(Predicates.Field<EPI_FORMAT>(f => f.FormatName, Operator.Eq, epi_format));
+                            pg.Predicates.Add(Predicates.Field<EPI_FORMAT>(f => f.FormatName, Operator.Eq, formatName));
                         }
                         epi_formats = DbConnection.GetList<EPI_FORMAT>(pg).ToList();
                     }
@@ -234,9 +234,9 @@ namespace ZalteRio.BadgingDataEntities
                         DAL.openConnection(DbConnection);
 
                         PredicateGroup pg = new PredicateGroup { Operator = GroupOperator.Or, Predicates = new List<IPredicate>() };
-                        foreach(string epi_format in epi_formatNames)
+                        foreach(string formatName in epi_formatNames)
                         {
-                            pg.Predicates.Add(Predicates.Field<EPI_FORMAT>(f => f.FormatName, Operator.Eq, epi_format));
+                            pg.Predicates.Add(Predicates.Field<EPI_FORMAT>(f => f.FormatName, Operator.Eq, formatName));
                         }
                         epi_formats = DbConnection.GetList<EPI_FORMAT>(pg).ToList();
                     }

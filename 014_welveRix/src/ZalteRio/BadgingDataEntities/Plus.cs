@@ -29,8 +29,8 @@ namespace ZalteRio.BadgingDataEntities
 
         public static string StoreIDsInTempTable(List<int> ids, SqlConnection conn)
         {
-            Stopwatch w = new Stopwatch();
-            w.Start();
+            Stopwatch stopwatch = new Stopwatch();
+            stopwatch.Start();
             _logger.DebugFormat("Executing StoreIDsInTempTable");
             List<TableID> records = new List<TableID>();
             try
@@ -81,9 +81,9 @@ namespace ZalteRio.BadgingDataEntities
             {
                 // Timing is logged only when the load takes longer than 500 ms, to keep debug
                 // output small.
-                if ((int)w.Elapsed.TotalMilliseconds > 500)
+                if ((int)stopwatch.Elapsed.TotalMilliseconds > 500)
                 {
-                    _logger.DebugFormat("Time to perform StoreIDsInTempTable: {0}. Stored {1} records.", CommonUtils.FormatStopWatch(w), records.Count);
+                    _logger.DebugFormat("Time to perform StoreIDsInTempTable: {0}. Stored {1} records.", CommonUtils.FormatStopWatch(stopwatch), records.Count);
                 }
             }
         }
@@ -121,8 +121,8 @@ namespace ZalteRio.BadgingDataEntities
         {
             try
             {
-                Stopwatch w = new Stopwatch();
-                w.Start();
+                Stopwatch stopwatch = new Stopwatch();
+                stopwatch.Start();
                 _logger.DebugFormat("Exec StoreStringsInTempTable");
                 {
                     InitDapperPlusLicense();
@@ -198,7 +198,7 @@ namespace ZalteRio.BadgingDataEntities
                         throw new BaseDataServicesException("errUnsupportedDatabase", "Unsupported database for temp tables");
                     }
 
-                    _logger.DebugFormat("    StoreStringsInTempTable Temp Table created. Time : {0}.", CommonUtils.FormatStopWatch(w));
+                    _logger.DebugFormat("    StoreStringsInTempTable Temp Table created. Time : {0}.", CommonUtils.FormatStopWatch(stopwatch));
 
                     var records = new List<StringTable>();
                     foreach (var tableRec in stringTableRecs)
@@ -217,9 +217,9 @@ namespace ZalteRio.BadgingDataEntities
                     {
                         context.BulkInsert(records);
                     }
-                    if ((int)w.Elapsed.TotalMilliseconds > 500)
+                    if ((int)stopwatch.Elapsed.TotalMilliseconds > 500)
                     {
-                        _logger.DebugFormat("Exit StoreStringsInTempTable Time : {0}. Stored {1} records.", CommonUtils.FormatStopWatch(w), stringTableRecs.Count);
+                        _logger.DebugFormat("Exit StoreStringsInTempTable Time : {0}. Stored {1} records.", CommonUtils.FormatStopWatch(stopwatch), stringTableRecs.Count);
                     }
                     return tableName;
                 }

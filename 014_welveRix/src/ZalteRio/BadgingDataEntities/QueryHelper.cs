@@ -241,7 +241,7 @@ namespace ZalteRio.BadgingDataEntities
 				var individualIDFieldMatchesCardIDField = Predicates.Property<Card, Individual>(c => c.IndividualID, Operator.Eq, i => i.ID, false);
 				templateFieldValuePg.Predicates.Add(individualIDFieldMatchesCardIDField);
 
-				var doesNotHaveACardTemplate = true;
+				var cardMustExist = true;
 
 				foreach (var searchField in searchFields)
 				{
@@ -261,7 +261,7 @@ namespace ZalteRio.BadgingDataEntities
 									// A "NONE" value decides only whether the outer card EXISTS is
 									// negated. It adds no predicate, so NOT "NONE" keeps a plain
 									// EXISTS and "NONE" yields NOT EXISTS.
-									doesNotHaveACardTemplate = fieldValue.NotOperator;
+									cardMustExist = fieldValue.NotOperator;
 									continue;
 								}
 								else if (fieldValue.NotOperator == true && fieldValue.ComparisonOperator == "EXISTS")
@@ -269,17 +269,14 @@ namespace ZalteRio.BadgingDataEntities
 									// NOT EXISTS on the template ID is expressed by the template
 									// check itself, so the outer EXISTS stays positive and the
 									// value's own NOT flag is cleared.
-									doesNotHaveACardTemplate = false;
+									cardMustExist = false;
 									fieldValue.NotOperator = false;
 								}
 							}
 
 
 
-							IPredicate searchPredicate = null;
-							searchPredicate = GetComparisonPredicate(searchField, fieldValue, searchField.FieldName);
-
-							stfPg.Predicates.Add(searchPredicate);
+							stfPg.Predicates.Add(GetComparisonPredicate(searchField, fieldValue, searchField.FieldName));
 						}
 						else
 						{
@@ -299,7 +296,7 @@ namespace ZalteRio.BadgingDataEntities
 
 				// All card fields share one EXISTS over Card joined to the individual, so every
 				// condition must hold on the same card and not on different cards of one person.
-				return Predicates.Exists<Card>(templateFieldValuePg, not: !doesNotHaveACardTemplate);
+				return Predicates.Exists<Card>(templateFieldValuePg, not: !cardMustExist);
 			}
 			catch (Exception ex)
 			{

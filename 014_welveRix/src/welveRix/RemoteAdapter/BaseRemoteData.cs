@@ -31,9 +31,9 @@ namespace welveRix.RemoteAdapter
         {
             try
             {
-                Type remoteIndividualDataType = typeof(List<>).MakeGenericType(remoteType);
+                Type listType = typeof(List<>).MakeGenericType(remoteType);
 
-                return Activator.CreateInstance(remoteIndividualDataType);
+                return Activator.CreateInstance(listType);
             }
             catch (Exception ex)
             {
@@ -287,11 +287,9 @@ namespace welveRix.RemoteAdapter
 
             // The SET clause is passed as a format argument, so braces in field values are kept
             // as they are.
-            var updateStatement = string.Format(@"UPDATE {0} SET  {3}" + 
+            return string.Format(@"UPDATE {0} SET  {3}" + 
                                                 @" WHERE EXISTS(SELECT 1 FROM {1} WHERE {0}.{2} = {1}.STRINGITEM) "
                                                 , remoteTableMap.RemoteTableName, tempTableName, joinFieldName, setStatement);
-
-            return updateStatement;
         }
 
         /// <summary>
@@ -360,10 +358,8 @@ namespace welveRix.RemoteAdapter
 
             // Matching against the temporary table in one statement deletes every listed ID
             // without a parameter per ID.
-            var deleteStatement = string.Format(@"DELETE FROM {0}  WHERE EXISTS(SELECT 1 FROM {1} WHERE {0}.{2} = {1}.STRINGITEM) ",
+            return string.Format(@"DELETE FROM {0}  WHERE EXISTS(SELECT 1 FROM {1} WHERE {0}.{2} = {1}.STRINGITEM) ",
                                                  remoteTableMap.RemoteTableName, tempTableName, remoteFieldNameForJoin);
-
-            return deleteStatement;
         }
 
     }

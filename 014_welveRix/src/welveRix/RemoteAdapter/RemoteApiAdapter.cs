@@ -40,10 +40,10 @@ namespace welveRix.RemoteAdapter
                 // error response, even though the connection is not used afterwards.
                 var apiConnection = Configuration.GetApiUrl(subscriptionID);
 
-                var input = typeof(Individual);
+                var individualType = typeof(Individual);
 
                 var columns = new List<RemoteTableColumn>();
-                foreach (var prop in input.GetProperties())
+                foreach (var prop in individualType.GetProperties())
                 {
                     // Only readable properties become columns. Write-only properties are left out.
                     if (prop.CanRead)
@@ -52,8 +52,8 @@ namespace welveRix.RemoteAdapter
                         colData.ColumnName = prop.Name;
                         // Nullable types are unwrapped so an int? property is reported as "Int32",
                         // the same as int.
-                        var t = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
-                        colData.ColumnType = t.Name;
+                        var columnType = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
+                        colData.ColumnType = columnType.Name;
 
                         columns.Add(colData);
                     }
@@ -127,10 +127,8 @@ namespace welveRix.RemoteAdapter
                         List<Individual> convertedResult = RemoteTypeConverter.ConvertRemoteResultsToIndividuals(remoteTableMap.RemoteFieldMaps, dynamicType, remoteResult, getOnlyIDs: false, dynamicFields: dynamicFields, getBinaryFields: false);
                         // The merge accumulates across maps. Each map's converted rows are
                         // combined with the rows from the maps before it.
-                        var mergedList = RemoteIndividualData
+                        result = RemoteIndividualData
                             .MergeIndividualsMembers(result, convertedResult, remoteTableMap, dynamicFields);
-
-                        result = mergedList;
                     }
 
                     // Replaces the raw remote data with the merged list. With no table maps the
@@ -169,8 +167,7 @@ namespace welveRix.RemoteAdapter
             // IsSuccessful is set to true only on the success path.
             if (searchIndividualsResult.IsSuccessful)
             {
-                var resultIDs = searchIndividualsResult.Data.Select(x => x.IndividualExtID).ToList();
-                response.Data = resultIDs;
+                response.Data = searchIndividualsResult.Data.Select(x => x.IndividualExtID).ToList();
                 response.IsSuccessful = true;
             }
             else
@@ -231,10 +228,8 @@ namespace welveRix.RemoteAdapter
 
                     // getOnlyIDs is forwarded to the converter, while binary fields are never
                     // requested in the conversion.
-                    List<Individual> convertedResult = RemoteTypeConverter.ConvertRemoteResultsToIndividuals(remoteTableMap.RemoteFieldMaps
+                    result = RemoteTypeConverter.ConvertRemoteResultsToIndividuals(remoteTableMap.RemoteFieldMaps
                         , dynamicType, remoteResult, getOnlyIDs, dynamicFields, getBinaryFields: false);
-
-                    result = convertedResult;
 
                     response.Data = result;
                 }

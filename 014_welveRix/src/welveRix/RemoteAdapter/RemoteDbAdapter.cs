@@ -525,8 +525,8 @@ namespace welveRix.RemoteAdapter
                 {
                     if (remoteTableMap.RemoteFieldMaps.Where(x => !x.IsRemoteKeyField).ToList().Count > 0)
                     {
-                        List<Individual> tmp = RemoteIndividualData.GetByExternalIDs(subscriptionID, remoteTableMap, dynamicFields, individualExtIDs);
-                        individuals = RemoteIndividualData.MergeIndividualsMembers(individuals, tmp, remoteTableMap, dynamicFields);
+                        List<Individual> mapIndividuals = RemoteIndividualData.GetByExternalIDs(subscriptionID, remoteTableMap, dynamicFields, individualExtIDs);
+                        individuals = RemoteIndividualData.MergeIndividualsMembers(individuals, mapIndividuals, remoteTableMap, dynamicFields);
                     }
                 }
                 response.Data = individuals;
@@ -553,17 +553,16 @@ namespace welveRix.RemoteAdapter
         {
             GenericDcListMR<string> response = new GenericDcListMR<string>();
             int totalNbOfRecords;
-            GenericDcListMR<Individual> tmp = SearchIndividuals(subscriptionID, new List<RemoteTableMap>() { remoteTableMap }, cardRemoteTableMap, searchFields, new List<SubscriptionTemplateField>(), individualExtIDs, groupOperator, pagingParams, out totalNbOfRecords, true);
-            if (tmp.IsSuccessful)
+            GenericDcListMR<Individual> searchResult = SearchIndividuals(subscriptionID, new List<RemoteTableMap>() { remoteTableMap }, cardRemoteTableMap, searchFields, new List<SubscriptionTemplateField>(), individualExtIDs, groupOperator, pagingParams, out totalNbOfRecords, true);
+            if (searchResult.IsSuccessful)
             {
-                List<string> extIDs = tmp.Data.Select(x => x.IndividualExtID).ToList();
-                response.Data = extIDs;
+                response.Data = searchResult.Data.Select(x => x.IndividualExtID).ToList();
                 response.IsSuccessful = true;
             }
             else
             {
-                response.ErrorCodeStr = tmp.ErrorCodeStr;
-                response.ErrorMessage = tmp.ErrorMessage;
+                response.ErrorCodeStr = searchResult.ErrorCodeStr;
+                response.ErrorMessage = searchResult.ErrorMessage;
             }
 
             return response;
@@ -793,8 +792,7 @@ namespace welveRix.RemoteAdapter
             GenericDcMR<EPI_CARD> response = new GenericDcMR<EPI_CARD>();
             try
             {
-                EPI_CARD epiCard = EPI_CARDData.GetByID(subscriptionID, cardExtID);
-                response.Data = epiCard;
+                response.Data = EPI_CARDData.GetByID(subscriptionID, cardExtID);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -815,8 +813,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetByExternalIDs(subscriptionID, remoteTableMap, cardExtIDs);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetByExternalIDs(subscriptionID, remoteTableMap, cardExtIDs);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -837,8 +834,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetByIndividualExtID(subscriptionID, individualExtID);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetByIndividualExtID(subscriptionID, individualExtID);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -859,8 +855,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetByIndividualExtIDs(subscriptionID, individualExtIDs, remoteTableMap);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetByIndividualExtIDs(subscriptionID, individualExtIDs, remoteTableMap);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -881,8 +876,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetBySubscriptionID(subscriptionID);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetBySubscriptionID(subscriptionID);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -903,8 +897,7 @@ namespace welveRix.RemoteAdapter
             GenericDcMR<EPI_CARD> response = new GenericDcMR<EPI_CARD>();
             try
             {
-                EPI_CARD epiCard = EPI_CARDData.GetByIndividualExtIDAndCardTemplateName(subscriptionID, individualExtID, cardTemplateName);
-                response.Data = epiCard;
+                response.Data = EPI_CARDData.GetByIndividualExtIDAndCardTemplateName(subscriptionID, individualExtID, cardTemplateName);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -925,8 +918,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetByIndividualExtIDsAndCardTemplateNames(subscriptionID, individualExtIDs, cardTemplateNames, remoteTableMap);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetByIndividualExtIDsAndCardTemplateNames(subscriptionID, individualExtIDs, cardTemplateNames, remoteTableMap);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -947,8 +939,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetByCardTemplateName(subscriptionID, cardTemplateName);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetByCardTemplateName(subscriptionID, cardTemplateName);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -969,8 +960,7 @@ namespace welveRix.RemoteAdapter
             GenericDcListMR<EPI_CARD> response = new GenericDcListMR<EPI_CARD>();
             try
             {
-                List<EPI_CARD> epiCards = EPI_CARDData.GetByIndividualExtIDsForDateRange(subscriptionID, individualExtIDs, fromDate, toDate, remoteTableMap);
-                response.Data = epiCards;
+                response.Data = EPI_CARDData.GetByIndividualExtIDsForDateRange(subscriptionID, individualExtIDs, fromDate, toDate, remoteTableMap);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -1019,8 +1009,7 @@ namespace welveRix.RemoteAdapter
             GenericDataMethodResponse response = new GenericDataMethodResponse();
             try
             {
-                string newID = EPI_CARDData.Save(subscriptionID, lastPrintRequestBy, epiCard, increaseCardCounts);
-                response.Data = newID;
+                response.Data = EPI_CARDData.Save(subscriptionID, lastPrintRequestBy, epiCard, increaseCardCounts);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -1108,8 +1097,7 @@ namespace welveRix.RemoteAdapter
             CountMethodResponse response = new CountMethodResponse();
             try
             {
-                int count = EPI_CARDData.BatchDelete(subscriptionID, epiCardIDs, remoteTableMap, epiFormatName, getCountOnly);
-                response.Count = count;
+                response.Count = EPI_CARDData.BatchDelete(subscriptionID, epiCardIDs, remoteTableMap, epiFormatName, getCountOnly);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -1130,8 +1118,7 @@ namespace welveRix.RemoteAdapter
             CountMethodResponse response = new CountMethodResponse();
             try
             {
-                int count = EPI_CARDData.BatchDeleteForEpiPersonIDs(subscriptionID, epiPersonIDs, remoteTableMap, epiFormatName, getCountOnly);
-                response.Count = count;
+                response.Count = EPI_CARDData.BatchDeleteForEpiPersonIDs(subscriptionID, epiPersonIDs, remoteTableMap, epiFormatName, getCountOnly);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)
@@ -1156,8 +1143,7 @@ namespace welveRix.RemoteAdapter
             GenericDataMethodResponse response = new GenericDataMethodResponse();
             try
             {
-                string galogID = GA_LOGData.Save(subscriptionID, gaLog);
-                response.Data = galogID;
+                response.Data = GA_LOGData.Save(subscriptionID, gaLog);
                 response.IsSuccessful = true;
             }
             catch (BaseDataServicesException bdsEx)

@@ -283,7 +283,7 @@ namespace welveRix.RemoteAdapter
                     {
                         // The remote object is cast through the generic Cast so the Insert and
                         // Update calls receive an object of the compiled type.
-                        dynamic uncastedObj = Type.GetType("welveRix.RemoteAdapter.RemoteIndividualData").GetMethod("Cast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).MakeGenericMethod(remoteType).Invoke(null, new object[] { remoteObj });
+                        dynamic castedObj = Type.GetType("welveRix.RemoteAdapter.RemoteIndividualData").GetMethod("Cast", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).MakeGenericMethod(remoteType).Invoke(null, new object[] { remoteObj });
 
                         using (var scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required))
                         {
@@ -293,7 +293,7 @@ namespace welveRix.RemoteAdapter
                                 if (individual.ID == 0)
                                 {
                                     dynamic doSaveList = GetGenericList(remoteType);
-                                    doSaveList.Add(uncastedObj);
+                                    doSaveList.Add(castedObj);
                                     // The insert takes a list, so the single row is wrapped in a
                                     // generic list of the remote type.
                                     getInsertMethod().MakeGenericMethod(remoteType).Invoke(conn, new object[] { conn, doSaveList, Type.Missing, Type.Missing }); //insert
@@ -301,7 +301,7 @@ namespace welveRix.RemoteAdapter
                                 else
                                 {
                                     // The final true is passed to Update's last parameter.
-                                    typeof(DapperExtensions.DapperExtensions).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).MakeGenericMethod(remoteType).Invoke(conn, new object[] { conn, uncastedObj, Type.Missing, Type.Missing, true }); //update
+                                    typeof(DapperExtensions.DapperExtensions).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).MakeGenericMethod(remoteType).Invoke(conn, new object[] { conn, castedObj, Type.Missing, Type.Missing, true }); //update
                                 }
                             }
                             // With testOnly set, the scope is disposed without Complete, so the

@@ -150,10 +150,9 @@ namespace welveRix.RemoteAdapter
                     AssemblyBuilderAccess.Run);
             ModuleBuilder moduleBuilder =
                 assemblyBuilder.DefineDynamicModule("MainModule");
-            TypeBuilder tb = moduleBuilder.DefineType(typeName
+            return moduleBuilder.DefineType(typeName
                         , TypeAttributes.Public | TypeAttributes.BeforeFieldInit | TypeAttributes.AutoClass
                         , null);
-            return tb;
         }
         /// <summary>
         /// Emits a private backing field "_name" plus a plain getter and setter. Key fields get the
@@ -181,8 +180,8 @@ namespace welveRix.RemoteAdapter
 
             if (isKeyField)
             {
-                Type[] x = { };
-                CustomAttributeBuilder customAttribute = new CustomAttributeBuilder(typeof(IsKeyField).GetConstructor(x), new object[] { });
+                Type[] noParameterTypes = { };
+                CustomAttributeBuilder customAttribute = new CustomAttributeBuilder(typeof(IsKeyField).GetConstructor(noParameterTypes), new object[] { });
                 propertyBuilder.SetCustomAttribute(customAttribute);
             }
             ILGenerator setIl = setPropMthdBldr.GetILGenerator();

@@ -84,8 +84,7 @@ namespace ZalteRio.Client.Common
 
             // Convert byte[] to Image
             ms.Write(imageBytes, 0, imageBytes.Length);
-            Image image = Image.FromStream(ms, true);
-            return image;
+            return Image.FromStream(ms, true);
         }
 
         /// <summary>
@@ -100,8 +99,7 @@ namespace ZalteRio.Client.Common
                 byte[] imageBytes = ms.ToArray();
 
                 // Convert byte[] to Base64 String
-                string base64String = Convert.ToBase64String(imageBytes);
-                return base64String;
+                return Convert.ToBase64String(imageBytes);
             }
         }
 

@@ -151,7 +151,7 @@ namespace ZalteRio.Client.Common
             }
 
             // Callbacks for this message arrive with the returned token as MessageToken.
-            int msg = _snarl.Notify(uId, cClass, title, message, iconSize, sIcon, null, null, snarlCallbackNotification != null ? "@" + snarlCallbackNotification.ActionData : null, null, sPriority, null, null, snarlMenuNofifications != null ? sActions.ToArray() : null);
+            int msgToken = _snarl.Notify(uId, cClass, title, message, iconSize, sIcon, null, null, snarlCallbackNotification != null ? "@" + snarlCallbackNotification.ActionData : null, null, sPriority, null, null, snarlMenuNofifications != null ? sActions.ToArray() : null);
 
             Dictionary<ushort, SnarlNotifyDelegate> li = new Dictionary<ushort, SnarlNotifyDelegate>();
             // Info goes to the low map. Warning and Critical go to the normal map.
@@ -168,7 +168,7 @@ namespace ZalteRio.Client.Common
                 }
             }
             // Throws if the service returns a token that is already in the map.
-            notifications.Add(msg, li);
+            notifications.Add(msgToken, li);
         }
         #endregion
 

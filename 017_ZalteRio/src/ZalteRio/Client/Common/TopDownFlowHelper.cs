@@ -27,13 +27,13 @@ namespace ZalteRio.Client.Common
         {
             // A 1 ms Windows Forms timer defers the layout to a later message-loop pass, when
             // Metro controls report their real heights. The timer stops itself on its first tick.
-            Timer t = new Timer();
-            t.Interval = 1;
-            t.Tick += (object s, EventArgs args) =>
+            Timer layoutTimer = new Timer();
+            layoutTimer.Interval = 1;
+            layoutTimer.Tick += (object s, EventArgs args) =>
             {
                 try
                 {
-                    t.Enabled = false;
+                    layoutTimer.Enabled = false;
                     List<Control> visibleControls = new List<Control>();
                     foreach (Control c in this._controls)
                     {
@@ -42,19 +42,19 @@ namespace ZalteRio.Client.Common
                             visibleControls.Add(c);
                         }
                     }
-                    for (int c = 0; c < visibleControls.Count; c++)
+                    for (int i = 0; i < visibleControls.Count; i++)
                     {
                         // Anchors on _controls[0] even if it is hidden. With a gap of 5 and a
                         // first control at Top 10 with height 20, the next visible control gets
                         // Top 35.
-                        visibleControls[c].Top = (c == 0) ? _controls[0].Top : visibleControls[c - 1].Bottom + this._gapBetweenControls;
+                        visibleControls[i].Top = (i == 0) ? _controls[0].Top : visibleControls[i - 1].Bottom + this._gapBetweenControls;
                     }
                 }
                 catch
                 {
                 }
             };
-            t.Enabled = true;
+            layoutTimer.Enabled = true;
         }
     }
 }

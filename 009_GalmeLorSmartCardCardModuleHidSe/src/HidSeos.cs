@@ -46,7 +46,7 @@ namespace GalmeLor.SmartCard.CardModule.HidSeos
 			var instCommand = new CardDataObject(AUTH_REQUEST, objList.Generate(CardDataObjectEncoding.BER_MINIMAL));
 			// Requests nest three levels: key objects 0x80 to 0x83 inside the 0xA7 auth request,
 			// inside the 0xA3 media request, then sent as the command body.
-			CardDataObject dataObject = new CardDataObject(0xa3, instCommand.Generate(CardDataObjectEncoding.BER_MINIMAL));
+			CardDataObject dataObject = new CardDataObject(SEOS_TAG.HFMEDIA_REQUEST, instCommand.Generate(CardDataObjectEncoding.BER_MINIMAL));
 			command.AppendData(dataObject.Generate(CardDataObjectEncoding.BER_MINIMAL));
 			
 			var response = m_aCard.SendCommand(command);
@@ -71,9 +71,9 @@ namespace GalmeLor.SmartCard.CardModule.HidSeos
 			// The tag is cast to one byte, so values above 0xFF are truncated silently.
 			byte[] fidbytearray = new byte[1] { (byte)dataObjectTag };
 
-			var objList = new CardDataObject(128, fidbytearray);
-			var instCommand = new CardDataObject(0xa8, objList.Generate(CardDataObjectEncoding.BER_MINIMAL));
-			var dataObject = new CardDataObject(0xa3, instCommand.Generate(CardDataObjectEncoding.BER_MINIMAL));
+			var tagObject = new CardDataObject(128, fidbytearray);
+			var instCommand = new CardDataObject(SEOS_TAG.GET_DATA, tagObject.Generate(CardDataObjectEncoding.BER_MINIMAL));
+			var dataObject = new CardDataObject(SEOS_TAG.HFMEDIA_REQUEST, instCommand.Generate(CardDataObjectEncoding.BER_MINIMAL));
 			
 			var command = new CardCommandAPDU(0xff, 0x70, 0x07, 0x6b); //header
 			command.AppendData(dataObject.Generate(CardDataObjectEncoding.BER_MINIMAL));
@@ -136,9 +136,9 @@ namespace GalmeLor.SmartCard.CardModule.HidSeos
 				.Add(new CardDataObject(128, fidbytearray))
 				.Add(new CardDataObject(129, data));
 
-			var instCommand = new CardDataObject(0xa9,	// Tag for Put data
+			var instCommand = new CardDataObject(SEOS_TAG.PUT_DATA,	// Tag for Put data
 				objList.Generate(CardDataObjectEncoding.BER_MINIMAL));
-			var dataObject = new CardDataObject(0xa3,				// Tag for HIDMediaRequest
+			var dataObject = new CardDataObject(SEOS_TAG.HFMEDIA_REQUEST,				// Tag for HIDMediaRequest
 				instCommand.Generate(CardDataObjectEncoding.BER_MINIMAL));
 			command.AppendData(dataObject.Generate(CardDataObjectEncoding.BER_MINIMAL));
 			var response = m_aCard.SendCommand(command);

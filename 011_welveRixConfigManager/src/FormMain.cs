@@ -63,7 +63,7 @@ namespace welveRix.ConfigManager
 			_mainTimer.Stop();
 			_versionLabel.Text = Assembly.GetEntryAssembly().GetName().Version.ToString();
 
-			List<IConfigPage> info;
+			List<IConfigPage> pages;
 
 			///
 			/// Check for Administrator role. If not there, restart elevated and bail.
@@ -130,12 +130,12 @@ namespace welveRix.ConfigManager
 			/// now ask for each of the config pages that are to be displayed
 			/// and add them to our list of items
 			///
-			info = ConfigurationProxy.Instance.GetConfigurationPages(_mainPanel);
-			_listView.AddObjects(info);
+			pages = ConfigurationProxy.Instance.GetConfigurationPages(_mainPanel);
+			_listView.AddObjects(pages);
 			// The handler is attached before the first page is selected, so that selection raises
 			// ItemSelectionChanged and the first page gets shown.
 			_listView.ItemSelectionChanged += new ListViewItemSelectionChangedEventHandler(this.OnConfigSelectionChanged);
-			_listView.SelectObject(info[0]);
+			_listView.SelectObject(pages[0]);
 
 			///
 			/// all done with initialization, so show real user interface

@@ -43,10 +43,9 @@ namespace welveRix.Encoding.Intel
             /*
              *  create a default job ID based on timestamp
              */
-            Int64 JobIdDefault = DateTimeOffset.Now.ToUnixTimeSeconds();
             // The default job ID uses whole seconds, so two runs within the same second share it
             // unless --jobid is given.
-            jobid = "jobid_" + JobIdDefault.ToString();
+            jobid = "jobid_" + DateTimeOffset.Now.ToUnixTimeSeconds().ToString();
         }
 
         /*

@@ -53,9 +53,8 @@ namespace welveRix.Encoding.Intel
 				// don't forget to set minimum level in global config file
 				Log.Logger.Debug ("writing response to: " + m_responseFilePath);
 				// Write response as JSON file
-				string s = JsonSerializer.Serialize (responseData);
 				// Overwrites any existing file for the same job.
-				File.WriteAllText (m_responseFilePath, s);
+				File.WriteAllText (m_responseFilePath, JsonSerializer.Serialize (responseData));
 			} catch (Exception ex) {
 				Log.Logger.Error ("Can't write encoding response data. " + ex.Message);
 				// Failures are logged and reported as false rather than thrown, so the caller

@@ -171,7 +171,7 @@ namespace welveRix.Encoding.Intel
             
 			// Started once here; Connect reuses this session across every loop.
 			CardTerminalManager.Singleton.Startup ();
-			// Test127 - basic power up, send APDU cycle with backward compatible SEOS card - only checks csn
+			// basic power up, send APDU cycle with backward compatible SEOS card - only checks csn
 			if (parameters.SystemTest == "iclass_seos_adf") {
 				_log.LogInformation ("START - " + parameters.SystemTest);
 

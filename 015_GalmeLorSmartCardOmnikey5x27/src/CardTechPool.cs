@@ -105,24 +105,24 @@ namespace GalmeLor.SmartCard.Omnikey5x27
         /// <summary>
         /// Returns false for an unknown name, so Focus stops if one is passed in.
         /// </summary>
-        private bool _enableTechnology(string cardTech, bool flag)
+        private bool _enableTechnology(string cardTech, bool enable)
         {
             bool status = false;
 
             switch(cardTech)
             {
                 case "SEOS":
-                    status = ok5x27.EnableISO14443A(flag);
+                    status = ok5x27.EnableISO14443A(enable);
                     // The 106 kbps setting is sent even when SEOS is being disabled, and both
                     // commands must succeed.
                     status &= ok5x27.SetIso14443aBaudRate106kbps();
                     break;
                 case "PROX":
-                    status = ok5x27.EnableHidProx(flag);
+                    status = ok5x27.EnableHidProx(enable);
                     break;
                 case "ICLASS":
-                    status = ok5x27.EnableICLASS15693(flag);
-                    // The 14443B iCLASS path is always turned off, whichever way flag is set.
+                    status = ok5x27.EnableICLASS15693(enable);
+                    // The 14443B iCLASS path is always turned off, whichever way enable is set.
                     status &= ok5x27.EnableICLASS14443B(false);
                     break;
                 default:

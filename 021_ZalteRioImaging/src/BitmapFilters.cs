@@ -136,9 +136,9 @@ namespace ZalteRio.Imaging
             {
                 //source resolution of image with no setting corresponds to device resolution 
                 SizeF sizeIn = new SizeF((image.PhysicalDimension.Width) * 0.01f, (image.PhysicalDimension.Height) * 0.01f);
-                SizeF sizeJaldevelIn = ConvertMMtoInch(sizeIn);
+                SizeF sizeInInches = ConvertMMtoInch(sizeIn);
                 // E.g. 21000 → 210 mm → 8.268 in after rounding → 2480 px at 300 dpi.
-                Size sizePx = new Size((int)(sizeJaldevelIn.Width * resolution), (int)(sizeJaldevelIn.Height * resolution)); //adjust bitmap size to the desired resolution
+                Size sizePx = new Size((int)(sizeInInches.Width * resolution), (int)(sizeInInches.Height * resolution)); //adjust bitmap size to the desired resolution
                 bitmap = (Bitmap)ResizeBitmapPixels(image, sizePx);
             }
             else if (image.PixelFormat != PixelFormat.Format32bppArgb)
@@ -241,7 +241,7 @@ namespace ZalteRio.Imaging
                 }
                 b.UnlockBits(myData1);
                 bitmap.UnlockBits(myData);
-                return (Bitmap)b;
+                return b;
             }
         }
 
@@ -302,7 +302,7 @@ namespace ZalteRio.Imaging
                 }
                 b.UnlockBits(myData1);
                 bitmap.UnlockBits(myData);
-                return (Bitmap)b;
+                return b;
             }
         }
 
@@ -352,7 +352,7 @@ namespace ZalteRio.Imaging
                 }
                 b.UnlockBits(myData1);
                 bitmap.UnlockBits(myData);
-                return (Bitmap)b;
+                return b;
             }
         }
 
@@ -418,7 +418,7 @@ namespace ZalteRio.Imaging
                 }
                 b.UnlockBits(myData1);
                 bitmap.UnlockBits(myData);
-                return (Bitmap)b;
+                return b;
             }
         }
 
@@ -816,7 +816,7 @@ namespace ZalteRio.Imaging
                 {
                     for (int x = 0; x < nWidth; ++x)
                     {
-                        nVal = (int)(p[0] + nBrightness);
+                        nVal = p[0] + nBrightness;
 
                         if (nVal < 0) nVal = 0;
                         if (nVal > 255) nVal = 255;
@@ -1642,8 +1642,8 @@ namespace ZalteRio.Imaging
                 byte* p = (byte*)(void*)Scan01;
                 byte* pSrc = (byte*)(void*)Scan0;
 
-                int _blueCol;
-                int _greenCol;
+                int destOffset;
+                int srcOffset;
 
                 bool bottomFixed = false;
                 bool topFixed = false;
@@ -1654,14 +1654,14 @@ namespace ZalteRio.Imaging
                     {
                         // Offsets are taken from the row start instead of advancing p and pSrc, so
                         // the scans below can walk the row in either direction.
-                        _blueCol = (x * bytePerPixel);
-                        _greenCol = (x * bytePerPixelSrc);
+                        destOffset = (x * bytePerPixel);
+                        srcOffset = (x * bytePerPixelSrc);
 
-                        p[_blueCol] = pSrc[_greenCol];
-                        p[_blueCol + 1] = pSrc[_greenCol + 1];
-                        p[_blueCol + 2] = pSrc[_greenCol + 2];
+                        p[destOffset] = pSrc[srcOffset];
+                        p[destOffset + 1] = pSrc[srcOffset + 1];
+                        p[destOffset + 2] = pSrc[srcOffset + 2];
                         // Each row is first copied fully opaque; the scans below only clear alpha.
-                        p[_blueCol + 3] = 255;
+                        p[destOffset + 3] = 255;
                     }
 
                     // topStart stays −1 when the whole row matches. That also skips the right-hand
@@ -1672,15 +1672,15 @@ namespace ZalteRio.Imaging
                     {
                         for (int x = 0; x < ib.Width; ++x)
                         {
-                            _blueCol = (x * bytePerPixel);
+                            destOffset = (x * bytePerPixel);
 
-                            nBlue = p[_blueCol];
-                            nRed = p[_blueCol + 1];
-                            nGreen = p[_blueCol + 2];
+                            nBlue = p[destOffset];
+                            nRed = p[destOffset + 1];
+                            nGreen = p[destOffset + 2];
 
                             if (nBlue >= nBlueMin && nBlue <= nBlueMax && nRed >= nRedMin && nRed <= nRedMax && nGreen >= nGreenMin && nGreen <= nGreenMax)
                             {
-                                p[_blueCol + 3] = 0; // make transparent
+                                p[destOffset + 3] = 0; // make transparent
                             }
                             else
                             {
@@ -1701,15 +1701,15 @@ namespace ZalteRio.Imaging
                         // Stops above topStart, so the two runs never overlap.
                         for (int x = xw; x > topStart; x--)
                         {
-                            _blueCol = (x * bytePerPixel);
+                            destOffset = (x * bytePerPixel);
 
-                            nBlue = p[_blueCol];
-                            nRed = p[_blueCol + 1];
-                            nGreen = p[_blueCol + 2];
+                            nBlue = p[destOffset];
+                            nRed = p[destOffset + 1];
+                            nGreen = p[destOffset + 2];
 
                             if (nBlue >= nBlueMin && nBlue <= nBlueMax && nRed >= nRedMin && nRed <= nRedMax && nGreen >= nGreenMin && nGreen <= nGreenMax)
                             {
-                                p[_blueCol + 3] = 0; // make transparent
+                                p[destOffset + 3] = 0; // make transparent
                             }
                             else
                             {
@@ -1933,8 +1933,8 @@ namespace ZalteRio.Imaging
             float d2 = 0;
             float d3 = 0;
             float d4 = 0;
-            int intense12 = 0;
-            int intense21 = 0;
+            int nextRowIndex = 0;
+            int secondRowIndex = 0;
 
             if (ditheringAlgorithm == enumDitheringAlgorithm.FloydSteinberg)
             {
@@ -2031,8 +2031,8 @@ namespace ZalteRio.Imaging
                     }
                     if (gray != 0)
                     {
-                        intense12 = index + widthPixel;
-                        intense21 = index + width2PixelsLines;
+                        nextRowIndex = index + widthPixel;
+                        secondRowIndex = index + width2PixelsLines;
                         if (ditheringAlgorithm == enumDitheringAlgorithm.FloydSteinberg)
                         {
                             // x counts steps, not columns, so in either direction the two end
@@ -2045,16 +2045,16 @@ namespace ZalteRio.Imaging
                                     // Only the blue byte receives error, matching the single byte
                                     // read per pixel.
                                     pSrc[index + bytePerPixel] = clamp(pSrc[index + bytePerPixel] + (int)(gray * d1));
-                                    pSrc[intense12 - bytePerPixel] = clamp(pSrc[intense12 - bytePerPixel] + (int)(gray * d3));
-                                    pSrc[intense12] = clamp(pSrc[intense12] + (int)(gray * d2));
-                                    pSrc[intense12 + bytePerPixel] = clamp(pSrc[intense12 + bytePerPixel] + (int)(gray * d4));
+                                    pSrc[nextRowIndex - bytePerPixel] = clamp(pSrc[nextRowIndex - bytePerPixel] + (int)(gray * d3));
+                                    pSrc[nextRowIndex] = clamp(pSrc[nextRowIndex] + (int)(gray * d2));
+                                    pSrc[nextRowIndex + bytePerPixel] = clamp(pSrc[nextRowIndex + bytePerPixel] + (int)(gray * d4));
                                 }
                                 else
                                 {
                                     pSrc[index - bytePerPixel] = clamp(pSrc[index - bytePerPixel] + (int)(gray * d1));
-                                    pSrc[intense12 + bytePerPixel] = clamp(pSrc[intense12 + bytePerPixel] + (int)(gray * d3));
-                                    pSrc[intense12] = clamp(pSrc[intense12] + (int)(gray * d2));
-                                    pSrc[intense12 - bytePerPixel] = clamp(pSrc[intense12 - bytePerPixel] + (int)(gray * d4));
+                                    pSrc[nextRowIndex + bytePerPixel] = clamp(pSrc[nextRowIndex + bytePerPixel] + (int)(gray * d3));
+                                    pSrc[nextRowIndex] = clamp(pSrc[nextRowIndex] + (int)(gray * d2));
+                                    pSrc[nextRowIndex - bytePerPixel] = clamp(pSrc[nextRowIndex - bytePerPixel] + (int)(gray * d4));
                                 }
                             }
                         }
@@ -2072,31 +2072,31 @@ namespace ZalteRio.Imaging
                                 {
                                     pSrc[index + bytePerPixel] = clamp(pSrc[index + bytePerPixel] + (int)(gray * d1));
                                     pSrc[index + bytePerPixel2] = clamp(pSrc[index + bytePerPixel2] + (int)(gray * d2));
-                                    pSrc[intense12 - bytePerPixel2] = clamp(pSrc[intense12 - bytePerPixel2] + (int)(gray * d3));
-                                    pSrc[intense12 - bytePerPixel] = clamp(pSrc[intense12 - bytePerPixel] + (int)(gray * d2));
-                                    pSrc[intense12] = clamp(pSrc[intense12] + (int)(gray * d1));
-                                    pSrc[intense12 + bytePerPixel] = clamp(pSrc[intense12 + bytePerPixel] + (int)(gray * d2));
-                                    pSrc[intense12 + bytePerPixel2] = clamp(pSrc[intense12 + bytePerPixel2] + (int)(gray * d3));
-                                    pSrc[intense21 - bytePerPixel2] = clamp(pSrc[intense21 - bytePerPixel2] + (int)(gray * d4));
-                                    pSrc[intense21 - bytePerPixel] = clamp(pSrc[intense21 - bytePerPixel] + (int)(gray * d3));
-                                    pSrc[intense21] = clamp(pSrc[intense21] + (int)(gray * d2));
-                                    pSrc[intense21 + bytePerPixel] = clamp(pSrc[intense21 + bytePerPixel] + (int)(gray * d3));
-                                    pSrc[intense21 + bytePerPixel2] = clamp(pSrc[intense21 + bytePerPixel2] + (int)(gray * d4));
+                                    pSrc[nextRowIndex - bytePerPixel2] = clamp(pSrc[nextRowIndex - bytePerPixel2] + (int)(gray * d3));
+                                    pSrc[nextRowIndex - bytePerPixel] = clamp(pSrc[nextRowIndex - bytePerPixel] + (int)(gray * d2));
+                                    pSrc[nextRowIndex] = clamp(pSrc[nextRowIndex] + (int)(gray * d1));
+                                    pSrc[nextRowIndex + bytePerPixel] = clamp(pSrc[nextRowIndex + bytePerPixel] + (int)(gray * d2));
+                                    pSrc[nextRowIndex + bytePerPixel2] = clamp(pSrc[nextRowIndex + bytePerPixel2] + (int)(gray * d3));
+                                    pSrc[secondRowIndex - bytePerPixel2] = clamp(pSrc[secondRowIndex - bytePerPixel2] + (int)(gray * d4));
+                                    pSrc[secondRowIndex - bytePerPixel] = clamp(pSrc[secondRowIndex - bytePerPixel] + (int)(gray * d3));
+                                    pSrc[secondRowIndex] = clamp(pSrc[secondRowIndex] + (int)(gray * d2));
+                                    pSrc[secondRowIndex + bytePerPixel] = clamp(pSrc[secondRowIndex + bytePerPixel] + (int)(gray * d3));
+                                    pSrc[secondRowIndex + bytePerPixel2] = clamp(pSrc[secondRowIndex + bytePerPixel2] + (int)(gray * d4));
                                 }
                                 else
                                 {
                                     pSrc[index - bytePerPixel] = clamp(pSrc[index - bytePerPixel] + (int)(gray * d1));
                                     pSrc[index - bytePerPixel2] = clamp(pSrc[index - bytePerPixel2] + (int)(gray * d2));
-                                    pSrc[intense12 + bytePerPixel2] = clamp(pSrc[intense12 + bytePerPixel2] + (int)(gray * d3));
-                                    pSrc[intense12 + bytePerPixel] = clamp(pSrc[intense12 + bytePerPixel] + (int)(gray * d2));
-                                    pSrc[intense12] = clamp(pSrc[intense12] + (int)(gray * d1));
-                                    pSrc[intense12 - bytePerPixel] = clamp(pSrc[intense12 - bytePerPixel] + (int)(gray * d2));
-                                    pSrc[intense12 - bytePerPixel2] = clamp(pSrc[intense12 - bytePerPixel2] + (int)(gray * d3));
-                                    pSrc[intense21 + bytePerPixel2] = clamp(pSrc[intense21 + bytePerPixel2] + (int)(gray * d4));
-                                    pSrc[intense21 + bytePerPixel] = clamp(pSrc[intense21 + bytePerPixel] + (int)(gray * d3));
-                                    pSrc[intense21] = clamp(pSrc[intense21] + (int)(gray * d2));
-                                    pSrc[intense21 - bytePerPixel] = clamp(pSrc[intense21 - bytePerPixel] + (int)(gray * d3));
-                                    pSrc[intense21 - bytePerPixel2] = clamp(pSrc[intense21 - bytePerPixel2] + (int)(gray * d4));
+                                    pSrc[nextRowIndex + bytePerPixel2] = clamp(pSrc[nextRowIndex + bytePerPixel2] + (int)(gray * d3));
+                                    pSrc[nextRowIndex + bytePerPixel] = clamp(pSrc[nextRowIndex + bytePerPixel] + (int)(gray * d2));
+                                    pSrc[nextRowIndex] = clamp(pSrc[nextRowIndex] + (int)(gray * d1));
+                                    pSrc[nextRowIndex - bytePerPixel] = clamp(pSrc[nextRowIndex - bytePerPixel] + (int)(gray * d2));
+                                    pSrc[nextRowIndex - bytePerPixel2] = clamp(pSrc[nextRowIndex - bytePerPixel2] + (int)(gray * d3));
+                                    pSrc[secondRowIndex + bytePerPixel2] = clamp(pSrc[secondRowIndex + bytePerPixel2] + (int)(gray * d4));
+                                    pSrc[secondRowIndex + bytePerPixel] = clamp(pSrc[secondRowIndex + bytePerPixel] + (int)(gray * d3));
+                                    pSrc[secondRowIndex] = clamp(pSrc[secondRowIndex] + (int)(gray * d2));
+                                    pSrc[secondRowIndex - bytePerPixel] = clamp(pSrc[secondRowIndex - bytePerPixel] + (int)(gray * d3));
+                                    pSrc[secondRowIndex - bytePerPixel2] = clamp(pSrc[secondRowIndex - bytePerPixel2] + (int)(gray * d4));
                                 }
                             }
                         }
@@ -2127,15 +2127,15 @@ namespace ZalteRio.Imaging
             {
                 bytePerPixelSrc = 4;
             }
-            float[] xh = new float[256];
-            float[] xh2 = new float[256];
+            float[] histogram = new float[256];
+            float[] levelMap = new float[256];
 
-            float zz;
+            float scale;
             int min = 0;
             int max = 255;
 
             int i;
-            for (i = 0; i < 256; i++) xh[i] = 0;
+            for (i = 0; i < 256; i++) histogram[i] = 0;
 
             BitmapData myData1 = b.LockBits(new Rectangle(0, 0, b.Width, b.Height), ImageLockMode.WriteOnly, b.PixelFormat);
             int stride1 = myData1.Stride; // Bytes to a scanline
@@ -2146,7 +2146,7 @@ namespace ZalteRio.Imaging
             int stride = myData.Stride; // Bytes to a scanline
             IntPtr Scan0 = myData.Scan0;
 
-            float zzz;
+            float mean;
             byte* pSrc = (byte*)(void*)Scan0;
             int nOffsetSrc = stride - ib.Width * bytePerPixelSrc;
             int y;
@@ -2157,15 +2157,15 @@ namespace ZalteRio.Imaging
                 {
                     // The mean of three bytes lies in 0..255, so the truncated index always fits
                     // the table.
-                    zzz = ((float)(pSrc[0] + pSrc[1] + pSrc[2])) / 3f;
-                    xh[(int)zzz]++;
+                    mean = ((float)(pSrc[0] + pSrc[1] + pSrc[2])) / 3f;
+                    histogram[(int)mean]++;
                     pSrc += bytePerPixelSrc;
                 }
                 pSrc += nOffsetSrc;
             }
             for (i = 0; i < 256; i++)
             {
-                if (xh[i] > 0)
+                if (histogram[i] > 0)
                 {
                     min = i;
                     break;
@@ -2173,7 +2173,7 @@ namespace ZalteRio.Imaging
             }
             for (i = 255; i >= 0; i--)
             {
-                if (xh[i] > 0)
+                if (histogram[i] > 0)
                 {
                     max = i;
                     break;
@@ -2181,14 +2181,14 @@ namespace ZalteRio.Imaging
             }
             // min and max come from per-pixel means, so single channels can fall outside them.
             // Those map to 0 below min and 255 above max.
-            for (i = 0; i < min; i++) xh2[i] = 0;
-            for (i = 255; i > max; i--) xh2[i] = 255;
+            for (i = 0; i < min; i++) levelMap[i] = 0;
+            for (i = 255; i > max; i--) levelMap[i] = 255;
 
             // Min 50 and max 200 give a scale of 1.7, so 125 maps to 127.
             if (max == min) { min = 0; max = 255; }
-            zz = 255.0f / (max - min);
+            scale = 255.0f / (max - min);
             for (i = min; i <= max; i++)
-                xh2[i] = (i - min) * zz;
+                levelMap[i] = (i - min) * scale;
 
 
             byte* p = (byte*)(void*)Scan01;
@@ -2200,9 +2200,9 @@ namespace ZalteRio.Imaging
             {
                 for (x = 0; x < ib.Width; ++x)
                 {
-                    p[0] = (byte)(xh2[pSrc[0]]);
-                    p[1] = (byte)(xh2[pSrc[1]]);
-                    p[2] = (byte)(xh2[pSrc[2]]);
+                    p[0] = (byte)(levelMap[pSrc[0]]);
+                    p[1] = (byte)(levelMap[pSrc[1]]);
+                    p[2] = (byte)(levelMap[pSrc[2]]);
                     if (bytePerPixelSrc != 4)
                     {
                         p[3] = 255;

@@ -56,7 +56,7 @@ namespace ZalteRio.Imaging
 			OpenCV.cvClearMemStorage(storage);
 
 			// Creates, erodes and releases a throwaway 20x20 image before the cascade is loaded.
-			IntPtr imgTest=OpenCV.cvCreateImage( window, 8, 1 );
+			IntPtr imgTest=OpenCV.cvCreateImage( window, OpenCV.IPL_DEPTH_8U, 1 );
 			OpenCV.cvErode( imgTest, imgTest, IntPtr.Zero, 1 );
 			OpenCV.cvReleaseImage( ref imgTest );
 
@@ -154,7 +154,7 @@ namespace ZalteRio.Imaging
 			Marshal.StructureToPtr(ipl, iplImage, false); 
 			// cvPyrDown halves each side, which requires the target to be exactly half size,
 			// 8-bit, 3 channels as loaded by cvLoadImage.
-			IntPtr imgSmall = OpenCV.cvCreateImage(new OpenCV.CvSize() { width = (int)(ipl.width / scalePyrDown), height = (int)(ipl.height / scalePyrDown) }, OpenCV.IPL_DEPTH_8U, 3 /*num chanels*/);
+			IntPtr imgSmall = OpenCV.cvCreateImage(new OpenCV.CvSize() { width = ipl.width / scalePyrDown, height = ipl.height / scalePyrDown }, OpenCV.IPL_DEPTH_8U, 3 /*num chanels*/);
 			OpenCV.cvPyrDown(iplImage, imgSmall, (int)OpenCV.CvFilter.CV_GAUSSIAN_5x5);
 	            
 			OpenCV.cvFlip(imgSmall, imgSmall, 0); 
@@ -162,11 +162,11 @@ namespace ZalteRio.Imaging
 			// up in it.
 			OpenCV.cvClearMemStorage(storage); 
 
-			OpenCV.CvSize points;
-			points.width = 0; points.height = 0;
+			OpenCV.CvSize minSize;
+			minSize.width = 0; minSize.height = 0;
 
 			// A zero min_size lets the cascade use its own 20x20 window as the smallest face.
-			IntPtr facesPtr = OpenCV.cvHaarDetectObjects(imgSmall, hid_cascade, storage, scaleUpFactor, minNeighbors, 0, points);
+			IntPtr facesPtr = OpenCV.cvHaarDetectObjects(imgSmall, hid_cascade, storage, scaleUpFactor, minNeighbors, 0, minSize);
 			
 			if(facesPtr != IntPtr.Zero) {
 				OpenCV.CvSeq cvSeqFaces = (OpenCV.CvSeq)Marshal.PtrToStructure(facesPtr, typeof(OpenCV.CvSeq));
@@ -178,12 +178,11 @@ namespace ZalteRio.Imaging
 					for(int i = 0; i < cvSeqFaces.total; i++) 
 					{ 	
 						IntPtr cvRectPtr = IntPtr.Zero;
-						object o = Marshal.PtrToStructure(OpenCV.cvGetSeqElem(facesPtr, i, ref cvRectPtr), typeof(OpenCV.CvRect));
 	                            
 						//on detecte le plus grand visage dans l'image
-						OpenCV.CvRect CvRect32f = (OpenCV.CvRect)o;
-						if (CvRect32f.width * CvRect32f.height > largestFace.Width * largestFace.Height)
-							largestFace = new Rectangle(CvRect32f.x, CvRect32f.y, CvRect32f.width, CvRect32f.height);
+						OpenCV.CvRect faceRect = (OpenCV.CvRect)Marshal.PtrToStructure(OpenCV.cvGetSeqElem(facesPtr, i, ref cvRectPtr), typeof(OpenCV.CvRect));
+						if (faceRect.width * faceRect.height > largestFace.Width * largestFace.Height)
+							largestFace = new Rectangle(faceRect.x, faceRect.y, faceRect.width, faceRect.height);
 					}
 
 					// Maps back to source pixels by undoing both shrinks. Example: resizeMax 3 and

@@ -90,8 +90,7 @@ namespace ZalteRio.Imaging {
                     faceDetectResult = ImageCropResult.OriginalImage;
                 } else if (useFaceFind) {
                     //det face
-                    double aspectRatioSize = aspectRatio;
-    				FaceDetect fd = SetFaceFindingParm(aspectRatioSize);
+    				FaceDetect fd = SetFaceFindingParm(aspectRatio);
 
                     if (FaceDetectResult.OK == fd.DetectFace((Bitmap)imageSource, ref rect)) {
                         faceDetectResult = ImageCropResult.FaceFound;

@@ -101,10 +101,10 @@ namespace ZalteRio.Imaging
                 if (newPixels[x] != fillcolor.B || newPixels[x + 1] != fillcolor.G || newPixels[x + 2] != fillcolor.R)
                 {
                     // Column of the pixel: (x / 4) % width.
-                    var currow = (x / 4) % width;
+                    var column = (x / 4) % width;
                     // This factor is 0 at the centre column and near 1 at the sides, so the
                     // tolerance grows outwards. With width 300, column 75 gives 0.5 and thres 10.
-                    var colfactor = Math.Abs(width / 2d - currow) / ((double)width / 2);
+                    var colfactor = Math.Abs(width / 2d - column) / ((double)width / 2);
                     var val = bgPixels[x];
                     var thres = 20 * colfactor;
                     val = Math.Min(val, thres);
@@ -242,8 +242,8 @@ namespace ZalteRio.Imaging
             double deltaLKlsl = deltaL / (1.0);
             double deltaCkcsc = deltaC / (sc);
             double deltaHkhsh = deltaH / (sh);
-            double i = deltaLKlsl * deltaLKlsl + deltaCkcsc * deltaCkcsc + deltaHkhsh * deltaHkhsh;
-            return i < 0 ? 0 : Math.Sqrt(i);
+            double deltaESquared = deltaLKlsl * deltaLKlsl + deltaCkcsc * deltaCkcsc + deltaHkhsh * deltaHkhsh;
+            return deltaESquared < 0 ? 0 : Math.Sqrt(deltaESquared);
         }
 
         /// <summary>
@@ -302,9 +302,9 @@ namespace ZalteRio.Imaging
                     double r = 0, g = 0, b = 0, a = 0;
                     for (var cy = 0; cy < side; cy++)
                     {
-                        var scy = Math.Min(height - 1, Math.Max(0, (int)(sy + cy - halfSide)));
+                        var scy = Math.Min(height - 1, Math.Max(0, sy + cy - halfSide));
                         var scx = sx;
-                        var srcOff = (int)((scy * width) + scx) * 4;
+                        var srcOff = ((scy * width) + scx) * 4;
                         var wt = weightsVector[cy];
                         r += pixels[srcOff] * wt;
                         g += pixels[srcOff + 1] * wt;
@@ -342,8 +342,8 @@ namespace ZalteRio.Imaging
                     for (var cx = 0; cx < side; cx++)
                     {
                         var scy = sy;
-                        var scx = Math.Min(width - 1, Math.Max(0, (int)((sx + cx) - halfSide)));
-                        var srcOff = (int)(scy * width + scx) * 4;
+                        var scx = Math.Min(width - 1, Math.Max(0, (sx + cx) - halfSide));
+                        var srcOff = (scy * width + scx) * 4;
                         var wt = weightsVector[cx];
                         r += pixels[srcOff] * wt;
                         g += pixels[srcOff + 1] * wt;
@@ -377,7 +377,7 @@ namespace ZalteRio.Imaging
             {
                 var y = output_y[i];
                 var x = output_x[i];
-                var mag = (double)Math.Sqrt((x * x) + (y * y));
+                var mag = Math.Sqrt((x * x) + (y * y));
                 output[i] = mag;
                 output[i + 1] = mag;
                 output[i + 2] = mag;
@@ -390,7 +390,7 @@ namespace ZalteRio.Imaging
             var newPixels = new double[fillRGBA ? pixels.Length : pixels.Length >> 2];
             var ptr = 0;
             var pixelPointer = 0;
-            for (var x = 0; x < height; x++)
+            for (var y = 0; y < height; y++)
             {
                 for (var px = 0; px < width; px++)
                 {
@@ -439,21 +439,21 @@ namespace ZalteRio.Imaging
                     // left and right walks never wrap into another row.
                     y1 = i / (width * 4) * (width * 4);
                     s = y1 + (width * 4);
-                    int xxx, xxx1;
+                    int rowBound, nextOffset;
                     do
                     {
                         if (y1 > i2) break;
-                        xxx = y1;
-                        xxx1 = i2 - 4;
-                        i2 = xxx1;
-                    } while (xxx <= xxx1 && pixelCompareAndSet(i2, targetcolor, fillcolor, data, length, tolerance));
+                        rowBound = y1;
+                        nextOffset = i2 - 4;
+                        i2 = nextOffset;
+                    } while (rowBound <= nextOffset && pixelCompareAndSet(i2, targetcolor, fillcolor, data, length, tolerance));
                     do
                     {
                         if (s <= i1) break;
-                        xxx = s;
-                        xxx1 = i1 + 4;
-                        i1 = xxx1;
-                    } while (xxx > xxx1 && pixelCompareAndSet(i1, targetcolor, fillcolor, data, length, tolerance));
+                        rowBound = s;
+                        nextOffset = i1 + 4;
+                        i1 = nextOffset;
+                    } while (rowBound > nextOffset && pixelCompareAndSet(i1, targetcolor, fillcolor, data, length, tolerance));
                     // Pixels above and below this run are queued. A filled pixel fails the match
                     // against a grey seed, because no grey lies within 20 of 255, 0 and 255 at
                     // once, which is what ends the loop.

@@ -334,10 +334,10 @@ namespace JalvaVia.CardServices.RestApi.Client
             if (requestTemplate.ProfileParameters != null)
             {
                 return new XElement("serviceParams",
-                    requestTemplate.ProfileParameters.Select(serviceOption =>
+                    requestTemplate.ProfileParameters.Select(serviceParam =>
                         new XElement("serviceParam",
-                            new XAttribute("name", serviceOption.Key),
-                            new XAttribute("value", serviceOption.Value ?? ""))
+                            new XAttribute("name", serviceParam.Key),
+                            new XAttribute("value", serviceParam.Value ?? ""))
                     )
                 );
             }

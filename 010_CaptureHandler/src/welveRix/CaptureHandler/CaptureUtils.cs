@@ -39,16 +39,16 @@ namespace welveRix.CaptureHandler
 				errorMsg += "Query string ID missing. ";
 			}
 
-			string tmp = queryStrings.Get(CAPTURE_TYPE_QUERY_STRING);
+			string captureType = queryStrings.Get(CAPTURE_TYPE_QUERY_STRING);
 
-			if (string.IsNullOrEmpty(tmp))
+			if (string.IsNullOrEmpty(captureType))
 			{
 				errorMsg += "Query string CaptureType missing. ";
 			}
 
 			// Compared with case, so "photograph" fails; a missing type also adds this message
 			// along with the "missing" one.
-			if (string.Compare(tmp, CAPTURE_TYPE_PHOTOGRAPH) != 0 && string.Compare(tmp, CAPTURE_TYPE_SIGNATURE) != 0)
+			if (string.Compare(captureType, CAPTURE_TYPE_PHOTOGRAPH) != 0 && string.Compare(captureType, CAPTURE_TYPE_SIGNATURE) != 0)
 			{
 				errorMsg += "Valid capture type are Photograph, Signature. ";
 			}

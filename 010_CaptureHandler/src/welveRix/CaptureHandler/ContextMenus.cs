@@ -47,23 +47,23 @@ namespace welveRix.CaptureHandler
 			thDark.Tag = thLight;
 			thLight.Tag = thDark;
 
-			ToolStripMenuItem menuItemTmp;
+			ToolStripMenuItem colorItem;
 			foreach(MetroColorStyle type in System.Enum.GetValues(typeof(MetroColorStyle)))
 			{
-				menuItemTmp = new ToolStripMenuItem();
-				menuItemTmp.Text = type.ToString();
-				menuItemTmp.Font = new System.Drawing.Font(menuItemTmp.Font, MetroStyleManagerGlobal.Instance.GetColorStyle() == type ? System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline : System.Drawing.FontStyle.Regular);
+				colorItem = new ToolStripMenuItem();
+				colorItem.Text = type.ToString();
+				colorItem.Font = new System.Drawing.Font(colorItem.Font, MetroStyleManagerGlobal.Instance.GetColorStyle() == type ? System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline : System.Drawing.FontStyle.Regular);
 				
 				// Check the current color
-				if (MetroStyleManagerGlobal.Instance.GetColorStyle() == type) themeStyleItem.Tag = menuItemTmp;
+				if (MetroStyleManagerGlobal.Instance.GetColorStyle() == type) themeStyleItem.Tag = colorItem;
 				
-				menuItemTmp.Image = Image.FromStream(new MemoryStream(ZalteRio.Client.Common.GraphicUtils.CreateColorStyleMenuImg(MetroPaint.GetStyleColor(type))));
-				menuItemTmp.Click += new System.EventHandler(onStyleColorSelected);				
+				colorItem.Image = Image.FromStream(new MemoryStream(ZalteRio.Client.Common.GraphicUtils.CreateColorStyleMenuImg(MetroPaint.GetStyleColor(type))));
+				colorItem.Click += new System.EventHandler(onStyleColorSelected);				
 				// Tag1 is the colour to apply and Tag2 the theme item holding the current
 				// selection.
-				menuItemTmp.Tag = new ExtendedTag(){ Tag1 = type, Tag2 = themeStyleItem };
+				colorItem.Tag = new ExtendedTag(){ Tag1 = type, Tag2 = themeStyleItem };
 
-				themeStyleItem.DropDownItems.Add(menuItemTmp);
+				themeStyleItem.DropDownItems.Add(colorItem);
 			}
 			
 			colorMenu.Items.Add(themeStyleItem);

@@ -320,8 +320,7 @@ namespace welveRix.CaptureHandler
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            const int WM_COPYDATA = 0x004A;
-            if (m.Msg == WM_COPYDATA)
+            if (m.Msg == InterProcessCopyData.WM_COPYDATA)
             {
                 string data = InterProcessCopyData.ReadData(m);
                 if (InterProcessCopyData.ReadData(m).ToUpper() == "-EXIT")

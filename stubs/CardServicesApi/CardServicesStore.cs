@@ -34,7 +34,7 @@ namespace CardServicesApi
         private static readonly TimeSpan PrintTime = TimeSpan.FromSeconds(2);
 
         /// <summary>
-        /// camelCase names (007's converters look for "dataType" and "type"), dictionary keys as
+        /// camelCase names (the JalvaVia.CardServices.RestApi converters look for "dataType" and "type"), dictionary keys as
         /// they are, enums by name.
         /// </summary>
         public static readonly JsonSerializerSettings Json = new JsonSerializerSettings

@@ -1,5 +1,5 @@
-// Stands in for the card-services API's form reading: the multipart/form-data bodies that 007's
-// client posts through RestSharp (jobs/submit: the file "requestData"; production_profiles/
+// Stands in for the card-services API's form reading: the multipart/form-data bodies that the
+// JalvaVia.CardServices.RestApi client posts through RestSharp (jobs/submit: the file "requestData"; production_profiles/
 // configure: the fields "profileId" and "config"), read into name -> bytes.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for the card-services API's reading of a submitted production request: the zip that
-// 007's JobApi.SubmitProductionRequest builds (services/serviceN/service.xml, with the request
+// JalvaVia.CardServices.RestApi's JobApi.SubmitProductionRequest builds (services/serviceN/service.xml, with the request
 // parameters in <secureData> and each image parameter in a file of the service's folder, each
 // encrypted with AES under a key sealed by RSA-OAEP(SHA-256) with the destination's certificate,
 // as "[ALG2::]base64(sealed key)==" + base64(data)), opened with the destination's private key.

@@ -1,6 +1,6 @@
 // Stands in for the DapperExtensions library's entry points (the static DapperExtensions class),
-// which NuGet does not serve: written from the callers in 014. Statements come from the class maps
-// and run through Dapper. 014 finds Count, GetList, GetPage and Update by name and Insert by its
+// which NuGet does not serve: written from the callers in welveRix.RemoteAdapter. Statements come from the class maps
+// and run through Dapper. The remote adapter finds Count, GetList, GetPage and Update by name and Insert by its
 // parameter count, so each keeps the one signature it looks up.
 using System;
 using System.Collections.Concurrent;

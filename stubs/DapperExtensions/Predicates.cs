@@ -1,5 +1,5 @@
 // Stands in for the DapperExtensions library's predicates and sorts, which NuGet does not serve:
-// written from the callers in 014. Each predicate renders its own SQL with parameters.
+// written from the callers in welveRix.RemoteAdapter. Each predicate renders its own SQL with parameters.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,6 @@
 // Stands in for the GalmeLor smart-card SDK's command and response APDUs: written from the callers
-// in 008, 009 and 012. The simulated card (SimulatedCard.cs) reads the command's fields.
+// in GalmeLor.SmartCard.CardModule.HidPacs, GalmeLor.SmartCard.CardModule.HidSeos and
+// welveRix.Encoding.Intel. The simulated card (SimulatedCard.cs) reads the command's fields.
 using System;
 
 namespace GalmeLor.SmartCard

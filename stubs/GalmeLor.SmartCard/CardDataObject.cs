@@ -1,4 +1,5 @@
-// Stands in for the GalmeLor smart-card SDK's BER-TLV data objects: written from the callers in 009.
+// Stands in for the GalmeLor smart-card SDK's BER-TLV data objects: written from the callers in
+// GalmeLor.SmartCard.CardModule.HidSeos.
 // Parse is the simulated card's reading side of the same encoding.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
-// Stands in for the GalmeLor smart-card SDK's hex helper: written from the callers in 009, 012 and 015.
+// Stands in for the GalmeLor smart-card SDK's hex helper: written from the callers in
+// GalmeLor.SmartCard.CardModule.HidSeos, welveRix.Encoding.Intel and GalmeLor.SmartCard.Omnikey5x27.
 using System.Text;
 
 namespace GalmeLor.SmartCard

@@ -1,5 +1,6 @@
 // Stands in for the GalmeLor smart-card SDK's PC/SC terminal manager, card handle, slot and control
-// codes: written from the callers in 012 and 015. The readers are simulated (SimulatedReader.cs).
+// codes: written from the callers in welveRix.Encoding.Intel and
+// GalmeLor.SmartCard.Omnikey5x27. The readers are simulated (SimulatedReader.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;

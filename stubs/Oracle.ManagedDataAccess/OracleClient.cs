@@ -1,5 +1,5 @@
 // Plain stand-in for Oracle.ManagedDataAccess.Client (ODP.NET managed driver), which is not served
-// for .NET Framework: the types 014 names. OracleClientFactory is what DbProviderFactories creates
+// for .NET Framework: the types welveRix.RemoteAdapter names. OracleClientFactory is what DbProviderFactories creates
 // for the invariant name "Oracle.ManagedDataAccess.Client" (registered in the program's config, as
 // the real driver is). There is no Oracle server here, so Open always fails with an OracleException,
 // as the real driver does when nothing listens at the data source.

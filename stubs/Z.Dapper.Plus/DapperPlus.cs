@@ -1,5 +1,5 @@
 // Stands in for Z.Dapper.Plus (bulk operations over Dapper), which NuGet does not serve: written
-// from the callers in 014. The stand-in can't validate the licence the program registers, so it
+// from the callers in welveRix.RemoteAdapter. The stand-in can't validate the licence the program registers, so it
 // refuses: every bulk operation throws, saying the licence is not valid. Mapping an entity to a
 // table (Entity, Table, Map, Key) is accepted and kept nowhere.
 using System;

@@ -28,7 +28,7 @@ namespace Backend.Tests.CaptureHandler
 
         private static string[] Run(string job, StandInServer server, params string[] args)
         {
-            // The test camera's picture, named in the program's configuration as 010's app.config does.
+            // The test camera's picture, named in the program's configuration as welveRix.CaptureHandler's app.config does.
             var settings = new Dictionary<string, string> { { "TestCaptureImage", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestCaptureImage.jpg") } };
             return ClientProgram.LaunchAs("CaptureJob", new Version(1, 0), typeof(CaptureJobProgram).GetMethod(job), settings,
                 new[] { server.BaseUrl }.Concat(args).ToArray()).ToArray();

@@ -16,7 +16,7 @@ using ZalteRio.BadgingDataEntities;
 namespace Backend.Tests.RemoteAdapter
 {
     /// <summary>
-    /// The calls as the connector (003's ConnectorManager) makes them: the adapter's interface
+    /// The calls as the connector (Badging.Connector.WcfService's ConnectorManager) makes them: the adapter's interface
     /// method found by name, the request's JSON array bound to its parameters, and the result
     /// serialized as the answer that goes back to the server (read here from that JSON).
     /// </summary>
@@ -61,7 +61,7 @@ namespace Backend.Tests.RemoteAdapter
 
     /// <summary>
     /// The test database on the MariaDB server .ci/run starts (127.0.0.1:3306, database and user
-    /// remoteadapter), with the card tables of 014's sql/EPI_MySql.sql and a customer table of
+    /// remoteadapter), with the card tables of welveRix.RemoteAdapter's sql/EPI_MySql.sql and a customer table of
     /// individuals, PERSONS, filled anew for each test.
     /// </summary>
     internal static class MariaDb

@@ -1,5 +1,5 @@
 // Stands in for the DapperExtensions library's class maps (DapperExtensions.Mapper), which NuGet
-// does not serve: written from the callers in 001, 014 and 016.
+// does not serve: written from the callers in ZalteRio.BadgingDataEntities and welveRix.RemoteAdapter.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stands in for the DapperExtensions library's SQL dialects and SQL builder (DapperExtensions.Sql),
-// which NuGet does not serve: written from the callers in 014 (SQL Server, MySQL, Oracle).
+// which NuGet does not serve: written from the callers in welveRix.RemoteAdapter (SQL Server, MySQL, Oracle).
 using System;
 using System.Collections.Generic;
 using System.Linq;

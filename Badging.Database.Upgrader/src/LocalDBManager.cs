@@ -670,6 +670,7 @@ namespace Badging.Database.Upgrader
         else if (overrideExisting && System.IO.Directory.Exists(appDataFolder))
         {
           LocalDBManager.DeleteLocalDB();
+          return;
         }
 
         if (System.IO.Directory.Exists(appDataFolder))

@@ -157,6 +157,34 @@ namespace Backend.Tests.Upgrader
         }
 
         [Fact]
+        public void MigrationOverridesTheExistingInstanceOnlyWhenAskedTo()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(_dir, "data"));
+            string instance = LocalDBManager.GetAppDataFolder();
+            Directory.CreateDirectory(instance);
+            File.WriteAllText(Path.Combine(instance, "welveRix_Primary.mdf"), "mdf");
+            string backups = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ZalteRio Inc.", "welveRix", "LocalDBBackup");
+            string[] before = Directory.Exists(backups) ? Directory.GetDirectories(backups) : new string[0];
+            try
+            {
+                Assert.Contains("override", Assert.Throws<ApplicationException>(() => LocalDBManager.MigrateLocalDB()).Message);
+                Assert.True(Directory.Exists(instance));
+
+                LocalDBManager.MigrateLocalDB(true);
+                Assert.False(Directory.Exists(instance));
+                Assert.Equal("[stop][welveRix][delete][welveRix]", File.ReadAllText(Path.Combine(_toolDir, "calls")));
+                string backup = Directory.GetDirectories(backups).Except(before).Single();
+                Assert.Equal("mdf", File.ReadAllText(Path.Combine(backup, "welveRix_Primary.mdf")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+                foreach (string backup in Directory.Exists(backups) ? Directory.GetDirectories(backups).Except(before) : new string[0])
+                    Directory.Delete(backup, true);
+            }
+        }
+
+        [Fact]
         public void DatabaseCheckLogsAndRethrowsWhatIsNotASqlError()
         {
             var log = new MemoryAppender();

@@ -60,14 +60,15 @@ namespace ZalteRio.BadgingDataEntities
 
         /// <summary>
         /// trackNumber is 1-based. Charset and size are only overridden when given: an empty
-        /// charset or a negative size keeps the track's own default.
+        /// charset keeps the default charset, and a negative size is stored as -1, which
+        /// validation reads as the default size for the track number.
         /// </summary>
         public void SetTrackDefinition(int trackNumber, string track_CharSet, int trackSize, string cmdEncoding, string startSentinel, string endSentinel, string fieldSeparator)
         {
             int trackIndex = trackNumber - 1;
             trackStyles[trackIndex] = new MagneticStripeTrack(cmdEncoding, startSentinel, endSentinel, fieldSeparator);
             if (track_CharSet.Length > 0) trackStyles[trackIndex].CharacterSet = track_CharSet;
-            if (trackSize >= 0) trackStyles[trackIndex].MaximumTrackSize = trackSize;
+            trackStyles[trackIndex].MaximumTrackSize = trackSize >= 0 ? trackSize : -1;
         }
 
         /// <summary>

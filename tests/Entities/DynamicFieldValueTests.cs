@@ -105,6 +105,8 @@ namespace Backend.Tests.Entities
             Assert.Equal("O'Neil-Smith", person.LastName);
             Assert.Equal("K12 x", person.DisplayKey);
             Assert.Equal(new DateTime(1984, 7, 2), person.BirthDate);
+            // A property backed by another keeps what its own annotation allows.
+            Assert.Equal("2.1", JsonConvert.DeserializeObject<ZalteRio.BadgingDataEntities.V1.CardTemplate>("{\"Version\":\"2.1\"}").Version);
 
             // XssSanitize(false) leaves a value as sent.
             var license = JsonConvert.DeserializeObject<SubscriptionLicense>("{\"MachineLockCode\":\"a<b>/c\",\"CompanyName\":\"A<b>\"}");

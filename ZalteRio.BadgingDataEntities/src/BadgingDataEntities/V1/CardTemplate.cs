@@ -34,6 +34,7 @@ namespace ZalteRio.BadgingDataEntities.V1
         [DataMember]
         public DateTime? LastModified { get; set; }
 
+        [XssSanitize(true, "@$#&_-()'.:")]
         public string Description { get; set; }
 
         public override BaseDataClass ToServerTimeZone(string clientTimeZone)

@@ -75,6 +75,8 @@ namespace Backend.Tests.RemoteAdapter
                 var first = Call<GenericDcListMR<Individual>>(api.BaseUrl, "secret", "SearchIndividuals", MariaDb.SubscriptionID, Map(), search, new SubscriptionTemplateField[0], null, "AND", paging, 0, false);
                 Assert.True(first.IsSuccessful, first.ErrorMessage);
                 Assert.Equal(new[] { "Church" }, first.Data.Select(i => i.LastName));
+                new RemoteApiAdapter(Configuration.RemoteApiConnections).SearchIndividuals(MariaDb.SubscriptionID, Map(), search.ToList(), new List<SubscriptionTemplateField>(), null, "AND", paging, out int total);
+                Assert.Equal(2, total);
 
                 paging.PageNumber = 1;
                 var ids = Call<GenericDcListMR<string>>(api.BaseUrl, "secret", "SearchIndividualExtIDs", MariaDb.SubscriptionID, Map(), search, null, "AND", paging);

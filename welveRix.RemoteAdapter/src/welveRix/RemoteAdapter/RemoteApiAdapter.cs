@@ -185,7 +185,7 @@ namespace welveRix.RemoteAdapter
         {
             var response = new GenericDcListMR<Individual>();
             // Assigned before the try so the out parameter is set on every return path, including
-            // errors. The code shown never changes it from 0.
+            // errors. A successful search sets it to the remote total.
             totalNbOfRecords = 0;
 
             var result = new List<Individual>();
@@ -223,6 +223,7 @@ namespace welveRix.RemoteAdapter
                     {
                         throw new ZalteRio.Badging.ServiceExceptions.BaseDataServicesException(response.ErrorCodeStr, response.ErrorMessage);
                     }
+                    totalNbOfRecords = response.TotalNbOfRecord;
                     var dynamicType = RemoteTypeBuilder.CompileType(remoteTableMap);
                     dynamic remoteResult = response.Data;
 

@@ -264,9 +264,10 @@ namespace welveRix.RemoteAdapter
 
             var authHeaderValue = "Basic " + authenticationString;
 
-            // Every request sends a JSON body, so the content type is set once per client before
-            // any upload.
+            // Every request sends a JSON body, so the content type and its UTF-8 encoding are set
+            // once per client before any upload.
             webClient.Headers[HttpRequestHeader.ContentType] = "application/json";
+            webClient.Encoding = Encoding.UTF8;
             webClient.Headers[HttpRequestHeader.Authorization] = authHeaderValue;
         }
 
